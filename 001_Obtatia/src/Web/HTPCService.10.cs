@@ -5,10 +5,6 @@ namespace Obtatia.Web {
     using System.Xml.Serialization;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="HTPCBinding", Namespace="http://media-center.example/")]
     [System.Xml.Serialization.SoapIncludeAttribute(typeof(City))]
     [System.Xml.Serialization.SoapIncludeAttribute(typeof(CityArea))]
     [System.Xml.Serialization.SoapIncludeAttribute(typeof(PostalCode))]
@@ -79,9 +75,9 @@ namespace Obtatia.Web {
         }
         
         private void OnGetStationsOperationCompleted(object arg) {
-            if ((this.GetStationsCompleted != null)) {
+            if ((this.kj != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetStationsCompleted(this, new GetStationsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.kj(this, new GetStationsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -116,9 +112,9 @@ namespace Obtatia.Web {
         }
         
         private void OnSendTvStatOperationCompleted(object arg) {
-            if ((this.SendTvStatCompleted != null)) {
+            if ((this.kk != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SendTvStatCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.kk(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -156,9 +152,9 @@ namespace Obtatia.Web {
         }
         
         private void OnGetTvStatByPortIdOperationCompleted(object arg) {
-            if ((this.GetTvStatByPortIdCompleted != null)) {
+            if ((this.kl != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetTvStatByPortIdCompleted(this, new GetTvStatByPortIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.kl(this, new GetTvStatByPortIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -196,9 +192,9 @@ namespace Obtatia.Web {
         }
         
         private void OnVideoShareGetCategoriesOperationCompleted(object arg) {
-            if ((this.VideoShareGetCategoriesCompleted != null)) {
+            if ((this.km != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.VideoShareGetCategoriesCompleted(this, new VideoShareGetCategoriesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.km(this, new VideoShareGetCategoriesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -242,9 +238,9 @@ namespace Obtatia.Web {
         }
         
         private void OnVideoShareSearchOperationCompleted(object arg) {
-            if ((this.VideoShareSearchCompleted != null)) {
+            if ((this.kn != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.VideoShareSearchCompleted(this, new VideoShareSearchCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.kn(this, new VideoShareSearchCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -279,9 +275,9 @@ namespace Obtatia.Web {
         }
         
         private void OnVideoFeedViewOperationCompleted(object arg) {
-            if ((this.VideoFeedViewCompleted != null)) {
+            if ((this.ko != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.VideoFeedViewCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ko(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -316,9 +312,9 @@ namespace Obtatia.Web {
         }
         
         private void OnYoutubeViewOperationCompleted(object arg) {
-            if ((this.YoutubeViewCompleted != null)) {
+            if ((this.kp != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.YoutubeViewCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.kp(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -353,9 +349,9 @@ namespace Obtatia.Web {
         }
         
         private void OnGetContactsOperationCompleted(object arg) {
-            if ((this.GetContactsCompleted != null)) {
+            if ((this.kq != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetContactsCompleted(this, new GetContactsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.kq(this, new GetContactsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -390,9 +386,9 @@ namespace Obtatia.Web {
         }
         
         private void OnGetPendingContactsOperationCompleted(object arg) {
-            if ((this.GetPendingContactsCompleted != null)) {
+            if ((this.kr != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetPendingContactsCompleted(this, new GetPendingContactsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.kr(this, new GetPendingContactsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -430,9 +426,9 @@ namespace Obtatia.Web {
         }
         
         private void OnAddContactOperationCompleted(object arg) {
-            if ((this.AddContactCompleted != null)) {
+            if ((this.ks != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.AddContactCompleted(this, new AddContactCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ks(this, new AddContactCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -473,9 +469,9 @@ namespace Obtatia.Web {
         }
         
         private void OnAcceptContactOperationCompleted(object arg) {
-            if ((this.AcceptContactCompleted != null)) {
+            if ((this.kt != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.AcceptContactCompleted(this, new AcceptContactCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.kt(this, new AcceptContactCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -510,9 +506,9 @@ namespace Obtatia.Web {
         }
         
         private void OnDeleteContactOperationCompleted(object arg) {
-            if ((this.DeleteContactCompleted != null)) {
+            if ((this.ku != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.DeleteContactCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ku(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -559,9 +555,9 @@ namespace Obtatia.Web {
         }
         
         private void OnSendMessageOperationCompleted(object arg) {
-            if ((this.SendMessageCompleted != null)) {
+            if ((this.kv != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SendMessageCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.kv(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -599,9 +595,9 @@ namespace Obtatia.Web {
         }
         
         private void OnReceiveMessageOperationCompleted(object arg) {
-            if ((this.ReceiveMessageCompleted != null)) {
+            if ((this.kw != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ReceiveMessageCompleted(this, new ReceiveMessageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.kw(this, new ReceiveMessageCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -633,9 +629,9 @@ namespace Obtatia.Web {
         }
         
         private void OnMarkMessagesReceivedOperationCompleted(object arg) {
-            if ((this.MarkMessagesReceivedCompleted != null)) {
+            if ((this.kx != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.MarkMessagesReceivedCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.kx(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -670,9 +666,9 @@ namespace Obtatia.Web {
         }
         
         private void OnSetContactActivityOperationCompleted(object arg) {
-            if ((this.SetContactActivityCompleted != null)) {
+            if ((this.ky != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SetContactActivityCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ky(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -696,6 +692,208 @@ namespace Obtatia.Web {
         
         public void GetContactActivityAsync(string sessionId) {
             this.GetContactActivityAsync(sessionId, null);
+        }
+        
+        public void GetContactActivityAsync(string sessionId, object userState) {
+            if ((this.GetContactActivityOperationCompleted == null)) {
+                this.GetContactActivityOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetContactActivityOperationCompleted);
+            }
+            this.InvokeAsync("GetContactActivity", new object[] {
+                        sessionId}, this.GetContactActivityOperationCompleted, userState);
+        }
+        
+        private void OnGetContactActivityOperationCompleted(object arg) {
+            if ((this.kz != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.kz(this, new GetContactActivityCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("urn:HTPC#HTPCServer#GetFacebookAccessToken", RequestNamespace="http://media-center.example/", ResponseNamespace="http://media-center.example/")]
+        [return: System.Xml.Serialization.SoapElementAttribute("return")]
+        public string GetFacebookAccessToken(string sessionId) {
+            object[] results = this.Invoke("GetFacebookAccessToken", new object[] {
+                        sessionId});
+            return ((string)(results[0]));
+        }
+        
+        public System.IAsyncResult BeginGetFacebookAccessToken(string sessionId, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("GetFacebookAccessToken", new object[] {
+                        sessionId}, callback, asyncState);
+        }
+        
+        public string EndGetFacebookAccessToken(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((string)(results[0]));
+        }
+        
+        public void GetFacebookAccessTokenAsync(string sessionId) {
+            this.GetFacebookAccessTokenAsync(sessionId, null);
+        }
+        
+        public void GetFacebookAccessTokenAsync(string sessionId, object userState) {
+            if ((this.GetFacebookAccessTokenOperationCompleted == null)) {
+                this.GetFacebookAccessTokenOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetFacebookAccessTokenOperationCompleted);
+            }
+            this.InvokeAsync("GetFacebookAccessToken", new object[] {
+                        sessionId}, this.GetFacebookAccessTokenOperationCompleted, userState);
+        }
+        
+        private void OnGetFacebookAccessTokenOperationCompleted(object arg) {
+            if ((this.la != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.la(this, new GetFacebookAccessTokenCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("urn:HTPC#HTPCServer#DiTVGetReservations", RequestNamespace="http://media-center.example/", ResponseNamespace="http://media-center.example/")]
+        [return: System.Xml.Serialization.SoapElementAttribute("return")]
+        public DiTVReservation[] DiTVGetReservations(string sessionId, string depName, int depId, System.DateTime start, System.DateTime stop) {
+            object[] results = this.Invoke("DiTVGetReservations", new object[] {
+                        sessionId,
+                        depName,
+                        depId,
+                        start,
+                        stop});
+            return ((DiTVReservation[])(results[0]));
+        }
+        
+        public System.IAsyncResult BeginDiTVGetReservations(string sessionId, string depName, int depId, System.DateTime start, System.DateTime stop, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("DiTVGetReservations", new object[] {
+                        sessionId,
+                        depName,
+                        depId,
+                        start,
+                        stop}, callback, asyncState);
+        }
+        
+        public DiTVReservation[] EndDiTVGetReservations(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((DiTVReservation[])(results[0]));
+        }
+        
+        public void DiTVGetReservationsAsync(string sessionId, string depName, int depId, System.DateTime start, System.DateTime stop) {
+            this.DiTVGetReservationsAsync(sessionId, depName, depId, start, stop, null);
+        }
+        
+        public void DiTVGetReservationsAsync(string sessionId, string depName, int depId, System.DateTime start, System.DateTime stop, object userState) {
+            if ((this.DiTVGetReservationsOperationCompleted == null)) {
+                this.DiTVGetReservationsOperationCompleted = new System.Threading.SendOrPostCallback(this.OnDiTVGetReservationsOperationCompleted);
+            }
+            this.InvokeAsync("DiTVGetReservations", new object[] {
+                        sessionId,
+                        depName,
+                        depId,
+                        start,
+                        stop}, this.DiTVGetReservationsOperationCompleted, userState);
+        }
+        
+        private void OnDiTVGetReservationsOperationCompleted(object arg) {
+            if ((this.lb != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.lb(this, new DiTVGetReservationsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("urn:HTPC#HTPCServer#DiTVReserve", RequestNamespace="http://media-center.example/", ResponseNamespace="http://media-center.example/")]
+        [return: System.Xml.Serialization.SoapElementAttribute("return")]
+        public bool DiTVReserve(string sessionId, string depName, int depId, System.DateTime at) {
+            object[] results = this.Invoke("DiTVReserve", new object[] {
+                        sessionId,
+                        depName,
+                        depId,
+                        at});
+            return ((bool)(results[0]));
+        }
+        
+        public System.IAsyncResult BeginDiTVReserve(string sessionId, string depName, int depId, System.DateTime at, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("DiTVReserve", new object[] {
+                        sessionId,
+                        depName,
+                        depId,
+                        at}, callback, asyncState);
+        }
+        
+        public bool EndDiTVReserve(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((bool)(results[0]));
+        }
+        
+        public void DiTVReserveAsync(string sessionId, string depName, int depId, System.DateTime at) {
+            this.DiTVReserveAsync(sessionId, depName, depId, at, null);
+        }
+        
+        public void DiTVReserveAsync(string sessionId, string depName, int depId, System.DateTime at, object userState) {
+            if ((this.DiTVReserveOperationCompleted == null)) {
+                this.DiTVReserveOperationCompleted = new System.Threading.SendOrPostCallback(this.OnDiTVReserveOperationCompleted);
+            }
+            this.InvokeAsync("DiTVReserve", new object[] {
+                        sessionId,
+                        depName,
+                        depId,
+                        at}, this.DiTVReserveOperationCompleted, userState);
+        }
+        
+        private void OnDiTVReserveOperationCompleted(object arg) {
+            if ((this.lc != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.lc(this, new DiTVReserveCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapRpcMethodAttribute("urn:HTPC#HTPCServer#DiTVReserve2", RequestNamespace="http://media-center.example/", ResponseNamespace="http://media-center.example/")]
+        [return: System.Xml.Serialization.SoapElementAttribute("return")]
+        public bool DiTVReserve2(string sessionId, string depName, int depId, System.DateTime at, string name, string address, string szig) {
+            object[] results = this.Invoke("DiTVReserve2", new object[] {
+                        sessionId,
+                        depName,
+                        depId,
+                        at,
+                        name,
+                        address,
+                        szig});
+            return ((bool)(results[0]));
+        }
+        
+        public System.IAsyncResult BeginDiTVReserve2(string sessionId, string depName, int depId, System.DateTime at, string name, string address, string szig, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("DiTVReserve2", new object[] {
+                        sessionId,
+                        depName,
+                        depId,
+                        at,
+                        name,
+                        address,
+                        szig}, callback, asyncState);
+        }
+        
+        public bool EndDiTVReserve2(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((bool)(results[0]));
+        }
+        
+        public void DiTVReserve2Async(string sessionId, string depName, int depId, System.DateTime at, string name, string address, string szig) {
+            this.DiTVReserve2Async(sessionId, depName, depId, at, name, address, szig, null);
+        }
+        
+        public void DiTVReserve2Async(string sessionId, string depName, int depId, System.DateTime at, string name, string address, string szig, object userState) {
+            if ((this.DiTVReserve2OperationCompleted == null)) {
+                this.DiTVReserve2OperationCompleted = new System.Threading.SendOrPostCallback(this.OnDiTVReserve2OperationCompleted);
+            }
+            this.InvokeAsync("DiTVReserve2", new object[] {
+                        sessionId,
+                        depName,
+                        depId,
+                        at,
+                        name,
+                        address,
+                        szig}, this.DiTVReserve2OperationCompleted, userState);
+        }
+        
+        private void OnDiTVReserve2OperationCompleted(object arg) {
+            if ((this.ld != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.ld(this, new DiTVReserve2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
         }
     }
 }

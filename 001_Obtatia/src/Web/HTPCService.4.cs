@@ -9,10 +9,6 @@ namespace Obtatia.Web {
     
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="HTPCBinding", Namespace="http://obtatia.htpc.hu/")]
     [System.Xml.Serialization.SoapIncludeAttribute(typeof(Machine))]
     [System.Xml.Serialization.SoapIncludeAttribute(typeof(DVBCategory))]
     [System.Xml.Serialization.SoapIncludeAttribute(typeof(GuideProgramRecStat))]

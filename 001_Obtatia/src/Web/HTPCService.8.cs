@@ -67,13 +67,13 @@ namespace Obtatia.Web {
         /// GetGuideProgramCompleted, the result and any error are silently dropped.
         /// </summary>
         private void OnGetGuideProgramOperationCompleted(object arg) {
-            if ((this.GetGuideProgramCompleted != null)) {
+            if ((this.jf != null)) {
                 // The cast holds because InvokeAsync always hands its completion callback an
                 // InvokeCompletedEventArgs.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Error, Cancelled and UserState are passed on unchanged, so a handler must check
                 // Error and Cancelled before it uses the result.
-                this.GetGuideProgramCompleted(this, new GetGuideProgramCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.jf(this, new GetGuideProgramCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -139,9 +139,9 @@ namespace Obtatia.Web {
         /// and error are lost.
         /// </summary>
         private void OnGetGuideProgramRecStatOperationCompleted(object arg) {
-            if ((this.GetGuideProgramRecStatCompleted != null)) {
+            if ((this.jg != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetGuideProgramRecStatCompleted(this, new GetGuideProgramRecStatCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.jg(this, new GetGuideProgramRecStatCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -191,9 +191,9 @@ namespace Obtatia.Web {
         /// With no handler attached to GetGuideMovieRecStatCompleted, the response is discarded.
         /// </summary>
         private void OnGetGuideMovieRecStatOperationCompleted(object arg) {
-            if ((this.GetGuideMovieRecStatCompleted != null)) {
+            if ((this.jh != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetGuideMovieRecStatCompleted(this, new GetGuideMovieRecStatCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.jh(this, new GetGuideMovieRecStatCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -236,9 +236,9 @@ namespace Obtatia.Web {
         }
         
         private void OnGetRssFeedsOperationCompleted(object arg) {
-            if ((this.GetRssFeedsCompleted != null)) {
+            if ((this.ji != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetRssFeedsCompleted(this, new GetRssFeedsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ji(this, new GetRssFeedsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -295,9 +295,9 @@ namespace Obtatia.Web {
         /// The result and error are dropped when no one handles GetRssItemsCompleted.
         /// </summary>
         private void OnGetRssItemsOperationCompleted(object arg) {
-            if ((this.GetRssItemsCompleted != null)) {
+            if ((this.jj != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetRssItemsCompleted(this, new GetRssItemsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.jj(this, new GetRssItemsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -348,9 +348,9 @@ namespace Obtatia.Web {
         /// Raised on the captured context, and only if GetWeatherCitiesCompleted has a subscriber.
         /// </summary>
         private void OnGetWeatherCitiesOperationCompleted(object arg) {
-            if ((this.GetWeatherCitiesCompleted != null)) {
+            if ((this.jk != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetWeatherCitiesCompleted(this, new GetWeatherCitiesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.jk(this, new GetWeatherCitiesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -411,9 +411,9 @@ namespace Obtatia.Web {
         /// The forecast result and error are dropped if no handler is attached.
         /// </summary>
         private void OnGetWeatherForecastOperationCompleted(object arg) {
-            if ((this.GetWeatherForecastCompleted != null)) {
+            if ((this.jl != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetWeatherForecastCompleted(this, new GetWeatherForecastCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.jl(this, new GetWeatherForecastCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -466,9 +466,9 @@ namespace Obtatia.Web {
         /// captured by InvokeAsync.
         /// </summary>
         private void OnGetProductCategoryCountOperationCompleted(object arg) {
-            if ((this.GetProductCategoryCountCompleted != null)) {
+            if ((this.jm != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetProductCategoryCountCompleted(this, new GetProductCategoryCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.jm(this, new GetProductCategoryCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -530,9 +530,9 @@ namespace Obtatia.Web {
         /// Error and Cancelled are forwarded unchanged to GetProductCategoryCompleted handlers.
         /// </summary>
         private void OnGetProductCategoryOperationCompleted(object arg) {
-            if ((this.GetProductCategoryCompleted != null)) {
+            if ((this.jn != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetProductCategoryCompleted(this, new GetProductCategoryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.jn(this, new GetProductCategoryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -581,9 +581,9 @@ namespace Obtatia.Web {
         /// The response is dropped if GetProductCategoryByIdCompleted has no subscriber.
         /// </summary>
         private void OnGetProductCategoryByIdOperationCompleted(object arg) {
-            if ((this.GetProductCategoryByIdCompleted != null)) {
+            if ((this.jo != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetProductCategoryByIdCompleted(this, new GetProductCategoryByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.jo(this, new GetProductCategoryByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -642,9 +642,9 @@ namespace Obtatia.Web {
         /// SearchProductMediaCompleted.
         /// </summary>
         private void OnSearchProductMediaOperationCompleted(object arg) {
-            if ((this.SearchProductMediaCompleted != null)) {
+            if ((this.jp != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SearchProductMediaCompleted(this, new SearchProductMediaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.jp(this, new SearchProductMediaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -703,9 +703,9 @@ namespace Obtatia.Web {
         /// The response is discarded when SearchProductMedia2Completed has no subscriber.
         /// </summary>
         private void OnSearchProductMedia2OperationCompleted(object arg) {
-            if ((this.SearchProductMedia2Completed != null)) {
+            if ((this.jq != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SearchProductMedia2Completed(this, new SearchProductMedia2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.jq(this, new SearchProductMedia2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -754,9 +754,9 @@ namespace Obtatia.Web {
         }
         
         private void OnGetProductMediaCountOperationCompleted(object arg) {
-            if ((this.GetProductMediaCountCompleted != null)) {
+            if ((this.jr != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetProductMediaCountCompleted(this, new GetProductMediaCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.jr(this, new GetProductMediaCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -814,9 +814,9 @@ namespace Obtatia.Web {
         /// With no subscriber to GetProductMediaCompleted, the page of results is lost.
         /// </summary>
         private void OnGetProductMediaOperationCompleted(object arg) {
-            if ((this.GetProductMediaCompleted != null)) {
+            if ((this.js != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetProductMediaCompleted(this, new GetProductMediaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.js(this, new GetProductMediaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -39,12 +39,12 @@ namespace Obtatia.Web {
         private void OnGetProductMediaInfoOperationCompleted(object arg) {
             // With no subscriber the completed result is dropped, and that includes any Error. An
             // async call made before a handler is attached therefore fails silently.
-            if ((this.GetProductMediaInfoCompleted != null)) {
+            if ((this.jt != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // GetProductMediaInfoCompletedEventArgs holds the raw results array. Reading its
                 // result property rethrows Error if the call failed, or throws if Cancelled is
                 // true. Check both before reading.
-                this.GetProductMediaInfoCompleted(this, new GetProductMediaInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.jt(this, new GetProductMediaInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -107,9 +107,9 @@ namespace Obtatia.Web {
         }
         
         private void OnGetProductMediaDownloadOperationCompleted(object arg) {
-            if ((this.GetProductMediaDownloadCompleted != null)) {
+            if ((this.ju != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetProductMediaDownloadCompleted(this, new GetProductMediaDownloadCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ju(this, new GetProductMediaDownloadCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -149,9 +149,9 @@ namespace Obtatia.Web {
         }
         
         private void OnGetQueuedDownloadsOperationCompleted(object arg) {
-            if ((this.GetQueuedDownloadsCompleted != null)) {
+            if ((this.jv != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetQueuedDownloadsCompleted(this, new GetQueuedDownloadsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.jv(this, new GetQueuedDownloadsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -196,9 +196,9 @@ namespace Obtatia.Web {
         }
         
         private void OnBuyProductOperationCompleted(object arg) {
-            if ((this.BuyProductCompleted != null)) {
+            if ((this.jw != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.BuyProductCompleted(this, new BuyProductCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.jw(this, new BuyProductCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -235,9 +235,9 @@ namespace Obtatia.Web {
         }
         
         private void OnGetCreditOperationCompleted(object arg) {
-            if ((this.GetCreditCompleted != null)) {
+            if ((this.jx != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetCreditCompleted(this, new GetCreditCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.jx(this, new GetCreditCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -277,9 +277,9 @@ namespace Obtatia.Web {
         }
         
         private void OnGetCreditHistoryOperationCompleted(object arg) {
-            if ((this.GetCreditHistoryCompleted != null)) {
+            if ((this.jy != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetCreditHistoryCompleted(this, new GetCreditHistoryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.jy(this, new GetCreditHistoryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -319,9 +319,9 @@ namespace Obtatia.Web {
         }
         
         private void OnGetAudioCDInfoOperationCompleted(object arg) {
-            if ((this.GetAudioCDInfoCompleted != null)) {
+            if ((this.jz != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetAudioCDInfoCompleted(this, new GetAudioCDInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.jz(this, new GetAudioCDInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -358,12 +358,12 @@ namespace Obtatia.Web {
         }
         
         private void OnUpdateCinemasOperationCompleted(object arg) {
-            if ((this.UpdateCinemasCompleted != null)) {
+            if ((this.ka != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Void operations have no result, so the plain AsyncCompletedEventArgs is enough.
                 // Only Error and Cancelled tell the caller what happened. For a one-way call Error
                 // covers sending the request, not the server's work.
-                this.UpdateCinemasCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ka(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -392,9 +392,9 @@ namespace Obtatia.Web {
         }
         
         private void OnUpdateCinemaOperationCompleted(object arg) {
-            if ((this.UpdateCinemaCompleted != null)) {
+            if ((this.kb != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UpdateCinemaCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.kb(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -423,9 +423,9 @@ namespace Obtatia.Web {
         }
         
         private void OnUpdateMovieOperationCompleted(object arg) {
-            if ((this.UpdateMovieCompleted != null)) {
+            if ((this.kc != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UpdateMovieCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.kc(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -454,9 +454,9 @@ namespace Obtatia.Web {
         }
         
         private void OnUpdatePremierOperationCompleted(object arg) {
-            if ((this.UpdatePremierCompleted != null)) {
+            if ((this.kd != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UpdatePremierCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.kd(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -491,9 +491,9 @@ namespace Obtatia.Web {
         }
         
         private void OnGetCinemaCitiesOperationCompleted(object arg) {
-            if ((this.GetCinemaCitiesCompleted != null)) {
+            if ((this.ke != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetCinemaCitiesCompleted(this, new GetCinemaCitiesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ke(this, new GetCinemaCitiesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -533,9 +533,9 @@ namespace Obtatia.Web {
         }
         
         private void OnGetCinemaInCityOperationCompleted(object arg) {
-            if ((this.GetCinemaInCityCompleted != null)) {
+            if ((this.kf != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetCinemaInCityCompleted(this, new GetCinemaInCityCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.kf(this, new GetCinemaInCityCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -570,9 +570,9 @@ namespace Obtatia.Web {
         }
         
         private void OnGetCinemaPremierOperationCompleted(object arg) {
-            if ((this.GetCinemaPremierCompleted != null)) {
+            if ((this.kg != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetCinemaPremierCompleted(this, new GetCinemaPremierCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.kg(this, new GetCinemaPremierCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -612,9 +612,9 @@ namespace Obtatia.Web {
         }
         
         private void OnGetCinemaShowtimeByCinemaOperationCompleted(object arg) {
-            if ((this.GetCinemaShowtimeByCinemaCompleted != null)) {
+            if ((this.kh != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetCinemaShowtimeByCinemaCompleted(this, new GetCinemaShowtimeByCinemaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.kh(this, new GetCinemaShowtimeByCinemaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -658,9 +658,9 @@ namespace Obtatia.Web {
         }
         
         private void OnGetCinemaShowtimeByMovieOperationCompleted(object arg) {
-            if ((this.GetCinemaShowtimeByMovieCompleted != null)) {
+            if ((this.ki != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GetCinemaShowtimeByMovieCompleted(this, new GetCinemaShowtimeByMovieCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ki(this, new GetCinemaShowtimeByMovieCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -256,43 +256,82 @@ namespace Obtatia.Web {
         }
 
         /// <remarks/>
-        public event InitiateSessionCompletedEventHandler InitiateSessionCompleted;
+        public event InitiateSessionCompletedEventHandler InitiateSessionCompleted {
+            add { hi += value; }
+            remove { hi -= value; }
+        }
 
         /// <remarks/>
-        public event SetLanguageCompletedEventHandler SetLanguageCompleted;
+        public event SetLanguageCompletedEventHandler SetLanguageCompleted {
+            add { hj += value; }
+            remove { hj -= value; }
+        }
 
         /// <remarks/>
-        public event InitiateSessionWithLangCompletedEventHandler InitiateSessionWithLangCompleted;
+        public event InitiateSessionWithLangCompletedEventHandler InitiateSessionWithLangCompleted {
+            add { hk += value; }
+            remove { hk -= value; }
+        }
 
         /// <remarks/>
-        public event UserExistsCompletedEventHandler UserExistsCompleted;
+        public event UserExistsCompletedEventHandler UserExistsCompleted {
+            add { hl += value; }
+            remove { hl -= value; }
+        }
 
         /// <remarks/>
-        public event LoginExistsCompletedEventHandler LoginExistsCompleted;
+        public event LoginExistsCompletedEventHandler LoginExistsCompleted {
+            add { hm += value; }
+            remove { hm -= value; }
+        }
 
         /// <remarks/>
-        public event RegisterUserCompletedEventHandler RegisterUserCompleted;
+        public event RegisterUserCompletedEventHandler RegisterUserCompleted {
+            add { hn += value; }
+            remove { hn -= value; }
+        }
 
         /// <remarks/>
-        public event RegisterCompletedEventHandler RegisterCompleted;
+        public event RegisterCompletedEventHandler RegisterCompleted {
+            add { ho += value; }
+            remove { ho -= value; }
+        }
 
         /// <remarks/>
-        public event SetUserInfoCompletedEventHandler SetUserInfoCompleted;
+        public event SetUserInfoCompletedEventHandler SetUserInfoCompleted {
+            add { hp += value; }
+            remove { hp -= value; }
+        }
 
         /// <remarks/>
-        public event GetUserInfoCompletedEventHandler GetUserInfoCompleted;
+        public event GetUserInfoCompletedEventHandler GetUserInfoCompleted {
+            add { hq += value; }
+            remove { hq -= value; }
+        }
 
         /// <remarks/>
-        public event GetSubscriptionCompletedEventHandler GetSubscriptionCompleted;
+        public event GetSubscriptionCompletedEventHandler GetSubscriptionCompleted {
+            add { hr += value; }
+            remove { hr -= value; }
+        }
 
         /// <remarks/>
-        public event ActivateSubscriptionCompletedEventHandler ActivateSubscriptionCompleted;
+        public event ActivateSubscriptionCompletedEventHandler ActivateSubscriptionCompleted {
+            add { hs += value; }
+            remove { hs -= value; }
+        }
 
         /// <remarks/>
-        public event RegisterMachineCompletedEventHandler RegisterMachineCompleted;
+        public event RegisterMachineCompletedEventHandler RegisterMachineCompleted {
+            add { ht += value; }
+            remove { ht -= value; }
+        }
 
         /// <remarks/>
-        public event UnregisterMachineCompletedEventHandler UnregisterMachineCompleted;
+        public event UnregisterMachineCompletedEventHandler UnregisterMachineCompleted {
+            add { hu += value; }
+            remove { hu -= value; }
+        }
 
         /// <remarks/>
         public event ListMachinesCompletedEventHandler ListMachinesCompleted;

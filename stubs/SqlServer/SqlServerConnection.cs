@@ -1,0 +1,123 @@
+// Stand-in for SQL Server: a small ADO.NET provider that hands every statement to SQLite
+// (Mono.Data.Sqlite). This connection wraps a SqliteConnection and reports itself as a
+// SQL Server 2008 R2 server, so that LINQ to SQL writes its SQL Server 2008 dialect.
+using System;
+using System.Data;
+using System.Data.Common;
+using Mono.Data.Sqlite;
+
+namespace Obtatia.Stubs.SqlServer
+{
+	/// <summary>
+	/// Connection of the SQL Server stand-in. The connection string is SQLite's, for example
+	/// <c>Data Source=/path/db.sqlite</c>.
+	/// </summary>
+	public sealed class SqlServerConnection : DbConnection
+	{
+		/// <summary>The version a SQL Server 2008 R2 server reports.</summary>
+		public const string SqlServer2008R2Version = "10.50.1600.1";
+
+		private readonly SqliteConnection inner;
+
+		public SqlServerConnection()
+			: this(string.Empty)
+		{
+		}
+
+		public SqlServerConnection(string connectionString)
+		{
+			inner = new SqliteConnection(connectionString ?? string.Empty);
+			inner.StateChange += (sender, e) => OnStateChange(e);
+		}
+
+		/// <summary>The SQLite connection every statement goes to.</summary>
+		internal SqliteConnection Inner
+		{
+			get { return inner; }
+		}
+
+		public override string ConnectionString
+		{
+			get { return inner.ConnectionString; }
+			set { inner.ConnectionString = value ?? string.Empty; }
+		}
+
+		public override int ConnectionTimeout
+		{
+			get { return inner.ConnectionTimeout; }
+		}
+
+		/// <summary>SQLite's name of the open database ("main").</summary>
+		public override string Database
+		{
+			get { return inner.Database; }
+		}
+
+		/// <summary>The database file, as the connection string names it.</summary>
+		public override string DataSource
+		{
+			get { return new SqliteConnectionStringBuilder(inner.ConnectionString).DataSource; }
+		}
+
+		public override string ServerVersion
+		{
+			get { return SqlServer2008R2Version; }
+		}
+
+		public override ConnectionState State
+		{
+			get { return inner.State; }
+		}
+
+		public override void Open()
+		{
+			inner.Open();
+		}
+
+		public override void Close()
+		{
+			inner.Close();
+		}
+
+		/// <summary>
+		/// A SQLite connection holds one database; changing to the one it has is accepted,
+		/// any other name is refused.
+		/// </summary>
+		public override void ChangeDatabase(string databaseName)
+		{
+			if (State != ConnectionState.Open)
+				throw new InvalidOperationException("ChangeDatabase requires an open connection.");
+			if (string.IsNullOrEmpty(databaseName))
+				throw new ArgumentException("Database name is empty.", "databaseName");
+			if (!string.Equals(databaseName, Database, StringComparison.OrdinalIgnoreCase))
+				throw new NotSupportedException("The SQL Server stand-in holds one database ('" + Database + "'); cannot change to '" + databaseName + "'.");
+		}
+
+		protected override DbTransaction BeginDbTransaction(IsolationLevel isolationLevel)
+		{
+			// SQLite knows two levels: Serializable (immediate lock) and ReadCommitted (deferred);
+			// any other level runs as ReadCommitted, the one LINQ to SQL asks for.
+			SqliteTransaction transaction = isolationLevel == IsolationLevel.Serializable
+				? inner.BeginTransaction(IsolationLevel.Serializable)
+				: inner.BeginTransaction(IsolationLevel.ReadCommitted);
+			return new SqlServerTransaction(this, transaction);
+		}
+
+		protected override DbCommand CreateDbCommand()
+		{
+			return new SqlServerCommand { Connection = this };
+		}
+
+		protected override DbProviderFactory DbProviderFactory
+		{
+			get { return SqlServerFactory.Instance; }
+		}
+
+		protected override void Dispose(bool disposing)
+		{
+			if (disposing)
+				inner.Dispose();
+			base.Dispose(disposing);
+		}
+	}
+}
