@@ -112,7 +112,7 @@ namespace Obtatia
 
                 using (ObtatiaDB db = _svc.CreateDataContext(true))
                 {
-                    db.ProductDownload.DeleteAllOnSubmit(db.ProductDownload.Where(row => row.Id == productId && row.Ready));
+                    db.ProductDownload.DeleteAllOnSubmit(db.ProductDownload.Where(row => row.Product_id == productId && row.Ready));
                     db.SubmitChanges();
 
                     // A product is queued at most once. An existing unfinished row is kept so its

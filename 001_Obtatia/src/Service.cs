@@ -49,24 +49,26 @@ namespace Obtatia
             return host;
         }
 
-        public ObtatiaDB CreateDataContext(bool objectTracking)
+        DbConnection CreateConnection()
         {
             DbConnection conn = DbProviderFactories.GetFactory(_settings.DbProvider).CreateConnection();
             conn.ConnectionString = _settings.Database;
-            return new ObtatiaDB(conn) { ObjectTrackingEnabled = objectTracking };
+            return conn;
+        }
+
+        public ObtatiaDB CreateDataContext(bool objectTracking)
+        {
+            return new ObtatiaDB(CreateConnection()) { ObjectTrackingEnabled = objectTracking };
         }
 
         void CreateSchema()
         {
-            string sql = File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", "schema.sql"));
-            using (ObtatiaDB db = CreateDataContext(false))
+            using (DbConnection conn = CreateConnection())
+            using (DbCommand cmd = conn.CreateCommand())
             {
-                db.Connection.Open();
-                using (var cmd = db.Connection.CreateCommand())
-                {
-                    cmd.CommandText = sql;
-                    cmd.ExecuteNonQuery();
-                }
+                conn.Open();
+                cmd.CommandText = File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", "schema.sql"));
+                cmd.ExecuteNonQuery();
             }
         }
 

@@ -69,9 +69,23 @@ namespace Obtatia.Stubs.SqlServer
 			get { return inner.State; }
 		}
 
+		/// <summary>
+		/// Opens outside any ambient System.Transactions transaction: SQLite can't take part in
+		/// one here, and Mono's WCF leaves one on the thread that opened a net.pipe ServiceHost,
+		/// which would hold every later write uncommitted.
+		/// </summary>
 		public override void Open()
 		{
-			inner.Open();
+			using (new System.Transactions.TransactionScope(System.Transactions.TransactionScopeOption.Suppress))
+				inner.Open();
+		}
+
+		/// <summary>
+		/// LINQ to SQL enlists its connection in the ambient transaction; for the same reason as
+		/// in Open, the stand-in stays out of it.
+		/// </summary>
+		public override void EnlistTransaction(System.Transactions.Transaction transaction)
+		{
 		}
 
 		public override void Close()
