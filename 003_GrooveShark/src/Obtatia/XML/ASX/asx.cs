@@ -1,3 +1,4 @@
+using System.IO;
 using System.Xml.Serialization;
 using System.Xml.Schema;
 using System.Xml;
@@ -47,5 +48,34 @@ namespace Obtatia.XML.ASX
         /// </summary>
         [XmlElement("entry", Form = XmlSchemaForm.Unqualified)]
         public Entry[] entries;
+
+        static readonly XmlSerializer serializer = new XmlSerializer(typeof(ASX));
+
+        public static ASX Read(Stream stream)
+        {
+            return (ASX)serializer.Deserialize(stream);
+        }
+
+        public static ASX Load(string path)
+        {
+            using (FileStream stream = File.OpenRead(path))
+                return Read(stream);
+        }
+
+        /// <summary>
+        /// Writes the playlist without the xsi/xsd namespace declarations.
+        /// </summary>
+        public void Write(Stream stream)
+        {
+            XmlSerializerNamespaces namespaces = new XmlSerializerNamespaces();
+            namespaces.Add("", "");
+            serializer.Serialize(stream, this, namespaces);
+        }
+
+        public void Save(string path)
+        {
+            using (FileStream stream = File.Create(path))
+                Write(stream);
+        }
     }
 }
