@@ -9,7 +9,7 @@ namespace Obtatia
     /// A property's operations are named get_X and set_X on the wire.
     /// </summary>
     [ServiceContract]
-    public interface IService
+    public partial interface IService
     {
         MachineReg Machine { [OperationContract] get; }
         bool IsOnline { [OperationContract] get; }

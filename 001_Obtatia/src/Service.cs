@@ -15,7 +15,7 @@ namespace Obtatia
     /// operations (IService).
     /// </summary>
     [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, ConcurrencyMode = ConcurrencyMode.Multiple)]
-    public class Service : IService
+    public partial class Service : IService
     {
         const string AppName = "Obtatia";
 

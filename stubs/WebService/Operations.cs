@@ -8,7 +8,7 @@ using Obtatia.Web;
 
 namespace Obtatia.Stubs.WebService
 {
-    public class Operations
+    public partial class Operations
     {
         readonly Store _store;
         readonly WebServiceStub _stub;

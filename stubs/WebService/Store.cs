@@ -59,7 +59,7 @@ namespace Obtatia.Stubs.WebService
         public string Language;
     }
 
-    public class Store
+    public partial class Store
     {
         public readonly object Sync = new object();
         public readonly List<AppVersionEntry> AppVersions = new List<AppVersionEntry>();
