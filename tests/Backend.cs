@@ -30,6 +30,7 @@ namespace Obtatia.Tests
             Directory.CreateDirectory(Dir);
             Settings = Settings.Load(Dir);
             Settings.WebServiceUrl = Web.Url;
+            Settings.ProductPictureUrl = Web.BaseUrl + "productpicture.php?productId={0}";
             Settings.ServicePort = FreePort();
             Settings.Save();
             Open();

@@ -333,7 +333,7 @@ namespace Obtatia
                                 if (!File.Exists(fn))
                                 {
                                     WebClient wc = new WebClient();
-                                    wc.DownloadFile(string.Format("http://media-store.example/productpicture.php?productId={0}", di.productId), fn);
+                                    wc.DownloadFile(string.Format(_svc.ProductPictureUrl, di.productId), fn);
                                     File.SetAttributes(fn, File.GetAttributes(fn) | FileAttributes.Hidden);
                                 }
                             }

@@ -81,6 +81,11 @@ namespace Obtatia
             return svc;
         }
 
+        public string ProductPictureUrl
+        {
+            get { return _settings.ProductPictureUrl; }
+        }
+
         public bool IsOnline
         {
             get { return _sessionId != null; }

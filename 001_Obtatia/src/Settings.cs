@@ -13,6 +13,10 @@ namespace Obtatia
     public class Settings
     {
         public string WebServiceUrl = "http://localhost:8731/service/htpc/index.php";
+        /// <summary>
+        /// The cover art of a product ({0}: its id), which the Downloader puts beside its files.
+        /// </summary>
+        public string ProductPictureUrl = "http://localhost:8731/productpicture.php?productId={0}";
         public int ServicePort = 8730;
         public string DbProvider = "Obtatia.Stubs.SqlServer";
         public string Database;
