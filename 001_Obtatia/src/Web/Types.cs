@@ -296,6 +296,18 @@ namespace Obtatia.Web {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://tvguide.example/")]
     public partial class CreditHistory {
+        
+        /// <remarks/>
+        public ProductMedia product;
+        
+        /// <remarks/>
+        public int value;
+        
+        /// <remarks/>
+        public int delta;
+        
+        /// <remarks/>
+        public System.DateTime at;
     }
     
     /// <remarks/>
@@ -320,6 +332,36 @@ namespace Obtatia.Web {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://tvguide.example/")]
     public partial class ProductMediaSearchResult {
+        
+        /// <remarks/>
+        public int categoryId;
+        
+        /// <remarks/>
+        public string categoryName;
+        
+        /// <remarks/>
+        public int genreId;
+        
+        /// <remarks/>
+        public string genreName;
+        
+        /// <remarks/>
+        public int artistId;
+        
+        /// <remarks/>
+        public string artistName;
+        
+        /// <remarks/>
+        public int albumId;
+        
+        /// <remarks/>
+        public string albumName;
+        
+        /// <remarks/>
+        public int trackId;
+        
+        /// <remarks/>
+        public string trackName;
     }
     
     /// <remarks/>
@@ -329,6 +371,12 @@ namespace Obtatia.Web {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://tvguide.example/")]
     public partial class ProductMediaSearchResultPath {
+        
+        /// <remarks/>
+        public ProductCategory[] category;
+        
+        /// <remarks/>
+        public ProductMedia item;
     }
     
     /// <remarks/>
@@ -530,6 +578,27 @@ namespace Obtatia.Web {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://tvguide.example/")]
     public partial class ProductCategory {
+        
+        /// <remarks/>
+        public int id;
+        
+        /// <remarks/>
+        public int parentId;
+        
+        /// <remarks/>
+        public string name;
+        
+        /// <remarks/>
+        public int productPictureId;
+        
+        /// <remarks/>
+        public int rating;
+        
+        /// <remarks/>
+        public string type;
+        
+        /// <remarks/>
+        public int children;
     }
     
     /// <remarks/>
@@ -539,6 +608,48 @@ namespace Obtatia.Web {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://tvguide.example/")]
     public partial class ProductMedia {
+        
+        /// <remarks/>
+        public int id;
+        
+        /// <remarks/>
+        public int price;
+        
+        /// <remarks/>
+        public int productPictureId;
+        
+        /// <remarks/>
+        public string title;
+        
+        /// <remarks/>
+        public string description;
+        
+        /// <remarks/>
+        public int trackNumber;
+        
+        /// <remarks/>
+        public int size;
+        
+        /// <remarks/>
+        public int width;
+        
+        /// <remarks/>
+        public int height;
+        
+        /// <remarks/>
+        public int aspectRatioX;
+        
+        /// <remarks/>
+        public int aspectRatioY;
+        
+        /// <remarks/>
+        public int duration;
+        
+        /// <remarks/>
+        public bool hasSample;
+        
+        /// <remarks/>
+        public bool alreadyBought;
     }
     
     /// <remarks/>
