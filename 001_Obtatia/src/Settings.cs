@@ -16,6 +16,8 @@ namespace Obtatia
         public int ServicePort = 8730;
         public string DbProvider = "Obtatia.Stubs.SqlServer";
         public string Database;
+        /// <summary>The ITunerDevices implementation (assembly-qualified type name): here the tuner stand-in.</summary>
+        public string TunerDevices = "Obtatia.Stubs.Tuner.TunerDevices, Obtatia.Stubs.Tuner";
         public MachineReg Machine;
         /// <summary>
         /// MachineReg.timeshiftDur in seconds, since XmlSerializer does not write a TimeSpan.

@@ -89,6 +89,63 @@ namespace Obtatia.Web {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://tvguide.example/")]
     public partial class TuneRequest {
+        
+        /// <remarks/>
+        public int freq;
+        
+        /// <remarks/>
+        public int standard;
+        
+        /// <remarks/>
+        public int ifec;
+        
+        /// <remarks/>
+        public int ifecRate;
+        
+        /// <remarks/>
+        public int ofec;
+        
+        /// <remarks/>
+        public int ofecRate;
+        
+        /// <remarks/>
+        public int modulation;
+        
+        /// <remarks/>
+        public int symbolRate;
+        
+        /// <remarks/>
+        public int polarisation;
+        
+        /// <remarks/>
+        public bool west;
+        
+        /// <remarks/>
+        public int orbitalPosition;
+        
+        /// <remarks/>
+        public int spectralInversion;
+        
+        /// <remarks/>
+        public int bandwidth;
+        
+        /// <remarks/>
+        public int lpifec;
+        
+        /// <remarks/>
+        public int lpifecRate;
+        
+        /// <remarks/>
+        public int halpha;
+        
+        /// <remarks/>
+        public int guard;
+        
+        /// <remarks/>
+        public int transmissionMode;
+        
+        /// <remarks/>
+        public bool otherFreqInUse;
     }
     
     /// <remarks/>
@@ -98,6 +155,21 @@ namespace Obtatia.Web {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://tvguide.example/")]
     public partial class TuneRequestPackage {
+        
+        /// <remarks/>
+        public int id;
+        
+        /// <remarks/>
+        public string name;
+        
+        /// <remarks/>
+        public string provider;
+        
+        /// <remarks/>
+        public int type;
+        
+        /// <remarks/>
+        public TuneRequest[] tuneRequests;
     }
     
     /// <remarks/>

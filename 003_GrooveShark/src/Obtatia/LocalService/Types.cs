@@ -552,12 +552,48 @@ namespace Obtatia.LocalService {
         
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
+        private bool lockedField;
+        
+        private int qualityField;
+        
+        private int strengthField;
+        
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
             get {
                 return this.extensionDataField;
             }
             set {
                 this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public bool locked {
+            get {
+                return this.lockedField;
+            }
+            set {
+                this.lockedField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int quality {
+            get {
+                return this.qualityField;
+            }
+            set {
+                this.qualityField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int strength {
+            get {
+                return this.strengthField;
+            }
+            set {
+                this.strengthField = value;
             }
         }
     }
@@ -569,12 +605,24 @@ namespace Obtatia.LocalService {
         
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
+        private string pathField;
+        
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
             get {
                 return this.extensionDataField;
             }
             set {
                 this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string path {
+            get {
+                return this.pathField;
+            }
+            set {
+                this.pathField = value;
             }
         }
     }
