@@ -113,6 +113,7 @@ namespace Obtatia.Stubs.WebService
                     s.Products[pr.Id] = pr;
                 }
             s.LoadStore(root);
+            s.LoadTuneRequestPackages(root);
             return s;
         }
 
