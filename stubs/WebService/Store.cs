@@ -112,6 +112,8 @@ namespace Obtatia.Stubs.WebService
                         pr.Path = new[] { pr.Name };
                     s.Products[pr.Id] = pr;
                 }
+
+            s.LoadGuide(root.Element("guide"));
             return s;
         }
 

@@ -17,6 +17,18 @@ namespace Obtatia.Web {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://tvguide.example/")]
     public partial class Channel {
+        
+        /// <remarks/>
+        public int id;
+        
+        /// <remarks/>
+        public string name;
+        
+        /// <remarks/>
+        public byte[] logo;
+        
+        /// <remarks/>
+        public bool radio;
     }
     
     /// <remarks/>
@@ -188,6 +200,12 @@ namespace Obtatia.Web {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://tvguide.example/")]
     public partial class Cast {
+        
+        /// <remarks/>
+        public int id;
+        
+        /// <remarks/>
+        public string name;
     }
     
     /// <remarks/>
@@ -197,6 +215,15 @@ namespace Obtatia.Web {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://tvguide.example/")]
     public partial class EpisodeCast {
+        
+        /// <remarks/>
+        public int castId;
+        
+        /// <remarks/>
+        public string movieName;
+        
+        /// <remarks/>
+        public bool director;
     }
     
     /// <remarks/>
@@ -206,6 +233,24 @@ namespace Obtatia.Web {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://tvguide.example/")]
     public partial class Episode {
+        
+        /// <remarks/>
+        public int id;
+        
+        /// <remarks/>
+        public int movieId;
+        
+        /// <remarks/>
+        public string title;
+        
+        /// <remarks/>
+        public string desc;
+        
+        /// <remarks/>
+        public int episodeNumber;
+        
+        /// <remarks/>
+        public EpisodeCast[] cast;
     }
     
     /// <remarks/>
@@ -224,6 +269,36 @@ namespace Obtatia.Web {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://tvguide.example/")]
     public partial class Program {
+        
+        /// <remarks/>
+        public int id;
+        
+        /// <remarks/>
+        public int channelId;
+        
+        /// <remarks/>
+        public int episodeId;
+        
+        /// <remarks/>
+        public int movieId;
+        
+        /// <remarks/>
+        public System.DateTime start;
+        
+        /// <remarks/>
+        public System.DateTime stop;
+        
+        /// <remarks/>
+        public bool isRepeat;
+        
+        /// <remarks/>
+        public bool isLive;
+        
+        /// <remarks/>
+        public bool isRecommended;
+        
+        /// <remarks/>
+        public bool isDeleted;
     }
     
     /// <remarks/>
@@ -242,6 +317,15 @@ namespace Obtatia.Web {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://tvguide.example/")]
     public partial class MovieType {
+        
+        /// <remarks/>
+        public int id;
+        
+        /// <remarks/>
+        public string nameShort;
+        
+        /// <remarks/>
+        public string nameLong;
     }
     
     /// <remarks/>
@@ -260,6 +344,15 @@ namespace Obtatia.Web {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://tvguide.example/")]
     public partial class RelatedProgram {
+        
+        /// <remarks/>
+        public int programId;
+        
+        /// <remarks/>
+        public int otherProgramId;
+        
+        /// <remarks/>
+        public int type;
     }
     
     /// <remarks/>
@@ -494,6 +587,33 @@ namespace Obtatia.Web {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://tvguide.example/")]
     public partial class Movie {
+        
+        /// <remarks/>
+        public int id;
+        
+        /// <remarks/>
+        public string title;
+        
+        /// <remarks/>
+        public string desc;
+        
+        /// <remarks/>
+        public int rating;
+        
+        /// <remarks/>
+        public int year;
+        
+        /// <remarks/>
+        public int episodeCount;
+        
+        /// <remarks/>
+        public int movieTypeId;
+        
+        /// <remarks/>
+        public string dvbCategory;
+        
+        /// <remarks/>
+        public bool hasPicture;
     }
     
     /// <remarks/>
