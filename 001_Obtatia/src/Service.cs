@@ -31,6 +31,7 @@ namespace Obtatia
             _callbacks = callbacks;
             CreateSchema();
             Downloader = new Downloader(this);
+            StartGuide();
         }
 
         /// <summary>
