@@ -114,6 +114,7 @@ namespace Obtatia.Stubs.WebService
                 }
             s.LoadStore(root);
             s.LoadTuneRequestPackages(root);
+            s.LoadGuide(root.Element("guide"));
             return s;
         }
 

@@ -17,6 +17,18 @@ namespace Obtatia.Web {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://tvguide.example/")]
     public partial class Channel {
+        
+        /// <remarks/>
+        public int id;
+        
+        /// <remarks/>
+        public string name;
+        
+        /// <remarks/>
+        public byte[] logo;
+        
+        /// <remarks/>
+        public bool radio;
     }
     
     /// <remarks/>
@@ -260,6 +272,12 @@ namespace Obtatia.Web {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://tvguide.example/")]
     public partial class Cast {
+        
+        /// <remarks/>
+        public int id;
+        
+        /// <remarks/>
+        public string name;
     }
     
     /// <remarks/>
@@ -269,6 +287,15 @@ namespace Obtatia.Web {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://tvguide.example/")]
     public partial class EpisodeCast {
+        
+        /// <remarks/>
+        public int castId;
+        
+        /// <remarks/>
+        public string movieName;
+        
+        /// <remarks/>
+        public bool director;
     }
     
     /// <remarks/>
@@ -278,6 +305,24 @@ namespace Obtatia.Web {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://tvguide.example/")]
     public partial class Episode {
+        
+        /// <remarks/>
+        public int id;
+        
+        /// <remarks/>
+        public int movieId;
+        
+        /// <remarks/>
+        public string title;
+        
+        /// <remarks/>
+        public string desc;
+        
+        /// <remarks/>
+        public int episodeNumber;
+        
+        /// <remarks/>
+        public EpisodeCast[] cast;
     }
     
     /// <remarks/>
@@ -296,6 +341,36 @@ namespace Obtatia.Web {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://tvguide.example/")]
     public partial class Program {
+        
+        /// <remarks/>
+        public int id;
+        
+        /// <remarks/>
+        public int channelId;
+        
+        /// <remarks/>
+        public int episodeId;
+        
+        /// <remarks/>
+        public int movieId;
+        
+        /// <remarks/>
+        public System.DateTime start;
+        
+        /// <remarks/>
+        public System.DateTime stop;
+        
+        /// <remarks/>
+        public bool isRepeat;
+        
+        /// <remarks/>
+        public bool isLive;
+        
+        /// <remarks/>
+        public bool isRecommended;
+        
+        /// <remarks/>
+        public bool isDeleted;
     }
     
     /// <remarks/>
@@ -314,6 +389,15 @@ namespace Obtatia.Web {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://tvguide.example/")]
     public partial class MovieType {
+        
+        /// <remarks/>
+        public int id;
+        
+        /// <remarks/>
+        public string nameShort;
+        
+        /// <remarks/>
+        public string nameLong;
     }
     
     /// <remarks/>
@@ -332,6 +416,15 @@ namespace Obtatia.Web {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://tvguide.example/")]
     public partial class RelatedProgram {
+        
+        /// <remarks/>
+        public int programId;
+        
+        /// <remarks/>
+        public int otherProgramId;
+        
+        /// <remarks/>
+        public int type;
     }
     
     /// <remarks/>
@@ -614,6 +707,33 @@ namespace Obtatia.Web {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://tvguide.example/")]
     public partial class Movie {
+        
+        /// <remarks/>
+        public int id;
+        
+        /// <remarks/>
+        public string title;
+        
+        /// <remarks/>
+        public string desc;
+        
+        /// <remarks/>
+        public int rating;
+        
+        /// <remarks/>
+        public int year;
+        
+        /// <remarks/>
+        public int episodeCount;
+        
+        /// <remarks/>
+        public int movieTypeId;
+        
+        /// <remarks/>
+        public string dvbCategory;
+        
+        /// <remarks/>
+        public bool hasPicture;
     }
     
     /// <remarks/>
