@@ -143,6 +143,12 @@ namespace Obtatia.Web {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://tvguide.example/")]
     public partial class WeatherForecast {
+        
+        /// <remarks/>
+        public string city;
+        
+        /// <remarks/>
+        public WeatherTemperature[] temperatures;
     }
     
     /// <remarks/>
@@ -152,6 +158,18 @@ namespace Obtatia.Web {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://tvguide.example/")]
     public partial class WeatherTemperature {
+        
+        /// <remarks/>
+        public System.DateTime at;
+        
+        /// <remarks/>
+        public string dir;
+        
+        /// <remarks/>
+        public int min;
+        
+        /// <remarks/>
+        public int max;
     }
     
     /// <remarks/>
@@ -161,6 +179,21 @@ namespace Obtatia.Web {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://tvguide.example/")]
     public partial class Station {
+        
+        /// <remarks/>
+        public int id;
+        
+        /// <remarks/>
+        public string type;
+        
+        /// <remarks/>
+        public string genre;
+        
+        /// <remarks/>
+        public string name;
+        
+        /// <remarks/>
+        public string url;
     }
     
     /// <remarks/>
@@ -278,6 +311,12 @@ namespace Obtatia.Web {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://tvguide.example/")]
     public partial class VideoShareCategory {
+        
+        /// <remarks/>
+        public string id;
+        
+        /// <remarks/>
+        public string name;
     }
     
     /// <remarks/>
@@ -287,6 +326,15 @@ namespace Obtatia.Web {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://tvguide.example/")]
     public partial class VideoShareItem {
+        
+        /// <remarks/>
+        public string id;
+        
+        /// <remarks/>
+        public string title;
+        
+        /// <remarks/>
+        public string url;
     }
     
     /// <remarks/>
@@ -338,6 +386,18 @@ namespace Obtatia.Web {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://tvguide.example/")]
     public partial class AudioCDInfo {
+        
+        /// <remarks/>
+        public int id;
+        
+        /// <remarks/>
+        public string artist;
+        
+        /// <remarks/>
+        public string title;
+        
+        /// <remarks/>
+        public string[] tracks;
     }
     
     /// <remarks/>
@@ -347,6 +407,12 @@ namespace Obtatia.Web {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://tvguide.example/")]
     public partial class CinemaCity {
+        
+        /// <remarks/>
+        public int id;
+        
+        /// <remarks/>
+        public string name;
     }
     
     /// <remarks/>
@@ -356,6 +422,15 @@ namespace Obtatia.Web {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://tvguide.example/")]
     public partial class CinemaShowtime {
+        
+        /// <remarks/>
+        public int cinemaId;
+        
+        /// <remarks/>
+        public int movieId;
+        
+        /// <remarks/>
+        public System.DateTime at;
     }
     
     /// <remarks/>
@@ -383,6 +458,9 @@ namespace Obtatia.Web {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://tvguide.example/")]
     public partial class Contact {
+        
+        /// <remarks/>
+        public string username;
     }
     
     /// <remarks/>
@@ -392,6 +470,15 @@ namespace Obtatia.Web {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://tvguide.example/")]
     public partial class Attachment {
+        
+        /// <remarks/>
+        public int id;
+        
+        /// <remarks/>
+        public string type;
+        
+        /// <remarks/>
+        public byte[] content;
     }
     
     /// <remarks/>
@@ -401,6 +488,15 @@ namespace Obtatia.Web {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://tvguide.example/")]
     public partial class DiTVReservation {
+        
+        /// <remarks/>
+        public int depId;
+        
+        /// <remarks/>
+        public System.DateTime at;
+        
+        /// <remarks/>
+        public bool own;
     }
     
     /// <remarks/>
@@ -410,6 +506,30 @@ namespace Obtatia.Web {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://tvguide.example/")]
     public partial class Message {
+        
+        /// <remarks/>
+        public int id;
+        
+        /// <remarks/>
+        public string sender;
+        
+        /// <remarks/>
+        public string subject;
+        
+        /// <remarks/>
+        public string body;
+        
+        /// <remarks/>
+        public string image;
+        
+        /// <remarks/>
+        public Attachment[] attachments;
+        
+        /// <remarks/>
+        public System.DateTime at;
+        
+        /// <remarks/>
+        public bool activity;
     }
     
     /// <remarks/>
@@ -443,6 +563,18 @@ namespace Obtatia.Web {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://tvguide.example/")]
     public partial class Subscription {
+        
+        /// <remarks/>
+        public string id;
+        
+        /// <remarks/>
+        public string level;
+        
+        /// <remarks/>
+        public System.DateTime start;
+        
+        /// <remarks/>
+        public System.DateTime stop;
     }
     
     /// <remarks/>
@@ -494,6 +626,18 @@ namespace Obtatia.Web {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://tvguide.example/")]
     public partial class Movie {
+        
+        /// <remarks/>
+        public int id;
+        
+        /// <remarks/>
+        public string title;
+        
+        /// <remarks/>
+        public string desc;
+        
+        /// <remarks/>
+        public int year;
     }
     
     /// <remarks/>
@@ -548,5 +692,14 @@ namespace Obtatia.Web {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://tvguide.example/")]
     public partial class Cinema {
+        
+        /// <remarks/>
+        public int id;
+        
+        /// <remarks/>
+        public int cinemaCityId;
+        
+        /// <remarks/>
+        public string name;
     }
 }

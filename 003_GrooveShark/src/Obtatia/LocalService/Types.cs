@@ -846,6 +846,8 @@ namespace Obtatia.LocalService {
         
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
+        private bool pendingField;
+        
         private string usernameField;
         
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
@@ -854,6 +856,16 @@ namespace Obtatia.LocalService {
             }
             set {
                 this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public bool pending {
+            get {
+                return this.pendingField;
+            }
+            set {
+                this.pendingField = value;
             }
         }
         
@@ -877,6 +889,10 @@ namespace Obtatia.LocalService {
         
         private string idField;
         
+        private string nameField;
+        
+        private string urlField;
+        
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
             get {
                 return this.extensionDataField;
@@ -895,18 +911,146 @@ namespace Obtatia.LocalService {
                 this.idField = value;
             }
         }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string url {
+            get {
+                return this.urlField;
+            }
+            set {
+                this.urlField = value;
+            }
+        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="Station", Namespace="http://schemas.datacontract.org/2004/07/Obtatia.Local")]
     public partial class Station : Obtatia.LocalService.IntKey {
+        
+        private string nameField;
+        
+        private string urlField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string url {
+            get {
+                return this.urlField;
+            }
+            set {
+                this.urlField = value;
+            }
+        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="Message", Namespace="http://schemas.datacontract.org/2004/07/Obtatia.Local")]
     public partial class Message : Obtatia.LocalService.IntKey {
+        
+        private bool activityField;
+        
+        private System.DateTime atField;
+        
+        private Obtatia.LocalService.Attachment[] attachmentsField;
+        
+        private string bodyField;
+        
+        private string imageField;
+        
+        private string senderField;
+        
+        private string subjectField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public bool activity {
+            get {
+                return this.activityField;
+            }
+            set {
+                this.activityField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.DateTime at {
+            get {
+                return this.atField;
+            }
+            set {
+                this.atField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public Obtatia.LocalService.Attachment[] attachments {
+            get {
+                return this.attachmentsField;
+            }
+            set {
+                this.attachmentsField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string body {
+            get {
+                return this.bodyField;
+            }
+            set {
+                this.bodyField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string image {
+            get {
+                return this.imageField;
+            }
+            set {
+                this.imageField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string sender {
+            get {
+                return this.senderField;
+            }
+            set {
+                this.senderField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string subject {
+            get {
+                return this.subjectField;
+            }
+            set {
+                this.subjectField = value;
+            }
+        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -924,6 +1068,8 @@ namespace Obtatia.LocalService {
         
         private string idField;
         
+        private string nameField;
+        
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
             get {
                 return this.extensionDataField;
@@ -940,6 +1086,16 @@ namespace Obtatia.LocalService {
             }
             set {
                 this.idField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
             }
         }
     }
@@ -953,6 +1109,10 @@ namespace Obtatia.LocalService {
         
         private string idField;
         
+        private string titleField;
+        
+        private string urlField;
+        
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
             get {
                 return this.extensionDataField;
@@ -969,6 +1129,26 @@ namespace Obtatia.LocalService {
             }
             set {
                 this.idField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string title {
+            get {
+                return this.titleField;
+            }
+            set {
+                this.titleField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string url {
+            get {
+                return this.urlField;
+            }
+            set {
+                this.urlField = value;
             }
         }
     }
@@ -1042,6 +1222,18 @@ namespace Obtatia.LocalService {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="CinemaCity", Namespace="http://schemas.datacontract.org/2004/07/Obtatia.Local")]
     public partial class CinemaCity : Obtatia.LocalService.IntKey {
+        
+        private string nameField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -1051,6 +1243,12 @@ namespace Obtatia.LocalService {
         
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
+        private System.DateTime atField;
+        
+        private int cinemaIdField;
+        
+        private int movieIdField;
+        
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
             get {
                 return this.extensionDataField;
@@ -1059,12 +1257,78 @@ namespace Obtatia.LocalService {
                 this.extensionDataField = value;
             }
         }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.DateTime at {
+            get {
+                return this.atField;
+            }
+            set {
+                this.atField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int cinemaId {
+            get {
+                return this.cinemaIdField;
+            }
+            set {
+                this.cinemaIdField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int movieId {
+            get {
+                return this.movieIdField;
+            }
+            set {
+                this.movieIdField = value;
+            }
+        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="AudioCDInfo", Namespace="http://schemas.datacontract.org/2004/07/Obtatia.Local")]
     public partial class AudioCDInfo : Obtatia.LocalService.IntKey {
+        
+        private string artistField;
+        
+        private string titleField;
+        
+        private string[] tracksField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string artist {
+            get {
+                return this.artistField;
+            }
+            set {
+                this.artistField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string title {
+            get {
+                return this.titleField;
+            }
+            set {
+                this.titleField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string[] tracks {
+            get {
+                return this.tracksField;
+            }
+            set {
+                this.tracksField = value;
+            }
+        }
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
