@@ -25,6 +25,14 @@ namespace Obtatia
         public string Language = "hu", Region = "HU";
         public ParentalSettings Parental = new ParentalSettings();
         public bool FacebookActivity;
+        /// <summary>
+        /// The user's own stations and Facebook feeds, the preferred audio CD info's id and
+        /// whether contacts see the user's activity.
+        /// </summary>
+        public List<Station> Stations = new List<Station>();
+        public List<FacebookFeed> FacebookFeeds = new List<FacebookFeed>();
+        public int PreferedAudioCDInfo;
+        public bool ContactActivity;
 
         [XmlIgnore]
         public string FileName;
