@@ -112,6 +112,7 @@ namespace Obtatia.Stubs.WebService
                         pr.Path = new[] { pr.Name };
                     s.Products[pr.Id] = pr;
                 }
+            s.LoadWebFeatures(root.Element("webFeatures"));
             return s;
         }
 
