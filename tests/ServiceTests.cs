@@ -11,7 +11,7 @@ namespace Obtatia.Tests
     /// </summary>
     public class ServiceTests
     {
-        static ServiceClient OnlineClient(Backend b, string user)
+        internal static ServiceClient OnlineClient(Backend b, string user)
         {
             ServiceClient c = b.Client();
             c.RegisterUser(user, "secret", user + "@example.org");
