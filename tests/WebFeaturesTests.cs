@@ -195,6 +195,18 @@ namespace Obtatia.Tests
         }
 
         [Fact]
+        public void FacebookAccessTokenOfTheUser()
+        {
+            using (var b = new Backend())
+            {
+                ServiceClient c = ServiceTests.OnlineClient(b, "anna");
+                string token = c.GetFacebookAccessToken();
+                Assert.NotEmpty(token);
+                Assert.Equal(token, c.GetFacebookAccessToken());
+            }
+        }
+
+        [Fact]
         public void OwnStationsFeedsAndPreferencesSurviveRestart()
         {
             using (var b = new Backend())

@@ -209,7 +209,9 @@ namespace Obtatia.Stubs.WebService
 
                 XmlMembersMapping reqMap = _importer.ImportMembersMapping(clientMethod.Name, reqNs, inMembers.ToArray(), true, true, false, XmlMappingAccess.Read);
                 XmlMembersMapping respMap = _importer.ImportMembersMapping(clientMethod.Name + "Response", respNs, outMembers.ToArray(), true, true, false, XmlMappingAccess.Write);
-                XmlSerializer[] sers = XmlSerializer.FromMappings(new XmlMapping[] { reqMap, respMap });
+                // One call each: mappings of the same member types (string in, string out) share
+                // a key, which one call refuses.
+                XmlSerializer[] sers = { XmlSerializer.FromMappings(new XmlMapping[] { reqMap })[0], XmlSerializer.FromMappings(new XmlMapping[] { respMap })[0] };
 
                 e = new MethodInfoEntry
                 {
