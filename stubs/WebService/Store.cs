@@ -115,6 +115,7 @@ namespace Obtatia.Stubs.WebService
             s.LoadStore(root);
             s.LoadTuneRequestPackages(root);
             s.LoadGuide(root.Element("guide"));
+            s.LoadWebFeatures(root.Element("webFeatures"));
             return s;
         }
 

@@ -227,6 +227,12 @@ namespace Obtatia.Web {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://tvguide.example/")]
     public partial class WeatherForecast {
+        
+        /// <remarks/>
+        public string city;
+        
+        /// <remarks/>
+        public WeatherTemperature[] temperatures;
     }
     
     /// <remarks/>
@@ -236,6 +242,18 @@ namespace Obtatia.Web {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://tvguide.example/")]
     public partial class WeatherTemperature {
+        
+        /// <remarks/>
+        public System.DateTime at;
+        
+        /// <remarks/>
+        public string dir;
+        
+        /// <remarks/>
+        public int min;
+        
+        /// <remarks/>
+        public int max;
     }
     
     /// <remarks/>
@@ -245,6 +263,21 @@ namespace Obtatia.Web {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://tvguide.example/")]
     public partial class Station {
+        
+        /// <remarks/>
+        public int id;
+        
+        /// <remarks/>
+        public string type;
+        
+        /// <remarks/>
+        public string genre;
+        
+        /// <remarks/>
+        public string name;
+        
+        /// <remarks/>
+        public string url;
     }
     
     /// <remarks/>
@@ -443,6 +476,12 @@ namespace Obtatia.Web {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://tvguide.example/")]
     public partial class VideoShareCategory {
+        
+        /// <remarks/>
+        public string id;
+        
+        /// <remarks/>
+        public string name;
     }
     
     /// <remarks/>
@@ -452,6 +491,15 @@ namespace Obtatia.Web {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://tvguide.example/")]
     public partial class VideoShareItem {
+        
+        /// <remarks/>
+        public string id;
+        
+        /// <remarks/>
+        public string title;
+        
+        /// <remarks/>
+        public string url;
     }
     
     /// <remarks/>
@@ -551,6 +599,18 @@ namespace Obtatia.Web {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://tvguide.example/")]
     public partial class AudioCDInfo {
+        
+        /// <remarks/>
+        public int id;
+        
+        /// <remarks/>
+        public string artist;
+        
+        /// <remarks/>
+        public string title;
+        
+        /// <remarks/>
+        public string[] tracks;
     }
     
     /// <remarks/>
@@ -560,6 +620,12 @@ namespace Obtatia.Web {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://tvguide.example/")]
     public partial class CinemaCity {
+        
+        /// <remarks/>
+        public int id;
+        
+        /// <remarks/>
+        public string name;
     }
     
     /// <remarks/>
@@ -569,6 +635,15 @@ namespace Obtatia.Web {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://tvguide.example/")]
     public partial class CinemaShowtime {
+        
+        /// <remarks/>
+        public int cinemaId;
+        
+        /// <remarks/>
+        public int movieId;
+        
+        /// <remarks/>
+        public System.DateTime at;
     }
     
     /// <remarks/>
@@ -596,6 +671,9 @@ namespace Obtatia.Web {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://tvguide.example/")]
     public partial class Contact {
+        
+        /// <remarks/>
+        public string username;
     }
     
     /// <remarks/>
@@ -605,6 +683,15 @@ namespace Obtatia.Web {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://tvguide.example/")]
     public partial class Attachment {
+        
+        /// <remarks/>
+        public int id;
+        
+        /// <remarks/>
+        public string type;
+        
+        /// <remarks/>
+        public byte[] content;
     }
     
     /// <remarks/>
@@ -614,6 +701,15 @@ namespace Obtatia.Web {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://tvguide.example/")]
     public partial class DiTVReservation {
+        
+        /// <remarks/>
+        public int depId;
+        
+        /// <remarks/>
+        public System.DateTime at;
+        
+        /// <remarks/>
+        public bool own;
     }
     
     /// <remarks/>
@@ -623,6 +719,30 @@ namespace Obtatia.Web {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://tvguide.example/")]
     public partial class Message {
+        
+        /// <remarks/>
+        public int id;
+        
+        /// <remarks/>
+        public string sender;
+        
+        /// <remarks/>
+        public string subject;
+        
+        /// <remarks/>
+        public string body;
+        
+        /// <remarks/>
+        public string image;
+        
+        /// <remarks/>
+        public Attachment[] attachments;
+        
+        /// <remarks/>
+        public System.DateTime at;
+        
+        /// <remarks/>
+        public bool activity;
     }
     
     /// <remarks/>
@@ -656,6 +776,18 @@ namespace Obtatia.Web {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://tvguide.example/")]
     public partial class Subscription {
+        
+        /// <remarks/>
+        public string id;
+        
+        /// <remarks/>
+        public string level;
+        
+        /// <remarks/>
+        public System.DateTime start;
+        
+        /// <remarks/>
+        public System.DateTime stop;
     }
     
     /// <remarks/>
@@ -851,5 +983,14 @@ namespace Obtatia.Web {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://tvguide.example/")]
     public partial class Cinema {
+        
+        /// <remarks/>
+        public int id;
+        
+        /// <remarks/>
+        public int cinemaCityId;
+        
+        /// <remarks/>
+        public string name;
     }
 }
