@@ -75,6 +75,13 @@ namespace Obtatia
         }
 
         public void Unregister() { m_inner.Unregister((int)GetCurrentProcessId()); }
+
+        // The service's callback is passed on to the native callback registered above, through
+        // the one method of its interface (the first slot of its table).
+        public void DispatchUserInput(UserInputType type, int param)
+        {
+            ((delegate* unmanaged[Thiscall]<ICallback*, int, int, void>)(*(void***)m_cb)[0])(m_cb, (int)type, param);
+        }
     }
 
     // This class wraps access to a callback object
@@ -110,6 +117,17 @@ namespace Obtatia
                 }
             }
             m_cb = handle;
+        }
+
+        // Destroys the copy of the callback and frees its memory
+        private unsafe void Destroy()
+        {
+            if (m_cb != null)
+            {
+                NativeMethods.Destruct((CallbackBase*)m_cb);
+                NativeMethods.Delete(m_cb);
+                m_cb = null;
+            }
         }
 
         // Region: IDispose
@@ -159,7 +177,7 @@ namespace Obtatia
 
         // Returns a list of connections
         public override void GetCurrentConnectionIDs(
-            ref string ConnectionIDs)
+            out string ConnectionIDs)
         {
             ConnectionIDs = CurrentConnectionIDs;
         }
@@ -167,13 +185,13 @@ namespace Obtatia
         // Returns information about a connection
         public override void GetCurrentConnectionInfo(
             int ConnectionID, // [in]   Connection identifier
-            ref int RcsID, // [out]  An identifier for the manipulated data
-            ref int AVTransportID, // [out]  A pointer to a manipulator
-            ref string ProtocolInfo, // [out]  What is being transferred
-            ref string PeerConnectionManager, // [out]  Where it's going
-            ref int PeerConnectionID, // [out]  Of the connection
-            ref string Direction, // [out]  "Input" or "Output"
-            ref string Status) // [out]  "OK", "ContentFormatMismatch", etc
+            out int RcsID, // [out]  An identifier for the manipulated data
+            out int AVTransportID, // [out]  A pointer to a manipulator
+            out string ProtocolInfo, // [out]  What is being transferred
+            out string PeerConnectionManager, // [out]  Where it's going
+            out int PeerConnectionID, // [out]  Of the connection
+            out string Direction, // [out]  "Input" or "Output"
+            out string Status) // [out]  "OK", "ContentFormatMismatch", etc
         {
             // −1 means there is no rendering control or transport id, and no peer connection.
             RcsID = -1;
@@ -187,8 +205,8 @@ namespace Obtatia
 
         // Returns the source/sink capabilities but only from this device
         public override void GetProtocolInfo(
-            ref string Source, // [out]  Source Capabilities
-            ref string Sink) // [out]  Sink Capbilities
+            out string Source, // [out]  Source Capabilities
+            out string Sink) // [out]  Sink Capbilities
         {
             Source = SourceProtocolInfo;
             Sink = SinkProtocolInfo;
