@@ -34,11 +34,7 @@ namespace Obtatia.Tests
         {
             using (var b = new Backend())
             {
-                var c = b.Client();
-                c.RegisterUser("dora", "secret", "dora@example.org");
-                c.set_Username("dora");
-                c.set_Password("secret");
-                Assert.True(c.GoOnline());
+                ServiceTests.OnlineClient(b, "dora");
 
                 Assert.True(b.Service.Downloader.QueueDownload(1002, "Evening Rain"));
                 Data.ProductDownload row = WaitReady(b, 1002);

@@ -13,23 +13,13 @@ namespace Obtatia.Tests
     /// </summary>
     public class StoreTests
     {
-        static ServiceClient OnlineClient(Backend b, string user)
-        {
-            ServiceClient c = b.Client();
-            c.RegisterUser(user, "secret", user + "@example.org");
-            c.set_Username(user);
-            c.set_Password("secret");
-            Assert.True(c.GoOnline());
-            return c;
-        }
-
         [Fact]
         public void CategoriesAndMediaComeByPages()
         {
             using (var b = new Backend())
             {
                 Assert.Equal(0, b.Client().GetProductCategoryCount(0));
-                ServiceClient c = OnlineClient(b, "erno");
+                ServiceClient c = ServiceTests.OnlineClient(b, "erno");
 
                 Assert.Equal(2, c.GetProductCategoryCount(0));
                 ProductCategory second = Assert.Single(c.GetProductCategory(0, 1, 5));
@@ -49,7 +39,7 @@ namespace Obtatia.Tests
         {
             using (var b = new Backend())
             {
-                ServiceClient c = OnlineClient(b, "fanni");
+                ServiceClient c = ServiceTests.OnlineClient(b, "fanni");
                 ProductMediaSearchResult r = Assert.Single(c.SearchProductMedia("music", "RAIN", false));
                 Assert.Equal("Jazz", r.genreName);
                 Assert.Equal("The Example Quartet", r.artistName);
@@ -69,7 +59,7 @@ namespace Obtatia.Tests
         {
             using (var b = new Backend())
             {
-                ServiceClient c = OnlineClient(b, "geza");
+                ServiceClient c = ServiceTests.OnlineClient(b, "geza");
                 Assert.Equal(0, c.get_Credit());
                 Assert.False(c.BuyProduct(2001));
 
@@ -91,7 +81,7 @@ namespace Obtatia.Tests
         {
             using (var b = new Backend())
             {
-                ServiceClient c = OnlineClient(b, "hanna");
+                ServiceClient c = ServiceTests.OnlineClient(b, "hanna");
                 Assert.Null(c.PopServiceMessage());
                 c.QueueProductMedia(1001, "Morning Light");
 
