@@ -156,6 +156,7 @@ namespace Obtatia
                         File.Delete(GuideFile);
                     File.Move(tmp, GuideFile);
                     _guide = g.Index();
+                    ScheduleWishlists();
                     _guidePercent = 100;
                 }
                 catch (Exception ex)

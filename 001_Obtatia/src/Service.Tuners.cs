@@ -26,7 +26,7 @@ namespace Obtatia
         readonly object _tunerSync = new object();
         ITunerDevices _devices;
         TunerScan _scan;
-        /// <summary>Per tuner: the preset it is tuned to, its timeshift file, its instant recording.</summary>
+        /// <summary>Per tuner: the preset it is tuned to, its timeshift file, the recording it makes (instant or scheduled).</summary>
         readonly Dictionary<Guid, int> _currentPreset = new Dictionary<Guid, int>();
         readonly Dictionary<Guid, string> _timeshift = new Dictionary<Guid, string>();
         readonly Dictionary<Guid, Guid> _recording = new Dictionary<Guid, Guid>();
@@ -427,9 +427,7 @@ namespace Obtatia
                     return Guid.Empty;
                 DateTime now = DateTime.Now;
                 string name = string.IsNullOrEmpty(p.name) ? "Preset " + p.id : p.name;
-                Directory.CreateDirectory(RecordingPath);
-                string file = Path.Combine(RecordingPath, string.Format("{0} {1:yyyy-MM-dd HH-mm-ss}.ts",
-                    string.Join("_", name.Split(Path.GetInvalidFileNameChars())), now));
+                string file = RecordingFile(name, now);
                 Devices.StartCapture(dev, file);
                 Data.Recording r = new Data.Recording()
                 {
@@ -453,7 +451,7 @@ namespace Obtatia
         }
 
         /// <summary>
-        /// The tuner's instant recording in progress; Guid.Empty when none.
+        /// The tuner's recording in progress (instant or scheduled); Guid.Empty when none.
         /// </summary>
         public Guid IsRecording(Guid tunerId)
         {
@@ -473,8 +471,10 @@ namespace Obtatia
                 {
                     Data.Recording r = db.Recording.First(x => x.Id == id);
                     Devices.StopCapture(TunerOf(tunerId).devicePath, r.Path);
-                    r.Stop = DateTime.Now;
-                    r.State = (int)RecordingState.Finished;
+                    // A scheduled recording keeps its stop unless stopped before it.
+                    if (r.Stop == null || r.Stop > DateTime.Now)
+                        r.Stop = DateTime.Now;
+                    SetState(r, RecordingState.Finished);
                     db.SubmitChanges();
                 }
                 _recording.Remove(tunerId);

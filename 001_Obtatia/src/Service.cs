@@ -32,6 +32,7 @@ namespace Obtatia
             CreateSchema();
             Downloader = new Downloader(this);
             StartGuide();
+            StartScheduler();
         }
 
         /// <summary>

@@ -39,6 +39,8 @@ namespace Obtatia
         public List<FacebookFeed> FacebookFeeds = new List<FacebookFeed>();
         public int PreferedAudioCDInfo;
         public bool ContactActivity;
+        /// <summary>The wishlists, matched against each guide update.</summary>
+        public List<WishlistRecording> Wishlists = new List<WishlistRecording>();
 
         [XmlIgnore]
         public string FileName;

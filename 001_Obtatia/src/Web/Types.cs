@@ -8,6 +8,18 @@ namespace Obtatia.Web {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://tvguide.example/")]
     public partial class Recording {
+        
+        /// <remarks/>
+        public int id;
+        
+        /// <remarks/>
+        public System.Guid machineId;
+        
+        /// <remarks/>
+        public int programId;
+        
+        /// <remarks/>
+        public string state;
     }
     
     /// <remarks/>

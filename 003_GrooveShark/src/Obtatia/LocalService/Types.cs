@@ -2354,7 +2354,29 @@ namespace Obtatia.LocalService {
         
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
+        private int channelIdField;
+        
         private System.Guid idField;
+        
+        private string nameField;
+        
+        private string pathField;
+        
+        private System.Nullable<int> presetIdField;
+        
+        private System.Nullable<int> programIdField;
+        
+        private int ratingField;
+        
+        private System.DateTime startField;
+        
+        private int startDelayField;
+        
+        private Obtatia.LocalService.RecordingState stateField;
+        
+        private System.Nullable<System.DateTime> stopField;
+        
+        private int stopDelayField;
         
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
             get {
@@ -2366,12 +2388,122 @@ namespace Obtatia.LocalService {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
+        public int channelId {
+            get {
+                return this.channelIdField;
+            }
+            set {
+                this.channelIdField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public System.Guid id {
             get {
                 return this.idField;
             }
             set {
                 this.idField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string name {
+            get {
+                return this.nameField;
+            }
+            set {
+                this.nameField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string path {
+            get {
+                return this.pathField;
+            }
+            set {
+                this.pathField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<int> presetId {
+            get {
+                return this.presetIdField;
+            }
+            set {
+                this.presetIdField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<int> programId {
+            get {
+                return this.programIdField;
+            }
+            set {
+                this.programIdField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int rating {
+            get {
+                return this.ratingField;
+            }
+            set {
+                this.ratingField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.DateTime start {
+            get {
+                return this.startField;
+            }
+            set {
+                this.startField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int startDelay {
+            get {
+                return this.startDelayField;
+            }
+            set {
+                this.startDelayField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public Obtatia.LocalService.RecordingState state {
+            get {
+                return this.stateField;
+            }
+            set {
+                this.stateField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<System.DateTime> stop {
+            get {
+                return this.stopField;
+            }
+            set {
+                this.stopField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int stopDelay {
+            get {
+                return this.stopDelayField;
+            }
+            set {
+                this.stopDelayField = value;
             }
         }
     }
