@@ -116,6 +116,7 @@ namespace Obtatia.Stubs.WebService
             s.LoadTuneRequestPackages(root);
             s.LoadGuide(root.Element("guide"));
             s.LoadWebFeatures(root.Element("webFeatures"));
+            s.LoadRecordings(root.Element("recordings"));
             return s;
         }
 
