@@ -15,7 +15,7 @@ namespace Obtatia.Tests
     {
         static readonly DateTime Tomorrow = DateTime.Today.AddDays(1);
 
-        static ServiceClient Updated(Backend b, string user)
+        internal static ServiceClient Updated(Backend b, string user)
         {
             ServiceClient c = b.Client();
             c.RegisterUser(user, "secret", user + "@example.org");
@@ -27,7 +27,7 @@ namespace Obtatia.Tests
             return c;
         }
 
-        static void Update(ServiceClient c, bool reset)
+        internal static void Update(ServiceClient c, bool reset)
         {
             c.UpdateGuideNow(reset);
             Stopwatch sw = Stopwatch.StartNew();

@@ -29,7 +29,7 @@ namespace Obtatia.Tests
         }
 
         /// <summary>The DVB-T tuner with the presets of a scan of two frequencies saved.</summary>
-        static Guid ScannedTuner(ServiceClient c)
+        internal static Guid ScannedTuner(ServiceClient c)
         {
             Guid t = Register(c, TunerDeviceType.DVBT);
             c.StartTunerScan(t, new[] { new TuneRequest() { freq = 522000 }, new TuneRequest() { freq = 690000 } }, null);
@@ -37,7 +37,7 @@ namespace Obtatia.Tests
             return t;
         }
 
-        static int PresetId(ServiceClient c, Guid t, string name)
+        internal static int PresetId(ServiceClient c, Guid t, string name)
         {
             return c.GetPresets(t, false).Single(p => p.name == name).id;
         }
