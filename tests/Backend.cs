@@ -22,6 +22,17 @@ namespace Obtatia.Tests
         public Service Service;
         public ServiceHost Host, CallbackHost;
 
+        /// <summary>
+        /// Mono's WCF listeners and the synchronous SOAP and WCF calls each hold a pool thread
+        /// while they wait; with the stand-ins in the same process the pool's few threads could
+        /// all be waiting, so that no reply got read (a call stalled for half a minute, then
+        /// failed with an empty response).
+        /// </summary>
+        static Backend()
+        {
+            System.Threading.ThreadPool.SetMinThreads(32, 32);
+        }
+
         public Backend(WebServiceStub web = null)
         {
             Web = web ?? new WebServiceStub();
