@@ -7,7 +7,6 @@ using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Net;
-using System.Net.Sockets;
 using System.Text;
 using System.Threading;
 using System.Web;
@@ -59,28 +58,15 @@ namespace Obtatia.Stubs.WebService
         }
 
         public Store Store { get { return _store; } }
-        public Operations Operations { get { return _operations; } }
 
         /// <summary>Where requests and faults are logged; null = silent.</summary>
         public TextWriter Log { get; set; }
-
-        public int Port { get { return _port; } }
 
         /// <summary>http://localhost:&lt;port&gt;/</summary>
         public string BaseUrl { get { return string.Format(CultureInfo.InvariantCulture, "http://localhost:{0}/", _port); } }
 
         /// <summary>The SOAP endpoint: the URL the back end's WebServiceUrl setting names.</summary>
         public string Url { get { return BaseUrl + ServicePath; } }
-
-        /// <summary>A port that was free on the loopback a moment ago.</summary>
-        public static int FreePort()
-        {
-            TcpListener l = new TcpListener(IPAddress.Loopback, 0);
-            l.Start();
-            int port = ((IPEndPoint)l.LocalEndpoint).Port;
-            l.Stop();
-            return port;
-        }
 
         public void Start(int port)
         {
@@ -114,7 +100,7 @@ namespace Obtatia.Stubs.WebService
             Stop();
         }
 
-        // ---- what the vendor's web site and billing do; for tests and POST /queue ----
+        // ---- what the vendor's web site does; for POST /queue ----
 
         /// <summary>
         /// The web site queues a download for a user: only a free product or one the user owns.
@@ -137,19 +123,6 @@ namespace Obtatia.Stubs.WebService
             }
         }
 
-        /// <summary>Billing stand-in: a test's own call that makes a user own a (paid) product.</summary>
-        public void GrantProduct(string username, int productId)
-        {
-            lock (_store.Sync)
-            {
-                User u;
-                if (username == null || !_store.Users.TryGetValue(username, out u))
-                    throw new ArgumentException(string.Format("unknown user '{0}'", username));
-                _store.ProductOf(productId);
-                u.Owned.Add(productId);
-            }
-        }
-
         /// <summary>The URL GetProductMediaDownload answers; the client appends "&amp;offset=N".</summary>
         public string DownloadUrl(string sessionId, int productId)
         {
@@ -161,14 +134,6 @@ namespace Obtatia.Stubs.WebService
         public static string EncodeDownloadPath(IEnumerable<string> parts)
         {
             return string.Join("|", parts.Select(p => HttpUtility.UrlEncode(p)));
-        }
-
-        /// <summary>count bytes of a product's generated file from offset.</summary>
-        public static byte[] ProductContent(int productId, long offset, int count)
-        {
-            byte[] b = new byte[count];
-            Store.FillContent(productId, offset, b, count);
-            return b;
         }
 
         // ---- HTTP ----
