@@ -5,7 +5,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Runtime.Serialization;
 using System.Text;
 using GrooveShark;
 
@@ -37,14 +36,6 @@ namespace Obtatia.Stubs.GrooveShark
         public string ID;
         /// <summary>Who logged in on this session with Authenticate; null before.</summary>
         public User User;
-    }
-
-    /// <summary>UserInfo's reply: the user's public fields, in Authenticate's record.</summary>
-    [DataContract]
-    public class UserInfoReply : Response
-    {
-        [DataMember(Name = "result")]
-        public AuthenticateResponse.ResultType Result;
     }
 
     public class Methods
@@ -165,12 +156,12 @@ namespace Obtatia.Stubs.GrooveShark
             return new AuthenticateResponse { Result = result };
         }
 
-        public UserInfoReply UserInfo(Session session, UserInfoRequest request)
+        public UserInfoResponse UserInfo(Session session, UserInfoRequest request)
         {
             User user = UserOf(request.Parameters.UserID);
-            return new UserInfoReply
+            return new UserInfoResponse
             {
-                Result = new AuthenticateResponse.ResultType
+                Result = new UserInfoResponse.ResultType
                 {
                     UserID = user.UserID,
                     FName = user.FName,
@@ -178,7 +169,6 @@ namespace Obtatia.Stubs.GrooveShark
                     IsPlus = user.IsPlus,
                     IsAnywhere = user.IsAnywhere,
                     IsPremium = user.IsPremium,
-                    success = true,
                 }
             };
         }

@@ -45,6 +45,34 @@ namespace Obtatia.Tests
         }
 
         [Fact]
+        public void AutocompleteAndUserInfoAnswerWhatTheCatalogueHolds()
+        {
+            using (GrooveSharkStub stub = new GrooveSharkStub())
+            {
+                stub.Start(Backend.FreePort());
+                Client client = new Client(stub.Url);
+                client.StartSession();
+
+                // "har": Harbour at Night by its name, and Lanterns by its artist, Harbour Lights.
+                AutocompleteResponse songs = client.Send(new AutocompleteRequest
+                {
+                    Parameters = new AutocompleteRequest.ParameterType { Query = "har", Type = "song" }
+                });
+                Assert.Equal(new[] { 200, 201 }, Array.ConvertAll(songs.Result.Songs, s => s.SongID));
+                AutocompleteResponse artists = client.Send(new AutocompleteRequest
+                {
+                    Parameters = new AutocompleteRequest.ParameterType { Query = "night", Type = "artist" }
+                });
+                Assert.Equal("Nightjar", Assert.Single(artists.Result.Artists).ArtistName);
+                Assert.Null(artists.Result.Songs);
+
+                UserInfoResponse bob = client.Send(new UserInfoRequest { Parameters = new UserInfoRequest.ParameterType { UserID = 2 } });
+                Assert.Equal(new object[] { 2, "Bob", "Sample", false, true, true },
+                    new object[] { bob.Result.UserID, bob.Result.FName, bob.Result.LName, bob.Result.IsPlus, bob.Result.IsAnywhere, bob.Result.IsPremium });
+            }
+        }
+
+        [Fact]
         public void WrongSessionRefused()
         {
             int port = Backend.FreePort();

@@ -4,7 +4,7 @@ using System.Security.Cryptography;
 namespace GrooveShark
 {
     /// <summary>
-    /// The result has no members, so the suggestions in the reply are discarded.
+    /// Autocomplete reply: the first page of suggestions of the type asked for.
     /// </summary>
     [DataContract]
     public class AutocompleteResponse : Response
@@ -15,6 +15,19 @@ namespace GrooveShark
         [DataContract]
         new public class ResultType
         {
+            [DataMember(Name = "pager")]
+            public PagerType Pager;
+            /// <summary>
+            /// Only the list of the type asked for is set; the others stay null.
+            /// </summary>
+            [DataMember(Name = "songs")]
+            public SongType[] Songs;
+            [DataMember(Name = "albums")]
+            public AlbumType[] Albums;
+            [DataMember(Name = "artists")]
+            public ArtistType[] Artists;
+            [DataMember(Name = "playlists")]
+            public PlaylistType[] Playlists;
         };
     }
 }

@@ -1,10 +1,11 @@
+using System;
 using System.Runtime.Serialization;
 using System.Security.Cryptography;
 
 namespace GrooveShark
 {
     /// <summary>
-    /// The result has no members, so any fields in the reply are dropped.
+    /// A user's public fields, named as in the login reply.
     /// </summary>
     [DataContract]
     public class UserInfoResponse : Response
@@ -12,12 +13,26 @@ namespace GrooveShark
         [DataMember(Name = "result")]
         public ResultType Result { get; set; }
 
-        /// <summary>
-        /// Empty on purpose to the serializer, which ignores unknown keys.
-        /// </summary>
         [DataContract]
         new public class ResultType
         {
+            [DataMember(Name = "UserID")]
+            public int UserID { get; set; }
+
+            [DataMember(Name = "FName")]
+            public String FName { get; set; }
+
+            [DataMember(Name = "LName")]
+            public String LName { get; set; }
+
+            [DataMember(Name = "IsPlus")]
+            public bool IsPlus { get; set; }
+
+            [DataMember(Name = "IsAnywhere")]
+            public bool IsAnywhere { get; set; }
+
+            [DataMember(Name = "IsPremium")]
+            public bool IsPremium { get; set; }
         };
     }
 }
