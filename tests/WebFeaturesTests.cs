@@ -161,6 +161,34 @@ namespace Obtatia.Tests
         }
 
         [Fact]
+        public void EachUserGoingOnlineSeesItsOwnSubscriptionContactsAndActivity()
+        {
+            using (var b = new Backend())
+            {
+                ServiceClient c = Contacts(b);
+                b.Web.Store.OfferSubscription("bela", "premium-30", "premium", TimeSpan.FromDays(30));
+                Assert.True(c.ActivateSubscription("premium-30"));
+
+                c.RegisterUser("emil", "secret", "emil@example.org");
+                c.set_Username("emil");
+                c.set_Password("wrong");
+                Assert.False(c.GoOnline());
+                Assert.Null(c.get_CurrentSubscription());
+                Assert.Empty(c.get_Contacts());
+                c.set_ContactActivity(true);
+                c.set_Password("secret");
+                Assert.True(c.GoOnline());
+                Assert.True(c.get_ContactActivity());
+                Assert.Empty(c.get_Contacts());
+
+                LogIn(c, "bela");
+                Assert.Equal("premium", c.get_CurrentSubscription().level);
+                Assert.Equal("anna", Assert.Single(c.get_Contacts()).username);
+                Assert.False(c.get_ContactActivity());
+            }
+        }
+
+        [Fact]
         public void AudioCDInfoByHashThePreferredFirst()
         {
             using (var b = new Backend())

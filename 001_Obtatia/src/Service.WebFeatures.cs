@@ -243,14 +243,17 @@ namespace Obtatia
             CallWebFeature(svc => { svc.SendMessage(svc.SessionId, recipients, subject, body, image, sent); return true; }, false);
         }
 
+        /// <summary>
+        /// The online user's, as the web service keeps it; offline, or when the web service did
+        /// not hear of it, the one set is kept for the next GoOnline.
+        /// </summary>
         public bool ContactActivity
         {
-            get { return _settings.ContactActivity; }
+            get { return IsOnline ? CallWebFeature(svc => svc.GetContactActivity(svc.SessionId), false) : _settings.ContactActivity ?? false; }
             set
             {
-                _settings.ContactActivity = value;
+                _settings.ContactActivity = CallWebFeature(svc => { svc.SetContactActivity(svc.SessionId, value); return true; }, false) ? (bool?)null : value;
                 _settings.Save();
-                CallWebFeature(svc => { svc.SetContactActivity(svc.SessionId, value); return true; }, false);
             }
         }
 

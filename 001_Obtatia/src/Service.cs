@@ -107,7 +107,13 @@ namespace Obtatia
         public string Username
         {
             get { return _settings.Machine.username; }
-            set { _settings.Machine.username = value; _settings.Save(); }
+            set
+            {
+                if (value != _settings.Machine.username)
+                    _settings.ContactActivity = null;
+                _settings.Machine.username = value;
+                _settings.Save();
+            }
         }
 
         public string Password
@@ -212,6 +218,14 @@ namespace Obtatia
                 Log.WriteLine(ex);
             }
             _sessionId = string.IsNullOrEmpty(id) ? null : id;
+            // The user may be another: what was kept of the last one goes.
+            lock (_contacts)
+                _contacts = new List<Local.Contact>();
+            _subscription = null;
+            UpdateContacts();
+            UpdateSubscription();
+            if (IsOnline && _settings.ContactActivity != null)
+                ContactActivity = _settings.ContactActivity.Value;
             return IsOnline;
         }
 

@@ -33,12 +33,13 @@ namespace Obtatia
         public bool FacebookActivity;
         /// <summary>
         /// The user's own stations and Facebook feeds, the preferred audio CD info's id and
-        /// whether contacts see the user's activity.
+        /// whether contacts see the user's activity, when set offline (the web service keeps it
+        /// per user and hears of it when the user goes online; null when it has).
         /// </summary>
         public List<Station> Stations = new List<Station>();
         public List<FacebookFeed> FacebookFeeds = new List<FacebookFeed>();
         public int PreferedAudioCDInfo;
-        public bool ContactActivity;
+        public bool? ContactActivity;
         /// <summary>The wishlists, matched against each guide update.</summary>
         public List<WishlistRecording> Wishlists = new List<WishlistRecording>();
 

@@ -262,6 +262,12 @@ namespace Obtatia.Stubs.WebService
                 _store.FeaturesOf(_store.UserOf(sessionId)).Activity = enabled;
         }
 
+        public bool GetContactActivity(string sessionId)
+        {
+            lock (_store.Sync)
+                return _store.FeaturesOf(_store.UserOf(sessionId)).Activity;
+        }
+
         // ---- Facebook, audio CD, subscription ----
 
         /// <summary>One token per user, made on the first call.</summary>
