@@ -75,6 +75,7 @@ namespace Obtatia.Tests
                 Guid second = c.RecordByProgram(212, false);
                 Assert.Equal(new[] { first }, c.GetRecordings(RecordingState.Scheduled).Select(r => r.id));
                 Assert.Equal(new[] { second }, c.GetRecordings(RecordingState.Overlapping).Select(r => r.id));
+                Assert.Equal("Overlapping", b.Web.Store.Recordings.Single(r => r.Recording.programId == 212).Recording.state);
                 Guid open = c.RecordByPreset(TunersTests.PresetId(c, t, "Example Radio"), Tomorrow.AddHours(21.5), null);
                 Assert.Equal(RecordingState.Overlapping, c.GetRecording(open).state);
 

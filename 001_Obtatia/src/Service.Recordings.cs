@@ -140,7 +140,12 @@ namespace Obtatia
                 Guid over = Place(db, r, presets);
                 if (warnOnly)
                     return over;
-                CallWeb(svc => r.Web_id = svc.AddRecording(svc.SessionId, _settings.Machine.webId, programId));
+                CallWeb(svc =>
+                {
+                    r.Web_id = svc.AddRecording(svc.SessionId, _settings.Machine.webId, programId);
+                    if (r.State != (int)RecordingState.Scheduled)
+                        svc.UpdateRecording(svc.SessionId, r.Web_id, ((RecordingState)r.State).ToString());
+                });
                 db.Recording.InsertOnSubmit(r);
                 db.SubmitChanges();
             }
