@@ -22,8 +22,8 @@ namespace Obtatia.Local
         [DataMember]
         public Guid id;
         /// <summary>
-        /// webId has no DataMember, so it is never serialized. It keeps its value only in the
-        /// process that set it.
+        /// webId has no DataMember, so the service contract does not carry it to the front end.
+        /// The settings file keeps it across restarts.
         /// </summary>
         public Guid webId;
         [DataMember]
@@ -44,7 +44,7 @@ namespace Obtatia.Local
         [DataMember]
         public Guid id;
         /// <summary>
-        /// Not serialized, like MachineReg.webId.
+        /// Not in the service contract, like MachineReg.webId; the settings file keeps it.
         /// </summary>
         public Guid webId;
     }
