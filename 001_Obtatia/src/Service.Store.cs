@@ -13,25 +13,6 @@ namespace Obtatia
     {
         int _messageId;
 
-        /// <summary>
-        /// A web operation with the current session; offline, or when it fails, the fallback.
-        /// </summary>
-        T StoreCall<T>(Func<HTPCService, T> call, T fallback)
-        {
-            if (!IsOnline)
-                return fallback;
-            try
-            {
-                using (HTPCService svc = CreateWebService(true))
-                    return call(svc);
-            }
-            catch (Exception ex)
-            {
-                Log.WriteLine(ex);
-            }
-            return fallback;
-        }
-
         static Local.ProductCategory ToLocal(Web.ProductCategory c)
         {
             return new Local.ProductCategory()
@@ -69,23 +50,23 @@ namespace Obtatia
 
         public int GetProductCategoryCount(int productCategoryId)
         {
-            return StoreCall(svc => svc.GetProductCategoryCount(svc.SessionId, productCategoryId), 0);
+            return CallWebFeature(svc => svc.GetProductCategoryCount(svc.SessionId, productCategoryId), 0);
         }
 
         public Local.ProductCategory[] GetProductCategory(int productCategoryId, int start, int limit)
         {
-            return StoreCall(svc => (svc.GetProductCategory(svc.SessionId, productCategoryId, start, limit) ?? new Web.ProductCategory[0])
+            return CallWebFeature(svc => (svc.GetProductCategory(svc.SessionId, productCategoryId, start, limit) ?? new Web.ProductCategory[0])
                 .Select(ToLocal).ToArray(), new Local.ProductCategory[0]);
         }
 
         public Local.ProductCategory GetProductCategoryById(int productCategoryId)
         {
-            return StoreCall(svc => ToLocal(svc.GetProductCategoryById(svc.SessionId, productCategoryId)), null);
+            return CallWebFeature(svc => ToLocal(svc.GetProductCategoryById(svc.SessionId, productCategoryId)), null);
         }
 
         public Local.ProductMediaSearchResult[] SearchProductMedia(string type, string query, bool hun)
         {
-            return StoreCall(svc => (svc.SearchProductMedia(svc.SessionId, type, query, hun) ?? new Web.ProductMediaSearchResult[0])
+            return CallWebFeature(svc => (svc.SearchProductMedia(svc.SessionId, type, query, hun) ?? new Web.ProductMediaSearchResult[0])
                 .Select(r => new Local.ProductMediaSearchResult()
                 {
                     categoryId = r.categoryId,
@@ -103,7 +84,7 @@ namespace Obtatia
 
         public Local.ProductMediaSearchResultPath[] SearchProductMedia2(string type, string query, int flags)
         {
-            return StoreCall(svc => (svc.SearchProductMedia2(svc.SessionId, type, query, flags) ?? new Web.ProductMediaSearchResultPath[0])
+            return CallWebFeature(svc => (svc.SearchProductMedia2(svc.SessionId, type, query, flags) ?? new Web.ProductMediaSearchResultPath[0])
                 .Select(r => new Local.ProductMediaSearchResultPath()
                 {
                     category = (r.category ?? new Web.ProductCategory[0])
@@ -114,18 +95,18 @@ namespace Obtatia
 
         public int GetProductMediaCount(int productCategoryId)
         {
-            return StoreCall(svc => svc.GetProductMediaCount(svc.SessionId, productCategoryId), 0);
+            return CallWebFeature(svc => svc.GetProductMediaCount(svc.SessionId, productCategoryId), 0);
         }
 
         public Local.ProductMedia[] GetProductMedia(int productCategoryId, int start, int limit)
         {
-            return StoreCall(svc => (svc.GetProductMedia(svc.SessionId, productCategoryId, start, limit) ?? new Web.ProductMedia[0])
+            return CallWebFeature(svc => (svc.GetProductMedia(svc.SessionId, productCategoryId, start, limit) ?? new Web.ProductMedia[0])
                 .Select(ToLocal).ToArray(), new Local.ProductMedia[0]);
         }
 
         public Local.CreditHistory[] GetCreditHistory(string type)
         {
-            return StoreCall(svc => (svc.GetCreditHistory(svc.SessionId, type) ?? new Web.CreditHistory[0])
+            return CallWebFeature(svc => (svc.GetCreditHistory(svc.SessionId, type) ?? new Web.CreditHistory[0])
                 .Select(h => new Local.CreditHistory()
                 {
                     product = h.product == null ? null : new Local.Product() { id = h.product.id, name = h.product.title, price = h.product.price },
@@ -137,12 +118,12 @@ namespace Obtatia
 
         public int Credit
         {
-            get { return StoreCall(svc => svc.GetCredit(svc.SessionId), 0); }
+            get { return CallWebFeature(svc => svc.GetCredit(svc.SessionId), 0); }
         }
 
         public bool BuyProduct(int productId)
         {
-            return StoreCall(svc => svc.BuyProduct(svc.SessionId, productId), false);
+            return CallWebFeature(svc => svc.BuyProduct(svc.SessionId, productId), false);
         }
 
         public void QueueProductMedia(int productId, string name)

@@ -93,18 +93,9 @@ namespace Obtatia.Stubs.SqlServer
 			inner.Close();
 		}
 
-		/// <summary>
-		/// A SQLite connection holds one database; changing to the one it has is accepted,
-		/// any other name is refused.
-		/// </summary>
 		public override void ChangeDatabase(string databaseName)
 		{
-			if (State != ConnectionState.Open)
-				throw new InvalidOperationException("ChangeDatabase requires an open connection.");
-			if (string.IsNullOrEmpty(databaseName))
-				throw new ArgumentException("Database name is empty.", "databaseName");
-			if (!string.Equals(databaseName, Database, StringComparison.OrdinalIgnoreCase))
-				throw new NotSupportedException("The SQL Server stand-in holds one database ('" + Database + "'); cannot change to '" + databaseName + "'.");
+			inner.ChangeDatabase(databaseName);
 		}
 
 		protected override DbTransaction BeginDbTransaction(IsolationLevel isolationLevel)

@@ -33,17 +33,5 @@ namespace Obtatia.Stubs.WebService
             lock (_store.Sync)
                 _store.Recordings.Remove(_store.RecordingOf(sessionId, recordingId));
         }
-
-        /// <summary>The user's recordings; futureOnly: those of programs not ended yet.</summary>
-        public Recording[] ListRecordings(string sessionId, bool futureOnly)
-        {
-            lock (_store.Sync)
-            {
-                User u = _store.UserOf(sessionId);
-                return _store.Recordings.Where(r => r.User == u && (!futureOnly ||
-                    _store.Programs.Any(p => p.Item.id == r.Recording.programId && p.Item.stop > DateTime.Now)))
-                    .Select(r => r.Recording).ToArray();
-            }
-        }
     }
 }

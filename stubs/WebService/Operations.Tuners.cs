@@ -7,12 +7,6 @@ namespace Obtatia.Stubs.WebService
 {
     public partial class Operations
     {
-        /// <summary>The packages of every region changed after timestamp.</summary>
-        public TuneRequestPackage[] GetTuneRequestPackages(string sessionId, DateTime timestamp)
-        {
-            return GetTuneRequestPackagesForRegion(sessionId, null, timestamp);
-        }
-
         /// <summary>The region's packages (every region's for null) changed after timestamp; a fault without a session.</summary>
         public TuneRequestPackage[] GetTuneRequestPackagesForRegion(string sessionId, string region, DateTime timestamp)
         {

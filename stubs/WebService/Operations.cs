@@ -22,11 +22,6 @@ namespace Obtatia.Stubs.WebService
         // ---- users and sessions ----
 
         /// <summary>A new session id for a registered user with that password; "invalid login" otherwise.</summary>
-        public string InitiateSession(string username, string password)
-        {
-            return InitiateSessionWithLang(username, password, null);
-        }
-
         public string InitiateSessionWithLang(string username, string password, string lang)
         {
             lock (_store.Sync)
@@ -34,7 +29,7 @@ namespace Obtatia.Stubs.WebService
                 User u;
                 if (username == null || !_store.Users.TryGetValue(username, out u) || u.Password != (password ?? ""))
                     throw new SoapFaultException("invalid login");
-                Session s = new Session { Id = Guid.NewGuid().ToString("N"), User = u, Language = lang };
+                Session s = new Session { Id = Guid.NewGuid().ToString("N"), User = u };
                 _store.Sessions.Add(s.Id, s);
                 return s.Id;
             }

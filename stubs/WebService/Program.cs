@@ -1,6 +1,6 @@
 // Stand-in for the vendor's web service (tvguide.example): the console program.
 //   mono Obtatia.Stubs.WebService.exe [port] [datafile]
-// Default port 8731, default data file data.xml beside the program (else the copy built in).
+// Default port 8731, default data file data.xml beside the program.
 // Runs until Enter or Ctrl+C; a closed input (started with </dev/null) does not stop it.
 using System;
 using System.Threading;

@@ -56,7 +56,6 @@ namespace Obtatia.Stubs.WebService
     {
         public string Id;
         public User User;
-        public string Language;
     }
 
     public partial class Store
@@ -71,13 +70,6 @@ namespace Obtatia.Stubs.WebService
         public static Store Load(string dataFile)
         {
             return Load(XDocument.Load(dataFile));
-        }
-
-        /// <summary>The data.xml built into the assembly as a resource.</summary>
-        public static Store LoadBuiltIn()
-        {
-            using (Stream st = typeof(Store).Assembly.GetManifestResourceStream("Obtatia.Stubs.WebService.data.xml"))
-                return Load(XDocument.Load(st));
         }
 
         public static Store Load(XDocument doc)
@@ -120,7 +112,7 @@ namespace Obtatia.Stubs.WebService
             return s;
         }
 
-        /// <summary>The user of a session issued by InitiateSession*; a fault otherwise.</summary>
+        /// <summary>The user of a session issued by InitiateSessionWithLang; a fault otherwise.</summary>
         public User UserOf(string sessionId)
         {
             Session s;

@@ -27,34 +27,21 @@ namespace Obtatia.Stubs.WebService
         Thread _thread;
         int _port;
 
-        /// <summary>Seeded from data.xml beside this assembly (or the copy built into it).</summary>
+        /// <summary>Seeded from data.xml beside the program.</summary>
         public WebServiceStub() : this(DefaultDataFile) { }
 
-        /// <summary>Seeded from the given data file; null = the copy built into the assembly.</summary>
+        /// <summary>Seeded from the given data file.</summary>
         public WebServiceStub(string dataFile)
         {
-            _store = dataFile != null ? Store.Load(dataFile) : Store.LoadBuiltIn();
+            _store = Store.Load(dataFile);
             _operations = new Operations(_store, this);
             _dispatcher = new SoapDispatcher(typeof(HTPCService), _operations);
         }
 
-        /// <summary>
-        /// data.xml beside the assembly's original location (test runners shadow-copy the
-        /// assembly without it) or in the application's base folder; null when neither has it.
-        /// </summary>
+        /// <summary>data.xml beside the program.</summary>
         public static string DefaultDataFile
         {
-            get
-            {
-                List<string> dirs = new List<string>();
-                try { dirs.Add(Path.GetDirectoryName(new Uri(typeof(WebServiceStub).Assembly.CodeBase).LocalPath)); } catch (Exception) { }
-                dirs.Add(AppDomain.CurrentDomain.BaseDirectory);
-                try { dirs.Add(Path.GetDirectoryName(typeof(WebServiceStub).Assembly.Location)); } catch (Exception) { }
-                foreach (string d in dirs)
-                    if (!string.IsNullOrEmpty(d) && File.Exists(Path.Combine(d, "data.xml")))
-                        return Path.Combine(d, "data.xml");
-                return null;
-            }
+            get { return Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "data.xml"); }
         }
 
         public Store Store { get { return _store; } }

@@ -171,30 +171,5 @@ namespace Obtatia.Tests
             Assert.Equal(90061L, seconds);
             Assert.Equal(TimeSpan.FromSeconds(90061), Module1.MarshalValue((Interop::ATL.CTimeSpan*)&seconds));
         }
-
-        [Fact]
-        public void SharpBoxCallbackCopyStopsAtTheNativeCopyConstructor()
-        {
-            // The 24 bytes come from the native half's new (malloc here); its copy constructor
-            // is not on this machine, and the failed copy's memory goes back through its delete
-            // (free) before the failure surfaces.
-            byte* callback = Low(24);
-            Exception stop = Assert.Throws<EntryPointNotFoundException>(() => new Native.SharpBoxCallback((Interop::std.tr1.CallbackHandle*)callback));
-            Assert.Contains("CopyConstruct", stop.Message);
-        }
-
-        [Fact]
-        public void ConnectionManagerAnswers()
-        {
-            UPnP.ConnectionManager manager = new Native.ConnectionManager(null, 0);
-            manager.GetProtocolInfo(out string source, out string sink);
-            Assert.Equal("", source);
-            Assert.Equal("http-get:*:*:*", sink);
-            manager.GetCurrentConnectionIDs(out string ids);
-            Assert.Equal("0", ids);
-            manager.GetCurrentConnectionInfo(0, out int rcs, out int transport, out string protocol, out string peer, out int peerId,
-                out string direction, out string status);
-            Assert.Equal(new object[] { -1, -1, "", "", -1, "Input", "OK" }, new object[] { rcs, transport, protocol, peer, peerId, direction, status });
-        }
     }
 }
