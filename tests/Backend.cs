@@ -26,7 +26,8 @@ namespace Obtatia.Tests
         /// Mono's WCF listeners and the synchronous SOAP and WCF calls each hold a pool thread
         /// while they wait; with the stand-ins in the same process the pool's few threads could
         /// all be waiting, so that no reply got read (a call stalled for half a minute, then
-        /// failed with an empty response).
+        /// failed with an empty response). Mono only climbs back to this floor; the pool's
+        /// starting size is set in Tests.runsettings (MONO_THREADS_PER_CPU).
         /// </summary>
         static Backend()
         {
