@@ -287,6 +287,7 @@ namespace Obtatia
             }
             Stream s = null;
             FileStream fs = null;
+            HttpWebResponse resp = null;
             try
             {
                 Log.WriteLine("[{0}] {1} {2}/{3}", di.productId, di.path, di.done, di.size);
@@ -296,7 +297,7 @@ namespace Obtatia
                 // The server is asked to start at di.done, so ContentLength is the remaining byte
                 // count. The total is done plus that, e.g. 1,000,000 + 4,000,000 = 5,000,000.
                 HttpWebRequest wr = (HttpWebRequest)WebRequest.Create(url + string.Format("&offset={0}", di.done));
-                HttpWebResponse resp = (HttpWebResponse)wr.GetResponse();
+                resp = (HttpWebResponse)wr.GetResponse();
 
                 if (di.size != di.done + resp.ContentLength)
                     di.size = di.done + resp.ContentLength;
@@ -400,6 +401,7 @@ namespace Obtatia
             {
                 if (s != null) s.Close();
                 if (fs != null) fs.Close();
+                if (resp != null) resp.Close();
             }
         }
     }
