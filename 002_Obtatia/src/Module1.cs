@@ -2878,6 +2878,8 @@ internal unsafe partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool Decompress(Obtatia.ZipDecompressor* self, char* src, char* dst)
     {
+        ICSharpCode.SharpZipLib.Zip.ZipInputStream input = null;
+        System.IO.FileStream output = null;
         try
         {
             byte[] buffer = new byte[2048];
@@ -2885,7 +2887,7 @@ internal unsafe partial class Module1
             // An empty destination resolves to the current folder, so the containment check always
             // has an absolute root.
             string rootFull = System.IO.Path.GetFullPath(root.Length == 0 ? "." : root);
-            ICSharpCode.SharpZipLib.Zip.ZipInputStream input = new ICSharpCode.SharpZipLib.Zip.ZipInputStream(System.IO.File.OpenRead(new string(src)));
+            input = new ICSharpCode.SharpZipLib.Zip.ZipInputStream(System.IO.File.OpenRead(new string(src)));
             while (true)
             {
                 ICSharpCode.SharpZipLib.Zip.ZipEntry entry = input.GetNextEntry();
@@ -2906,7 +2908,7 @@ internal unsafe partial class Module1
                 System.IO.Directory.CreateDirectory(directory);
                 if (entry.IsFile)
                 {
-                    System.IO.FileStream output = System.IO.File.Create(path);
+                    output = System.IO.File.Create(path);
                     while (true)
                     {
                         // Data is copied in 2048-byte chunks. A read of 0 or less marks the end of
@@ -2927,6 +2929,11 @@ internal unsafe partial class Module1
         catch (Exception exception)
         {
             Console.WriteLine(exception);
+        }
+        finally
+        {
+            if (output != null) output.Close();
+            if (input != null) input.Close();
         }
         return false;
     }
@@ -3330,9 +3337,9 @@ internal unsafe partial class Module1
                         }
                         catch (OutOfMemoryException)
                         {
-                            // If the larger request fails, a second, much smaller reallocation is
-                            // tried before giving up.
-                            IntPtr newSize = new IntPtr(*(int*)__pexit_list_size * 4 + 8);
+                            // If the larger request fails, a second, much smaller reallocation of
+                            // four more slots is tried before giving up.
+                            IntPtr newSize = new IntPtr(*(int*)__pexit_list_size * 4 + 16);
                             IntPtr oldBlock = new IntPtr(begin);
                             IntPtr block = Marshal.ReAllocHGlobal(oldBlock, newSize);
                             // The new end keeps the same offset from the moved block as it had
