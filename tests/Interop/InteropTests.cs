@@ -13,7 +13,7 @@ namespace Obtatia.Tests
     using Obtatia.Stubs.GrooveShark;
 
     /// <summary>
-    /// The managed jobs of the interop module (002_Obtatia), with native objects laid out as the
+    /// The managed jobs of the interop module (Obtatia.Interop), with native objects laid out as the
     /// native half lays them out: 32-bit, at the offsets Module1 reads. Its pointers are 4 bytes,
     /// so the buffers sit in the low 2 GB of this 64-bit process.
     /// </summary>
