@@ -5,7 +5,7 @@ using Obtatia.Local;
 namespace Obtatia
 {
     /// <summary>
-    /// Group B: the guide update and the programs it stores.
+    /// The guide update and the programs it stores.
     /// </summary>
     public partial interface IService
     {

@@ -5,7 +5,7 @@ using Obtatia.Local;
 namespace Obtatia
 {
     /// <summary>
-    /// Group D: scheduled recordings and wishlists.
+    /// Scheduled recordings and wishlists.
     /// </summary>
     public partial interface IService
     {

@@ -5,7 +5,7 @@ using Obtatia.Local;
 namespace Obtatia
 {
     /// <summary>
-    /// Store and downloads (OPERATIONS.md group E).
+    /// Store and downloads.
     /// </summary>
     public partial interface IService
     {

@@ -6,7 +6,7 @@ using Obtatia.Web;
 namespace Obtatia
 {
     /// <summary>
-    /// Store and downloads (OPERATIONS.md group E): the store's web operations, the Downloader's
+    /// Store and downloads: the store's web operations, the Downloader's
     /// queue and the service messages.
     /// </summary>
     public partial class Service

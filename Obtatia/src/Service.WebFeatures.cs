@@ -8,7 +8,7 @@ using Obtatia.Web;
 namespace Obtatia
 {
     /// <summary>
-    /// The web services of the front end's other screens (OPERATIONS.md, group F).
+    /// The web services of the front end's other screens.
     /// </summary>
     public partial class Service
     {
