@@ -67,19 +67,19 @@ namespace Obtatia
         {
             if (s.Length > 56)
             {
-                string ss = s, sv = "";
+                string stem = s, extension = "";
                 if (hasFileExtension)
                 {
                     int idx = s.LastIndexOf('.');
                     if (idx >= 0)
                     {
-                        ss = s.Substring(0, idx);
-                        sv = s.Substring(idx);
+                        stem = s.Substring(0, idx);
+                        extension = s.Substring(idx);
                     }
                 }
 
-                s = ss.Substring(0, Math.Min(27, ss.Length / 2)) + " ... " + 
-                    ss.Substring(Math.Max(ss.Length - 26, ss.Length / 2)) + sv;
+                s = stem.Substring(0, Math.Min(27, stem.Length / 2)) + " ... " + 
+                    stem.Substring(Math.Max(stem.Length - 26, stem.Length / 2)) + extension;
             }
             return s;            
         }
