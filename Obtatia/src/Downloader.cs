@@ -222,8 +222,7 @@ namespace Obtatia
             {
                 // The server-side queue is merged into the local table before the local rows are
                 // read.
-                Web.ProductDownload[] qd = svc.GetQueuedDownloads(svc.SessionId);
-                foreach (Web.ProductDownload p in qd)
+                foreach (Web.ProductDownload p in svc.GetQueuedDownloads(svc.SessionId))
                     QueueDownload(p.Id, p.Name);
                 // Each product is attempted at most once per run, so a failing item is not retried
                 // in a tight loop. The outer loop repeats only to pick up rows queued meanwhile.
