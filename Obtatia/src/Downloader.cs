@@ -226,19 +226,19 @@ namespace Obtatia
                     QueueDownload(p.Id, p.Name);
                 // Each product is attempted at most once per run, so a failing item is not retried
                 // in a tight loop. The outer loop repeats only to pick up rows queued meanwhile.
-                HashSet<int> proc = new HashSet<int>();
+                HashSet<int> tried = new HashSet<int>();
                 while (!_abort)
                 {
-                    List<DownloadItem> dil = new List<DownloadItem>();
+                    List<DownloadItem> items = new List<DownloadItem>();
                     using (ObtatiaDB db = _svc.CreateDataContext(true))
                     {
                         foreach (Data.ProductDownload row in db.ProductDownload.Where(d => !d.Ready))
                         {
                             int productId = row.Product_id;
-                            if (!proc.Contains(productId))
+                            if (!tried.Contains(productId))
                             {
-                                proc.Add(productId);
-                                dil.Add(new DownloadItem()
+                                tried.Add(productId);
+                                items.Add(new DownloadItem()
                                 {
                                     productId = productId,
                                     done = row.Done_size,
@@ -249,10 +249,10 @@ namespace Obtatia
                             }
                         }
                     }
-                    if (dil.Count == 0)
+                    if (items.Count == 0)
                         break;
 
-                    foreach (DownloadItem di in dil)
+                    foreach (DownloadItem di in items)
                     {
                         if (_abort)
                             break;
