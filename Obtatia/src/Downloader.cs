@@ -138,7 +138,7 @@ namespace Obtatia
             return false;
         }
 
-        public bool RemoveDownload(int id)
+        public bool RemoveDownload(int productId)
         {
             // _abort is set before taking the lock so a running DoDownload loop stops and releases
             // _sync. Without it, the lock would wait for the whole download.
@@ -150,7 +150,7 @@ namespace Obtatia
                 {
                     using (ObtatiaDB db = _svc.CreateDataContext(true))
                     {
-                        Data.ProductDownload row = db.ProductDownload.Where(r => r.Product_id == id).FirstOrDefault();
+                        Data.ProductDownload row = db.ProductDownload.Where(r => r.Product_id == productId).FirstOrDefault();
                         if (row != null)
                         {
                             // Only an unfinished file is deleted. A finished download stays on
