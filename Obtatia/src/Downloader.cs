@@ -67,19 +67,19 @@ namespace Obtatia
         {
             if (s.Length > 56)
             {
-                string ss = s, sv = "";
+                string stem = s, extension = "";
                 if (hasFileExtension)
                 {
                     int idx = s.LastIndexOf('.');
                     if (idx >= 0)
                     {
-                        ss = s.Substring(0, idx);
-                        sv = s.Substring(idx);
+                        stem = s.Substring(0, idx);
+                        extension = s.Substring(idx);
                     }
                 }
 
-                s = ss.Substring(0, Math.Min(27, ss.Length / 2)) + " ... " + 
-                    ss.Substring(Math.Max(ss.Length - 26, ss.Length / 2)) + sv;
+                s = stem.Substring(0, Math.Min(27, stem.Length / 2)) + " ... " + 
+                    stem.Substring(Math.Max(stem.Length - 26, stem.Length / 2)) + extension;
             }
             return s;            
         }
@@ -138,7 +138,7 @@ namespace Obtatia
             return false;
         }
 
-        public bool RemoveDownload(int id)
+        public bool RemoveDownload(int productId)
         {
             // _abort is set before taking the lock so a running DoDownload loop stops and releases
             // _sync. Without it, the lock would wait for the whole download.
@@ -150,7 +150,7 @@ namespace Obtatia
                 {
                     using (ObtatiaDB db = _svc.CreateDataContext(true))
                     {
-                        Data.ProductDownload row = db.ProductDownload.Where(r => r.Product_id == id).FirstOrDefault();
+                        Data.ProductDownload row = db.ProductDownload.Where(r => r.Product_id == productId).FirstOrDefault();
                         if (row != null)
                         {
                             // Only an unfinished file is deleted. A finished download stays on
@@ -222,24 +222,23 @@ namespace Obtatia
             {
                 // The server-side queue is merged into the local table before the local rows are
                 // read.
-                Web.ProductDownload[] qd = svc.GetQueuedDownloads(svc.SessionId);
-                foreach (Web.ProductDownload p in qd)
+                foreach (Web.ProductDownload p in svc.GetQueuedDownloads(svc.SessionId))
                     QueueDownload(p.Id, p.Name);
                 // Each product is attempted at most once per run, so a failing item is not retried
                 // in a tight loop. The outer loop repeats only to pick up rows queued meanwhile.
-                HashSet<int> proc = new HashSet<int>();
+                HashSet<int> tried = new HashSet<int>();
                 while (!_abort)
                 {
-                    List<DownloadItem> dil = new List<DownloadItem>();
+                    List<DownloadItem> items = new List<DownloadItem>();
                     using (ObtatiaDB db = _svc.CreateDataContext(true))
                     {
                         foreach (Data.ProductDownload row in db.ProductDownload.Where(d => !d.Ready))
                         {
                             int productId = row.Product_id;
-                            if (!proc.Contains(productId))
+                            if (!tried.Contains(productId))
                             {
-                                proc.Add(productId);
-                                dil.Add(new DownloadItem()
+                                tried.Add(productId);
+                                items.Add(new DownloadItem()
                                 {
                                     productId = productId,
                                     done = row.Done_size,
@@ -250,10 +249,10 @@ namespace Obtatia
                             }
                         }
                     }
-                    if (dil.Count == 0)
+                    if (items.Count == 0)
                         break;
 
-                    foreach (DownloadItem di in dil)
+                    foreach (DownloadItem di in items)
                     {
                         if (_abort)
                             break;
