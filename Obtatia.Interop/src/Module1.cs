@@ -1185,7 +1185,7 @@ internal unsafe partial class Module1
         Obtatia.LocalService.TunerConnector connector = dst.connector;
         Obtatia.TunerConnector* source = (Obtatia.TunerConnector*)((nint)src + 8);
         connector.id = *(int*)((nint)source + 4);
-        connector.name = ass((std.u*)((nint)source + 16));
+        connector.name = MarshalValue((std.u*)((nint)source + 16));
         connector.num = *(int*)((nint)source + 8);
         connector.type = *(int*)((nint)source + 12);
         dst.sid = *(int*)((nint)src + 52);
@@ -1217,7 +1217,7 @@ internal unsafe partial class Module1
         // native path becomes null rather than "".
         if (*(int*)((nint)src + 164) != 0)
         {
-            path = ass((std.u*)((nint)src + 148));
+            path = MarshalValue((std.u*)((nint)src + 148));
         }
         else
         {
@@ -1230,8 +1230,8 @@ internal unsafe partial class Module1
     {
         ((Obtatia.LocalService.IntKey)dst).id = *(int*)((nint)src + 4);
         dst.channelId = *(int*)((nint)src + 8);
-        dst.provider = ass((std.u*)((nint)src + 12));
-        dst.name = ass((std.u*)((nint)src + 40));
+        dst.provider = MarshalValue((std.u*)((nint)src + 12));
+        dst.name = MarshalValue((std.u*)((nint)src + 40));
         dst.scrambled = *(byte*)((nint)src + 68) != 0;
         dst.enabled = *(int*)((nint)src + 72);
         dst.tunereq = new Obtatia.LocalService.TuneRequest();
@@ -1243,16 +1243,16 @@ internal unsafe partial class Module1
     {
         Guid id = MarshalValue((_GUID*)src);
         dst.id = id;
-        dst.title = ass((std.u*)((nint)src + 16));
-        dst.description = ass((std.u*)((nint)src + 44));
-        dst.actor = ass((std.u*)((nint)src + 72));
-        dst.director = ass((std.u*)((nint)src + 100));
+        dst.title = MarshalValue((std.u*)((nint)src + 16));
+        dst.description = MarshalValue((std.u*)((nint)src + 44));
+        dst.actor = MarshalValue((std.u*)((nint)src + 72));
+        dst.director = MarshalValue((std.u*)((nint)src + 100));
         dst.channelId = *(int*)((nint)src + 128);
     }
 
     internal static void ToLocalService(Obtatia.Attachment* src, Obtatia.LocalService.Attachment dst)
     {
-        dst.type = ass((std.u*)src);
+        dst.type = MarshalValue((std.u*)src);
         // The 28-byte type string is followed by the id at +28 and the byte vector at +32.
         dst.id = *(int*)((nint)src + 28);
         dst.content = MarshalValue((std.br*)((nint)src + 32));

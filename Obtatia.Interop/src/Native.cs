@@ -377,7 +377,7 @@ internal unsafe partial class Module1
 
     // The string at self, as StringOwnsPointer lays it out: the size at +16, the chars inline in
     // the first 16 bytes while the capacity at +20 is under 8, else at the pointer there.
-    internal static string ass(std.u* self)
+    internal static string MarshalValue(std.u* self)
     {
         char* data = 8u <= (uint)*(int*)((nint)self + 20) ? (char*)*(int*)self : (char*)self;
         return new string(data, 0, *(int*)((nint)self + 16));
