@@ -182,7 +182,7 @@ internal unsafe partial class Module1
         }
         // The byte distance is halved to get chars. For example, a 6-byte span holds 3 chars.
         uint length = (uint)(int)((nint)end - (nint)_Ptr >> 1);
-        arz(self, _Ptr, length);
+        Assign(self, _Ptr, length);
         return self;
     }
 
@@ -277,7 +277,7 @@ internal unsafe partial class Module1
             end = (char*)((nint)end + 2);
         }
         uint length = (uint)(int)((nint)end - (nint)_Ptr >> 1);
-        return arz(self, _Ptr, length);
+        return Assign(self, _Ptr, length);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
@@ -513,7 +513,7 @@ internal unsafe partial class Module1
         *(int*)((nint)self + 20) = 7;
         *(int*)((nint)self + 16) = 0;
         *(short*)self = 0;
-        arz(self, _Right, 0u, uint.MaxValue);
+        Assign(self, _Right, 0u, uint.MaxValue);
         return self;
     }
 
@@ -542,7 +542,7 @@ internal unsafe partial class Module1
 
     internal static std.u* CopyAssignString(std.u* self, std.u* _Right)
     {
-        return arz(self, _Right, 0u, uint.MaxValue);
+        return Assign(self, _Right, 0u, uint.MaxValue);
     }
 
     internal static std.u* MoveAssignString(std.u* self, std.u* _Right)
@@ -1051,16 +1051,16 @@ internal unsafe partial class Module1
             Obtatia.Jersey.Flight* source = (Obtatia.Jersey.Flight*)((nint)_First + 224);
             do
             {
-                arz((std.u*)_Dest, (std.u*)((nint)source - 224), 0u, uint.MaxValue);
-                arz((std.u*)((nint)target - 196), (std.u*)((nint)source - 196), 0u, uint.MaxValue);
-                arz((std.u*)((nint)target - 168), (std.u*)((nint)source - 168), 0u, uint.MaxValue);
-                arz((std.u*)((nint)target - 140), (std.u*)((nint)source - 140), 0u, uint.MaxValue);
-                arz((std.u*)((nint)target - 112), (std.u*)((nint)source - 112), 0u, uint.MaxValue);
-                arz((std.u*)((nint)target - 84), (std.u*)((nint)source - 84), 0u, uint.MaxValue);
-                arz((std.u*)((nint)target - 56), (std.u*)((nint)source - 56), 0u, uint.MaxValue);
-                arz((std.u*)((nint)target - 28), (std.u*)((nint)source - 28), 0u, uint.MaxValue);
-                arz((std.u*)target, (std.u*)source, 0u, uint.MaxValue);
-                arz((std.u*)((nint)target + 28), (std.u*)((nint)source + 28), 0u, uint.MaxValue);
+                Assign((std.u*)_Dest, (std.u*)((nint)source - 224), 0u, uint.MaxValue);
+                Assign((std.u*)((nint)target - 196), (std.u*)((nint)source - 196), 0u, uint.MaxValue);
+                Assign((std.u*)((nint)target - 168), (std.u*)((nint)source - 168), 0u, uint.MaxValue);
+                Assign((std.u*)((nint)target - 140), (std.u*)((nint)source - 140), 0u, uint.MaxValue);
+                Assign((std.u*)((nint)target - 112), (std.u*)((nint)source - 112), 0u, uint.MaxValue);
+                Assign((std.u*)((nint)target - 84), (std.u*)((nint)source - 84), 0u, uint.MaxValue);
+                Assign((std.u*)((nint)target - 56), (std.u*)((nint)source - 56), 0u, uint.MaxValue);
+                Assign((std.u*)((nint)target - 28), (std.u*)((nint)source - 28), 0u, uint.MaxValue);
+                Assign((std.u*)target, (std.u*)source, 0u, uint.MaxValue);
+                Assign((std.u*)((nint)target + 28), (std.u*)((nint)source + 28), 0u, uint.MaxValue);
                 _Dest = (Obtatia.Jersey.Flight*)((nint)_Dest + 280);
                 target = (Obtatia.Jersey.Flight*)((nint)target + 280);
                 source = (Obtatia.Jersey.Flight*)((nint)source + 280);
@@ -1077,16 +1077,16 @@ internal unsafe partial class Module1
             Obtatia.Jersey.Flight* source = (Obtatia.Jersey.Flight*)((nint)_First + 224);
             do
             {
-                arz((std.u*)_Dest, (std.u*)((nint)source - 224), 0u, uint.MaxValue);
-                arz((std.u*)((nint)target - 196), (std.u*)((nint)source - 196), 0u, uint.MaxValue);
-                arz((std.u*)((nint)target - 168), (std.u*)((nint)source - 168), 0u, uint.MaxValue);
-                arz((std.u*)((nint)target - 140), (std.u*)((nint)source - 140), 0u, uint.MaxValue);
-                arz((std.u*)((nint)target - 112), (std.u*)((nint)source - 112), 0u, uint.MaxValue);
-                arz((std.u*)((nint)target - 84), (std.u*)((nint)source - 84), 0u, uint.MaxValue);
-                arz((std.u*)((nint)target - 56), (std.u*)((nint)source - 56), 0u, uint.MaxValue);
-                arz((std.u*)((nint)target - 28), (std.u*)((nint)source - 28), 0u, uint.MaxValue);
-                arz((std.u*)target, (std.u*)source, 0u, uint.MaxValue);
-                arz((std.u*)((nint)target + 28), (std.u*)((nint)source + 28), 0u, uint.MaxValue);
+                Assign((std.u*)_Dest, (std.u*)((nint)source - 224), 0u, uint.MaxValue);
+                Assign((std.u*)((nint)target - 196), (std.u*)((nint)source - 196), 0u, uint.MaxValue);
+                Assign((std.u*)((nint)target - 168), (std.u*)((nint)source - 168), 0u, uint.MaxValue);
+                Assign((std.u*)((nint)target - 140), (std.u*)((nint)source - 140), 0u, uint.MaxValue);
+                Assign((std.u*)((nint)target - 112), (std.u*)((nint)source - 112), 0u, uint.MaxValue);
+                Assign((std.u*)((nint)target - 84), (std.u*)((nint)source - 84), 0u, uint.MaxValue);
+                Assign((std.u*)((nint)target - 56), (std.u*)((nint)source - 56), 0u, uint.MaxValue);
+                Assign((std.u*)((nint)target - 28), (std.u*)((nint)source - 28), 0u, uint.MaxValue);
+                Assign((std.u*)target, (std.u*)source, 0u, uint.MaxValue);
+                Assign((std.u*)((nint)target + 28), (std.u*)((nint)source + 28), 0u, uint.MaxValue);
                 _Dest = (Obtatia.Jersey.Flight*)((nint)_Dest + 280);
                 target = (Obtatia.Jersey.Flight*)((nint)target + 280);
                 source = (Obtatia.Jersey.Flight*)((nint)source + 280);
@@ -1165,7 +1165,7 @@ internal unsafe partial class Module1
             *(int*)((nint)_Pdest + 20) = 7;
             *(int*)((nint)_Pdest + 16) = 0;
             *(short*)_Pdest = 0;
-            arz(_Pdest, _Src, 0u, uint.MaxValue);
+            Assign(_Pdest, _Src, 0u, uint.MaxValue);
             constructed = true;
         }
         finally
@@ -1285,14 +1285,14 @@ internal unsafe partial class Module1
     internal static Obtatia.Movie* AssignMovie(Obtatia.Movie* self, Obtatia.Movie* other)
     {
         *(int*)((nint)self + 4) = *(int*)((nint)other + 4);
-        arz((std.u*)((nint)self + 8), (std.u*)((nint)other + 8), 0u, uint.MaxValue);
-        arz((std.u*)((nint)self + 36), (std.u*)((nint)other + 36), 0u, uint.MaxValue);
+        Assign((std.u*)((nint)self + 8), (std.u*)((nint)other + 8), 0u, uint.MaxValue);
+        Assign((std.u*)((nint)self + 36), (std.u*)((nint)other + 36), 0u, uint.MaxValue);
         *(int*)((nint)self + 64) = *(int*)((nint)other + 64);
         *(int*)((nint)self + 68) = *(int*)((nint)other + 68);
         *(int*)((nint)self + 72) = *(int*)((nint)other + 72);
-        arz((std.u*)((nint)self + 76), (std.u*)((nint)other + 76), 0u, uint.MaxValue);
-        arz((std.u*)((nint)self + 104), (std.u*)((nint)other + 104), 0u, uint.MaxValue);
-        arz((std.u*)((nint)self + 132), (std.u*)((nint)other + 132), 0u, uint.MaxValue);
+        Assign((std.u*)((nint)self + 76), (std.u*)((nint)other + 76), 0u, uint.MaxValue);
+        Assign((std.u*)((nint)self + 104), (std.u*)((nint)other + 104), 0u, uint.MaxValue);
+        Assign((std.u*)((nint)self + 132), (std.u*)((nint)other + 132), 0u, uint.MaxValue);
         *(byte*)((nint)self + 160) = *(byte*)((nint)other + 160);
         *(byte*)((nint)self + 161) = *(byte*)((nint)other + 161);
         return self;

@@ -475,9 +475,9 @@ internal unsafe partial class Module1
 
     // Members of the wide string (std.u) and of ATL.CTime.
     [DllImport(NativeModule, CallingConvention = CallingConvention.ThisCall)]
-    internal static extern std.u* arz(std.u* p0, char* p1, uint p2);
+    internal static extern std.u* Assign(std.u* p0, char* p1, uint p2);
     [DllImport(NativeModule, CallingConvention = CallingConvention.ThisCall)]
-    internal static extern std.u* arz(std.u* p0, std.u* p1, uint p2, uint p3);
+    internal static extern std.u* Assign(std.u* p0, std.u* p1, uint p2, uint p3);
     [DllImport(NativeModule, CallingConvention = CallingConvention.ThisCall)]
     internal static extern std.u* bok(std.u* p0, char* p1, uint p2);
     [DllImport(NativeModule, CallingConvention = CallingConvention.ThisCall)]
