@@ -72,7 +72,7 @@ internal unsafe partial class Module1
     [DllImport(NativeModule, CallingConvention=CallingConvention.Cdecl, SetLastError=true), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
     internal static extern void delete(void* p0);
     [SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged|MethodImplOptions.PreserveSig)]
-    internal static extern std.u* ConcatenateString(std.u* p0, std.u* p1, char* p2);
+    internal static extern std.wstring* ConcatenateString(std.wstring* p0, std.wstring* p1, char* p2);
     [DllImport(NativeModule, CallingConvention=CallingConvention.ThisCall, SetLastError=true), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
     internal static extern void OrphanAll(std._Container_base0* p0);
     [DllImport(NativeModule, CallingConvention=CallingConvention.Cdecl, SetLastError=true), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
@@ -141,7 +141,7 @@ internal unsafe partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool StringOwnsPointer(std.u* self, char* _Ptr)
+    internal static bool StringOwnsPointer(std.wstring* self, char* _Ptr)
     {
         if (_Ptr != null)
         {
@@ -170,7 +170,7 @@ internal unsafe partial class Module1
         return (char*)memmove(_First1, _First2, _Count << 1);
     }
 
-    internal static std.u* ConstructString(std.u* self, char* _Ptr)
+    internal static std.wstring* ConstructString(std.wstring* self, char* _Ptr)
     {
         *(int*)((nint)self + 20) = 7;
         *(int*)((nint)self + 16) = 0;
@@ -186,7 +186,7 @@ internal unsafe partial class Module1
         return self;
     }
 
-    internal static void DestroyString(std.u* self)
+    internal static void DestroyString(std.wstring* self)
     {
         if (8u <= (uint)*(int*)((nint)self + 20))
         {
@@ -197,7 +197,7 @@ internal unsafe partial class Module1
         *(short*)self = 0;
     }
 
-    internal static void SetStringLength(std.u* self, uint _Newsize)
+    internal static void SetStringLength(std.wstring* self, uint _Newsize)
     {
         *(int*)((nint)self + 16) = (int)_Newsize;
         char* buffer = 8u <= (uint)*(int*)((nint)self + 20) ? (char*)*(int*)self : (char*)self;
@@ -264,12 +264,12 @@ internal unsafe partial class Module1
         return dest;
     }
 
-    internal static std.u* AssignString(std.u* self, std.u* _Right)
+    internal static std.wstring* AssignString(std.wstring* self, std.wstring* _Right)
     {
         return MoveAssignString(self, _Right);
     }
 
-    internal static std.u* AssignString(std.u* self, char* _Ptr)
+    internal static std.wstring* AssignString(std.wstring* self, char* _Ptr)
     {
         char* end = _Ptr;
         while (*(short*)end != 0)
@@ -281,12 +281,12 @@ internal unsafe partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool IsStringEmpty(std.u* self)
+    internal static bool IsStringEmpty(std.wstring* self)
     {
         return *(int*)((nint)self + 16) == 0;
     }
 
-    internal static uint FindInString(std.u* self, char* _Ptr, uint _Off)
+    internal static uint FindInString(std.wstring* self, char* _Ptr, uint _Off)
     {
         char* end = _Ptr;
         while (*(short*)end != 0)
@@ -309,7 +309,7 @@ internal unsafe partial class Module1
         return *(int*)self != *(int*)_Right;
     }
 
-    internal static uint FindInString(std.u* self, char* _Ptr, uint _Off, uint _Count)
+    internal static uint FindInString(std.wstring* self, char* _Ptr, uint _Off, uint _Count)
     {
         // An empty pattern matches at _Off as long as _Off is not past the end.
         if (_Count == 0u && _Off <= (uint)*(int*)((nint)self + 16))
@@ -389,7 +389,7 @@ internal unsafe partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool StringEquals(std.u* _Left, char* _Right)
+    internal static bool StringEquals(std.wstring* _Left, char* _Right)
     {
         char* end = _Right;
         while (*(short*)end != 0)
@@ -427,7 +427,7 @@ internal unsafe partial class Module1
         return (byte*)((nint)memmove(_Ptr, _First, count) + (int)count);
     }
 
-    internal static uint FindFirstOf(std.u* self, char* _Ptr, uint _Off)
+    internal static uint FindFirstOf(std.wstring* self, char* _Ptr, uint _Off)
     {
         char* end = _Ptr;
         while (*(short*)end != 0)
@@ -438,7 +438,7 @@ internal unsafe partial class Module1
         return FindFirstOf(self, _Ptr, _Off, length);
     }
 
-    internal static uint FindFirstOf(std.u* self, char* _Ptr, uint _Off, uint _Count)
+    internal static uint FindFirstOf(std.wstring* self, char* _Ptr, uint _Off, uint _Count)
     {
         if (0u < _Count)
         {
@@ -471,12 +471,12 @@ internal unsafe partial class Module1
         return uint.MaxValue;
     }
 
-    internal static std.u* IteratorValue(std.bq* self)
+    internal static std.wstring* IteratorValue(std.bq* self)
     {
-        return (std.u*)(*(int*)self + 8);
+        return (std.wstring*)(*(int*)self + 8);
     }
 
-    internal static void ConstructMove(std.z* _Alval, std.u* _Pdest, std.u* _Src)
+    internal static void ConstructMove(std.z* _Alval, std.wstring* _Pdest, std.wstring* _Src)
     {
         if (_Pdest == null)
         {
@@ -508,7 +508,7 @@ internal unsafe partial class Module1
     }
 
     [SpecialName]
-    internal static std.u* CopyConstructString(std.u* self, std.u* _Right)
+    internal static std.wstring* CopyConstructString(std.wstring* self, std.wstring* _Right)
     {
         *(int*)((nint)self + 20) = 7;
         *(int*)((nint)self + 16) = 0;
@@ -540,12 +540,12 @@ internal unsafe partial class Module1
         return 0;
     }
 
-    internal static std.u* CopyAssignString(std.u* self, std.u* _Right)
+    internal static std.wstring* CopyAssignString(std.wstring* self, std.wstring* _Right)
     {
         return Assign(self, _Right, 0u, uint.MaxValue);
     }
 
-    internal static std.u* MoveAssignString(std.u* self, std.u* _Right)
+    internal static std.wstring* MoveAssignString(std.wstring* self, std.wstring* _Right)
     {
         if ((nint)self != (nint)_Right)
         {
@@ -598,7 +598,7 @@ internal unsafe partial class Module1
 
     internal static void DestroyStringMember(Obtatia.GrooveSharkSong.cx* self)
     {
-        std.u* name = (std.u*)((nint)self + 4);
+        std.wstring* name = (std.wstring*)((nint)self + 4);
         if (8u <= (uint)*(int*)((nint)name + 20))
         {
             delete((void*)*(int*)name);
@@ -610,7 +610,7 @@ internal unsafe partial class Module1
 
     internal static void DestroyStringMember(Obtatia.GrooveSharkSong.cy* self)
     {
-        std.u* name = (std.u*)((nint)self + 4);
+        std.wstring* name = (std.wstring*)((nint)self + 4);
         if (8u <= (uint)*(int*)((nint)name + 20))
         {
             delete((void*)*(int*)name);
@@ -775,7 +775,7 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static void PushBack(std.dv* self, std.u* _Val)
+    internal static void PushBack(std.dv* self, std.wstring* _Val)
     {
         uint last = (uint)*(int*)((nint)self + 4);
         bool inside = !((nuint)_Val >= last) && !((uint)*(int*)self > (nuint)_Val);
@@ -786,8 +786,8 @@ internal unsafe partial class Module1
             {
                 aws(self, 1u);
             }
-            std.u* source = (std.u*)(index * 28 + *(int*)self);
-            std.u* target = (std.u*)*(int*)((nint)self + 4);
+            std.wstring* source = (std.wstring*)(index * 28 + *(int*)self);
+            std.wstring* target = (std.wstring*)*(int*)((nint)self + 4);
             if (target != null)
             {
                 bool constructed = false;
@@ -816,7 +816,7 @@ internal unsafe partial class Module1
             {
                 aws(self, 1u);
             }
-            std.u* target = (std.u*)*(int*)((nint)self + 4);
+            std.wstring* target = (std.wstring*)*(int*)((nint)self + 4);
             if (target != null)
             {
                 bool constructed = false;
@@ -874,8 +874,8 @@ internal unsafe partial class Module1
         if (*(int*)self != 0)
         {
             OrphanAll((std._Container_base0*)self);
-            std.u* end = (std.u*)*(int*)((nint)self + 4);
-            std.u* current = (std.u*)*(int*)self;
+            std.wstring* end = (std.wstring*)*(int*)((nint)self + 4);
+            std.wstring* current = (std.wstring*)*(int*)self;
             while ((nint)current != (nint)end)
             {
                 if (8u <= (uint)*(int*)((nint)current + 20))
@@ -885,7 +885,7 @@ internal unsafe partial class Module1
                 *(int*)((nint)current + 20) = 7;
                 *(int*)((nint)current + 16) = 0;
                 *(short*)current = 0;
-                current = (std.u*)((nint)current + 28);
+                current = (std.wstring*)((nint)current + 28);
             }
             delete((void*)*(int*)self);
         }
@@ -909,9 +909,9 @@ internal unsafe partial class Module1
         delete(_Ptr);
     }
 
-    internal static void DestroyRange(std.dv* self, std.u* _First, std.u* _Last)
+    internal static void DestroyRange(std.dv* self, std.wstring* _First, std.wstring* _Last)
     {
-        std.u* current = _First;
+        std.wstring* current = _First;
         while ((nint)current != (nint)_Last)
         {
             if (8u <= (uint)*(int*)((nint)current + 20))
@@ -921,11 +921,11 @@ internal unsafe partial class Module1
             *(int*)((nint)current + 20) = 7;
             *(int*)((nint)current + 16) = 0;
             *(short*)current = 0;
-            current = (std.u*)((nint)current + 28);
+            current = (std.wstring*)((nint)current + 28);
         }
     }
 
-    internal static void Deallocate(std.z* self, std.u* _Ptr, uint __unnamed001)
+    internal static void Deallocate(std.z* self, std.wstring* _Ptr, uint __unnamed001)
     {
         delete(_Ptr);
     }
@@ -974,7 +974,7 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static std.u* UmoveReallocateStrings(std.dv* self, std.u* _First, std.u* _Last, std.u* _Ptr)
+    internal static std.wstring* UmoveReallocateStrings(std.dv* self, std.wstring* _First, std.wstring* _Last, std.wstring* _Ptr)
     {
         std._Nonscalar_ptr_iterator_tag tag = new std._Nonscalar_ptr_iterator_tag();
         return aye(_First, _Last, _Ptr, (std.z*)((nint)self + 12), 0, tag);
@@ -1051,16 +1051,16 @@ internal unsafe partial class Module1
             Obtatia.Jersey.Flight* source = (Obtatia.Jersey.Flight*)((nint)_First + 224);
             do
             {
-                Assign((std.u*)_Dest, (std.u*)((nint)source - 224), 0u, uint.MaxValue);
-                Assign((std.u*)((nint)target - 196), (std.u*)((nint)source - 196), 0u, uint.MaxValue);
-                Assign((std.u*)((nint)target - 168), (std.u*)((nint)source - 168), 0u, uint.MaxValue);
-                Assign((std.u*)((nint)target - 140), (std.u*)((nint)source - 140), 0u, uint.MaxValue);
-                Assign((std.u*)((nint)target - 112), (std.u*)((nint)source - 112), 0u, uint.MaxValue);
-                Assign((std.u*)((nint)target - 84), (std.u*)((nint)source - 84), 0u, uint.MaxValue);
-                Assign((std.u*)((nint)target - 56), (std.u*)((nint)source - 56), 0u, uint.MaxValue);
-                Assign((std.u*)((nint)target - 28), (std.u*)((nint)source - 28), 0u, uint.MaxValue);
-                Assign((std.u*)target, (std.u*)source, 0u, uint.MaxValue);
-                Assign((std.u*)((nint)target + 28), (std.u*)((nint)source + 28), 0u, uint.MaxValue);
+                Assign((std.wstring*)_Dest, (std.wstring*)((nint)source - 224), 0u, uint.MaxValue);
+                Assign((std.wstring*)((nint)target - 196), (std.wstring*)((nint)source - 196), 0u, uint.MaxValue);
+                Assign((std.wstring*)((nint)target - 168), (std.wstring*)((nint)source - 168), 0u, uint.MaxValue);
+                Assign((std.wstring*)((nint)target - 140), (std.wstring*)((nint)source - 140), 0u, uint.MaxValue);
+                Assign((std.wstring*)((nint)target - 112), (std.wstring*)((nint)source - 112), 0u, uint.MaxValue);
+                Assign((std.wstring*)((nint)target - 84), (std.wstring*)((nint)source - 84), 0u, uint.MaxValue);
+                Assign((std.wstring*)((nint)target - 56), (std.wstring*)((nint)source - 56), 0u, uint.MaxValue);
+                Assign((std.wstring*)((nint)target - 28), (std.wstring*)((nint)source - 28), 0u, uint.MaxValue);
+                Assign((std.wstring*)target, (std.wstring*)source, 0u, uint.MaxValue);
+                Assign((std.wstring*)((nint)target + 28), (std.wstring*)((nint)source + 28), 0u, uint.MaxValue);
                 _Dest = (Obtatia.Jersey.Flight*)((nint)_Dest + 280);
                 target = (Obtatia.Jersey.Flight*)((nint)target + 280);
                 source = (Obtatia.Jersey.Flight*)((nint)source + 280);
@@ -1077,16 +1077,16 @@ internal unsafe partial class Module1
             Obtatia.Jersey.Flight* source = (Obtatia.Jersey.Flight*)((nint)_First + 224);
             do
             {
-                Assign((std.u*)_Dest, (std.u*)((nint)source - 224), 0u, uint.MaxValue);
-                Assign((std.u*)((nint)target - 196), (std.u*)((nint)source - 196), 0u, uint.MaxValue);
-                Assign((std.u*)((nint)target - 168), (std.u*)((nint)source - 168), 0u, uint.MaxValue);
-                Assign((std.u*)((nint)target - 140), (std.u*)((nint)source - 140), 0u, uint.MaxValue);
-                Assign((std.u*)((nint)target - 112), (std.u*)((nint)source - 112), 0u, uint.MaxValue);
-                Assign((std.u*)((nint)target - 84), (std.u*)((nint)source - 84), 0u, uint.MaxValue);
-                Assign((std.u*)((nint)target - 56), (std.u*)((nint)source - 56), 0u, uint.MaxValue);
-                Assign((std.u*)((nint)target - 28), (std.u*)((nint)source - 28), 0u, uint.MaxValue);
-                Assign((std.u*)target, (std.u*)source, 0u, uint.MaxValue);
-                Assign((std.u*)((nint)target + 28), (std.u*)((nint)source + 28), 0u, uint.MaxValue);
+                Assign((std.wstring*)_Dest, (std.wstring*)((nint)source - 224), 0u, uint.MaxValue);
+                Assign((std.wstring*)((nint)target - 196), (std.wstring*)((nint)source - 196), 0u, uint.MaxValue);
+                Assign((std.wstring*)((nint)target - 168), (std.wstring*)((nint)source - 168), 0u, uint.MaxValue);
+                Assign((std.wstring*)((nint)target - 140), (std.wstring*)((nint)source - 140), 0u, uint.MaxValue);
+                Assign((std.wstring*)((nint)target - 112), (std.wstring*)((nint)source - 112), 0u, uint.MaxValue);
+                Assign((std.wstring*)((nint)target - 84), (std.wstring*)((nint)source - 84), 0u, uint.MaxValue);
+                Assign((std.wstring*)((nint)target - 56), (std.wstring*)((nint)source - 56), 0u, uint.MaxValue);
+                Assign((std.wstring*)((nint)target - 28), (std.wstring*)((nint)source - 28), 0u, uint.MaxValue);
+                Assign((std.wstring*)target, (std.wstring*)source, 0u, uint.MaxValue);
+                Assign((std.wstring*)((nint)target + 28), (std.wstring*)((nint)source + 28), 0u, uint.MaxValue);
                 _Dest = (Obtatia.Jersey.Flight*)((nint)_Dest + 280);
                 target = (Obtatia.Jersey.Flight*)((nint)target + 280);
                 source = (Obtatia.Jersey.Flight*)((nint)source + 280);
@@ -1095,7 +1095,7 @@ internal unsafe partial class Module1
         return _Dest;
     }
 
-    internal static void DestroyString(std.z* _Alval, std.u* _Pdest)
+    internal static void DestroyString(std.z* _Alval, std.wstring* _Pdest)
     {
         if (8u <= (uint)*(int*)((nint)_Pdest + 20))
         {
@@ -1106,7 +1106,7 @@ internal unsafe partial class Module1
         *(short*)_Pdest = 0;
     }
 
-    internal static std.u* UcopyStrings(std.dv* self, std.dp _First, std.dp _Last, std.u* _Ptr)
+    internal static std.wstring* UcopyStrings(std.dv* self, std.dp _First, std.dp _Last, std.wstring* _Ptr)
     {
         std._Nonscalar_ptr_iterator_tag tag = new std._Nonscalar_ptr_iterator_tag();
         std.dp last = _Last;
@@ -1153,7 +1153,7 @@ internal unsafe partial class Module1
         return *(int*)self != *(int*)_Right;
     }
 
-    internal static void Construct(std.z* _Alval, std.u* _Pdest, std.u* _Src)
+    internal static void Construct(std.z* _Alval, std.wstring* _Pdest, std.wstring* _Src)
     {
         if (_Pdest == null)
         {
@@ -1185,7 +1185,7 @@ internal unsafe partial class Module1
         Obtatia.LocalService.TunerConnector connector = dst.connector;
         Obtatia.TunerConnector* source = (Obtatia.TunerConnector*)((nint)src + 8);
         connector.id = *(int*)((nint)source + 4);
-        connector.name = MarshalValue((std.u*)((nint)source + 16));
+        connector.name = MarshalValue((std.wstring*)((nint)source + 16));
         connector.num = *(int*)((nint)source + 8);
         connector.type = *(int*)((nint)source + 12);
         dst.sid = *(int*)((nint)src + 52);
@@ -1217,7 +1217,7 @@ internal unsafe partial class Module1
         // native path becomes null rather than "".
         if (*(int*)((nint)src + 164) != 0)
         {
-            path = MarshalValue((std.u*)((nint)src + 148));
+            path = MarshalValue((std.wstring*)((nint)src + 148));
         }
         else
         {
@@ -1230,8 +1230,8 @@ internal unsafe partial class Module1
     {
         ((Obtatia.LocalService.IntKey)dst).id = *(int*)((nint)src + 4);
         dst.channelId = *(int*)((nint)src + 8);
-        dst.provider = MarshalValue((std.u*)((nint)src + 12));
-        dst.name = MarshalValue((std.u*)((nint)src + 40));
+        dst.provider = MarshalValue((std.wstring*)((nint)src + 12));
+        dst.name = MarshalValue((std.wstring*)((nint)src + 40));
         dst.scrambled = *(byte*)((nint)src + 68) != 0;
         dst.enabled = *(int*)((nint)src + 72);
         dst.tunereq = new Obtatia.LocalService.TuneRequest();
@@ -1243,16 +1243,16 @@ internal unsafe partial class Module1
     {
         Guid id = MarshalValue((_GUID*)src);
         dst.id = id;
-        dst.title = MarshalValue((std.u*)((nint)src + 16));
-        dst.description = MarshalValue((std.u*)((nint)src + 44));
-        dst.actor = MarshalValue((std.u*)((nint)src + 72));
-        dst.director = MarshalValue((std.u*)((nint)src + 100));
+        dst.title = MarshalValue((std.wstring*)((nint)src + 16));
+        dst.description = MarshalValue((std.wstring*)((nint)src + 44));
+        dst.actor = MarshalValue((std.wstring*)((nint)src + 72));
+        dst.director = MarshalValue((std.wstring*)((nint)src + 100));
         dst.channelId = *(int*)((nint)src + 128);
     }
 
     internal static void ToLocalService(Obtatia.Attachment* src, Obtatia.LocalService.Attachment dst)
     {
-        dst.type = MarshalValue((std.u*)src);
+        dst.type = MarshalValue((std.wstring*)src);
         // The 28-byte type string is followed by the id at +28 and the byte vector at +32.
         dst.id = *(int*)((nint)src + 28);
         dst.content = MarshalValue((std.br*)((nint)src + 32));
@@ -1260,7 +1260,7 @@ internal unsafe partial class Module1
 
     internal static void DestroyStringMember(Obtatia.SmartCardDevice.fv* self)
     {
-        std.u* name = (std.u*)((nint)self + 4);
+        std.wstring* name = (std.wstring*)((nint)self + 4);
         if (8u <= (uint)*(int*)((nint)name + 20))
         {
             delete((void*)*(int*)name);
@@ -1285,14 +1285,14 @@ internal unsafe partial class Module1
     internal static Obtatia.Movie* AssignMovie(Obtatia.Movie* self, Obtatia.Movie* other)
     {
         *(int*)((nint)self + 4) = *(int*)((nint)other + 4);
-        Assign((std.u*)((nint)self + 8), (std.u*)((nint)other + 8), 0u, uint.MaxValue);
-        Assign((std.u*)((nint)self + 36), (std.u*)((nint)other + 36), 0u, uint.MaxValue);
+        Assign((std.wstring*)((nint)self + 8), (std.wstring*)((nint)other + 8), 0u, uint.MaxValue);
+        Assign((std.wstring*)((nint)self + 36), (std.wstring*)((nint)other + 36), 0u, uint.MaxValue);
         *(int*)((nint)self + 64) = *(int*)((nint)other + 64);
         *(int*)((nint)self + 68) = *(int*)((nint)other + 68);
         *(int*)((nint)self + 72) = *(int*)((nint)other + 72);
-        Assign((std.u*)((nint)self + 76), (std.u*)((nint)other + 76), 0u, uint.MaxValue);
-        Assign((std.u*)((nint)self + 104), (std.u*)((nint)other + 104), 0u, uint.MaxValue);
-        Assign((std.u*)((nint)self + 132), (std.u*)((nint)other + 132), 0u, uint.MaxValue);
+        Assign((std.wstring*)((nint)self + 76), (std.wstring*)((nint)other + 76), 0u, uint.MaxValue);
+        Assign((std.wstring*)((nint)self + 104), (std.wstring*)((nint)other + 104), 0u, uint.MaxValue);
+        Assign((std.wstring*)((nint)self + 132), (std.wstring*)((nint)other + 132), 0u, uint.MaxValue);
         *(byte*)((nint)self + 160) = *(byte*)((nint)other + 160);
         *(byte*)((nint)self + 161) = *(byte*)((nint)other + 161);
         return self;
@@ -1348,7 +1348,7 @@ internal unsafe partial class Module1
         return self;
     }
 
-    internal static std.u* AppendChars(std.u* self, char* _Ptr)
+    internal static std.wstring* AppendChars(std.wstring* self, char* _Ptr)
     {
         char* end = _Ptr;
         while (*(short*)end != 0)
@@ -1472,7 +1472,7 @@ internal unsafe partial class Module1
         *(int*)self = 0;
     }
 
-    internal static uint FindLast(std.u* self, char* _Ptr, uint _Off, uint _Count)
+    internal static uint FindLast(std.wstring* self, char* _Ptr, uint _Off, uint _Count)
     {
         if (_Count == 0u)
         {
@@ -2481,7 +2481,7 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static char* CharAt(std.u* self, uint _Off)
+    internal static char* CharAt(std.wstring* self, uint _Off)
     {
         // The returned pointer is not bounds-checked. _Off up to size addresses the terminator.
         char* data = 8u <= (uint)*(int*)((nint)self + 20) ? (char*)*(int*)self : (char*)self;
@@ -2557,7 +2557,7 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static void Reserve(std.u* self, uint _Newcap)
+    internal static void Reserve(std.wstring* self, uint _Newcap)
     {
         uint size = (uint)*(int*)((nint)self + 16);
         if (size <= _Newcap && *(int*)((nint)self + 20) != (int)_Newcap)
@@ -2593,7 +2593,7 @@ internal unsafe partial class Module1
 
     internal static void DestroyStringMember(Obtatia.SharpBoxClient.Item* self)
     {
-        std.u* name = (std.u*)((nint)self + 4);
+        std.wstring* name = (std.wstring*)((nint)self + 4);
         if (8u <= (uint)*(int*)((nint)name + 20))
         {
             delete((void*)*(int*)name);
@@ -2670,7 +2670,7 @@ internal unsafe partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool StringNotEquals(std.u* _Left, char* _Right)
+    internal static bool StringNotEquals(std.wstring* _Left, char* _Right)
     {
         char* end = _Right;
         while (*(short*)end != 0)

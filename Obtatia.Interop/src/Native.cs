@@ -228,7 +228,7 @@ namespace std
     internal struct rh { }
     internal struct ri { }
     internal struct rj { }
-    internal struct u { }
+    internal struct wstring { }
     internal struct v { }
     internal struct w { }
     internal struct y { }
@@ -377,7 +377,7 @@ internal unsafe partial class Module1
 
     // The string at self, as StringOwnsPointer lays it out: the size at +16, the chars inline in
     // the first 16 bytes while the capacity at +20 is under 8, else at the pointer there.
-    internal static string MarshalValue(std.u* self)
+    internal static string MarshalValue(std.wstring* self)
     {
         char* data = 8u <= (uint)*(int*)((nint)self + 20) ? (char*)*(int*)self : (char*)self;
         return new string(data, 0, *(int*)((nint)self + 16));
@@ -473,20 +473,20 @@ internal unsafe partial class Module1
     [DllImport(NativeModule, CallingConvention = CallingConvention.ThisCall)]
     internal static extern void azy(Obtatia.Product* p0);
 
-    // Members of the wide string (std.u) and of ATL.CTime.
+    // Members of std.wstring and of ATL.CTime.
     [DllImport(NativeModule, CallingConvention = CallingConvention.ThisCall)]
-    internal static extern std.u* Assign(std.u* p0, char* p1, uint p2);
+    internal static extern std.wstring* Assign(std.wstring* p0, char* p1, uint p2);
     [DllImport(NativeModule, CallingConvention = CallingConvention.ThisCall)]
-    internal static extern std.u* Assign(std.u* p0, std.u* p1, uint p2, uint p3);
+    internal static extern std.wstring* Assign(std.wstring* p0, std.wstring* p1, uint p2, uint p3);
     [DllImport(NativeModule, CallingConvention = CallingConvention.ThisCall)]
-    internal static extern std.u* bok(std.u* p0, char* p1, uint p2);
+    internal static extern std.wstring* bok(std.wstring* p0, char* p1, uint p2);
     [DllImport(NativeModule, CallingConvention = CallingConvention.ThisCall)]
-    internal static extern int atu(std.u* p0, uint p1, uint p2, char* p3, uint p4);
+    internal static extern int atu(std.wstring* p0, uint p1, uint p2, char* p3, uint p4);
     [DllImport(NativeModule, CallingConvention = CallingConvention.ThisCall)]
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static extern bool ase(std.u* p0, uint p1, [MarshalAs(UnmanagedType.U1)] bool p2);
+    internal static extern bool ase(std.wstring* p0, uint p1, [MarshalAs(UnmanagedType.U1)] bool p2);
     [DllImport(NativeModule, CallingConvention = CallingConvention.ThisCall)]
-    internal static extern char* ary(std.u* p0);
+    internal static extern char* ary(std.wstring* p0);
     [DllImport(NativeModule, CallingConvention = CallingConvention.ThisCall)]
     internal static extern ATL.CTime* aua(ATL.CTime* p0, int p1, int p2, int p3, int p4, int p5, int p6, int p7);
 
@@ -524,9 +524,9 @@ internal unsafe partial class Module1
     [DllImport(NativeModule, CallingConvention = CallingConvention.Cdecl)]
     internal static extern Obtatia.Jersey.Flight* ayd(Obtatia.Jersey.Flight* p0, Obtatia.Jersey.Flight* p1, Obtatia.Jersey.Flight* p2, std.dx* p3, int p4, std._Nonscalar_ptr_iterator_tag p5);
     [DllImport(NativeModule, CallingConvention = CallingConvention.Cdecl)]
-    internal static extern std.u* aye(std.u* p0, std.u* p1, std.u* p2, std.z* p3, int p4, std._Nonscalar_ptr_iterator_tag p5);
+    internal static extern std.wstring* aye(std.wstring* p0, std.wstring* p1, std.wstring* p2, std.z* p3, int p4, std._Nonscalar_ptr_iterator_tag p5);
     [DllImport(NativeModule, CallingConvention = CallingConvention.Cdecl)]
-    internal static extern std.u* aym(std.dp p0, std.dp p1, std.u* p2, std.z* p3, std._Nonscalar_ptr_iterator_tag p4);
+    internal static extern std.wstring* aym(std.dp p0, std.dp p1, std.wstring* p2, std.z* p3, std._Nonscalar_ptr_iterator_tag p4);
     [DllImport(NativeModule, CallingConvention = CallingConvention.Cdecl)]
     internal static extern byte* bts(std.bo p0, std.bo p1, byte* p2, std.bw* p3, std._Nonscalar_ptr_iterator_tag p4);
 
