@@ -2993,10 +2993,10 @@ internal unsafe partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool NeedsNativeInitialization()
     {
-        // Native initialization is needed in a context where cav or caw is true and whose matching
-        // flag (ara or arc) is still clear. The caw branch also requires the startup state to be
-        // uninitialized.
-        return cav() && !ara || caw() && !arc && __native_startup_state == __enative_startup_state.__uninitialized;
+        // Native initialization is needed in a context where HasPerProcess or HasNative is true
+        // and whose matching flag (InitializedPerProcess or InitializedNativeFromCCTOR) is still
+        // clear. The HasNative branch also requires the startup state to be uninitialized.
+        return HasPerProcess() && !InitializedPerProcess || HasNative() && !InitializedNativeFromCCTOR && __native_startup_state == __enative_startup_state.__uninitialized;
     }
 
     internal static void ResetDomainInitialized()
@@ -3058,17 +3058,18 @@ internal unsafe partial class Module1
     [SecurityCritical]
     internal static int ExitCallback(void* cookie)
     {
-        // The exit callbacks run first. The native runtime is shut down with _cexit only when arg
-        // is set, and the startup state is then reset so it can be initialized again.
+        // The exit callbacks run first. The native runtime is shut down with _cexit only when
+        // InitializedNative is set, and the startup state is then reset so it can be initialized
+        // again.
         _exit_callback();
-        ara = false;
-        if (arg)
+        InitializedPerProcess = false;
+        if (InitializedNative)
         {
             _cexit();
             __native_startup_state = __enative_startup_state.__uninitialized;
-            arg = false;
+            InitializedNative = false;
         }
-        arc = false;
+        InitializedNativeFromCCTOR = false;
         return 0;
     }
 
@@ -3079,9 +3080,9 @@ internal unsafe partial class Module1
         // exitHandled lets only the first unload notification run the callbacks.
         if (domainInitialized != 0 && Interlocked.Exchange(ref exitHandled, 1) == 0)
         {
-            // ard counts the loaded instances. Only the caller that brings it to zero runs cbp,
-            // after the app-domain callbacks.
-            bool last = Interlocked.Decrement(ref ard) == 0;
+            // AllDomainsCount counts the loaded instances. Only the caller that brings it to zero
+            // runs cbp, after the app-domain callbacks.
+            bool last = Interlocked.Decrement(ref AllDomainsCount) == 0;
             _app_exit_callback();
             if (last)
             {
@@ -3095,7 +3096,7 @@ internal unsafe partial class Module1
     {
         try
         {
-            bool last = Interlocked.Decrement(ref ard) == 0;
+            bool last = Interlocked.Decrement(ref AllDomainsCount) == 0;
             RunAppExitCallbacks();
             if (last)
             {
@@ -3141,15 +3142,15 @@ internal unsafe partial class Module1
             }
             finally
             {
-                Interlocked.Increment(ref ard);
+                Interlocked.Increment(ref AllDomainsCount);
                 counted = true;
             }
             cbm(self);
         }
         catch (Exception exception)
         {
-            // Cleanup runs only when ard was actually incremented, because otherwise the decrement
-            // would unbalance the counter.
+            // Cleanup runs only when AllDomainsCount was actually incremented, because otherwise
+            // the decrement would unbalance the counter.
             if (counted)
             {
                 CleanupAfterFailure(self, exception);
@@ -3390,9 +3391,9 @@ internal unsafe partial class Module1
             IntPtr block = Marshal.AllocHGlobal(128);
             // The stored begin pointer is encoded. Begin and end start equal, which means an empty
             // list.
-            arl = (delegate*<void>*)EncodePointer(block.ToPointer());
-            arm = arl;
-            ark = 32u;
+            __onexitbegin_m = (delegate*<void>*)EncodePointer(block.ToPointer());
+            __onexitend_m = __onexitbegin_m;
+            __exit_list_size = 32u;
             result = 1;
         }
         return result;

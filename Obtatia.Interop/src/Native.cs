@@ -532,19 +532,19 @@ internal unsafe partial class Module1
 
     // The C++ start-up's state, and its functions: managed code of the runtime library, linked
     // into the module and not rebuilt (a call throws BadImageFormatException).
-    internal static bool ara;
-    internal static bool arc;
-    internal static bool arg;
-    internal static int ard;
-    internal static uint ark;
-    internal static delegate*<void>* arl;
-    internal static delegate*<void>* arm;
+    internal static bool InitializedPerProcess;
+    internal static bool InitializedNativeFromCCTOR;
+    internal static bool InitializedNative;
+    internal static int AllDomainsCount;
+    internal static uint __exit_list_size;
+    internal static delegate*<void>* __onexitbegin_m;
+    internal static delegate*<void>* __onexitend_m;
     internal static uint __native_dllmain_reason;
     internal static uint __native_vcclrit_reason;
     internal static __enative_startup_state __native_startup_state;
 
-    [MethodImpl(MethodImplOptions.ForwardRef)] internal static extern bool cav();
-    [MethodImpl(MethodImplOptions.ForwardRef)] internal static extern bool caw();
+    [MethodImpl(MethodImplOptions.ForwardRef)] internal static extern bool HasPerProcess();
+    [MethodImpl(MethodImplOptions.ForwardRef)] internal static extern bool HasNative();
     [MethodImpl(MethodImplOptions.ForwardRef)] internal static extern void cay();
     [MethodImpl(MethodImplOptions.ForwardRef)] internal static extern void cbm(b.LanguageSupport* self);
     [MethodImpl(MethodImplOptions.ForwardRef)] internal static extern void cbp();
