@@ -3038,7 +3038,7 @@ internal unsafe partial class Module1
     internal static void InitializeDefaultDomain(b.LanguageSupport* self)
     {
         SetMessage((rl*)self, "The C++ module failed to load while attempting to initialize the default appdomain.\n");
-        cay();
+        RunDefaultDomainInitialization();
     }
 
     [SecurityCritical, DebuggerStepThrough]
@@ -3081,12 +3081,12 @@ internal unsafe partial class Module1
         if (domainInitialized != 0 && Interlocked.Exchange(ref exitHandled, 1) == 0)
         {
             // AllDomainsCount counts the loaded instances. Only the caller that brings it to zero
-            // runs cbp, after the app-domain callbacks.
+            // runs UninitializeDefaultDomain, after the app-domain callbacks.
             bool last = Interlocked.Decrement(ref AllDomainsCount) == 0;
             _app_exit_callback();
             if (last)
             {
-                cbp();
+                UninitializeDefaultDomain();
             }
         }
     }
@@ -3100,7 +3100,7 @@ internal unsafe partial class Module1
             RunAppExitCallbacks();
             if (last)
             {
-                cbp();
+                UninitializeDefaultDomain();
             }
         }
         catch (Exception nested)
@@ -3145,7 +3145,7 @@ internal unsafe partial class Module1
                 Interlocked.Increment(ref AllDomainsCount);
                 counted = true;
             }
-            cbm(self);
+            RunInitialization(self);
         }
         catch (Exception exception)
         {
@@ -3219,7 +3219,7 @@ internal unsafe partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool IsLockInitialized()
     {
-        return ccc() != null;
+        return GetLockObject() != null;
     }
 
     [SecurityCritical, DebuggerStepThrough]
@@ -3230,7 +3230,7 @@ internal unsafe partial class Module1
         if (!IsLockInitialized())
         {
             lockHandle = null;
-            ccb(new object());
+            SetLockObject(new object());
             lockCount = 0;
         }
         lockCount = lockCount + 1;
@@ -3245,7 +3245,7 @@ internal unsafe partial class Module1
         bool locked = false;
         if (IsLockInitialized())
         {
-            Monitor.Enter(ccc());
+            Monitor.Enter(GetLockObject());
             locked = true;
         }
         return locked;
@@ -3260,7 +3260,7 @@ internal unsafe partial class Module1
         bool unlocked = false;
         if (IsLockInitialized())
         {
-            Monitor.Exit(ccc());
+            Monitor.Exit(GetLockObject());
             unlocked = true;
         }
         return unlocked;
@@ -3280,7 +3280,7 @@ internal unsafe partial class Module1
         lockCount = lockCount - 1;
         if (lockCount == 0)
         {
-            ccd();
+            DestroyLockObject();
         }
     }
 

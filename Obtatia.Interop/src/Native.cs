@@ -545,12 +545,12 @@ internal unsafe partial class Module1
 
     [MethodImpl(MethodImplOptions.ForwardRef)] internal static extern bool HasPerProcess();
     [MethodImpl(MethodImplOptions.ForwardRef)] internal static extern bool HasNative();
-    [MethodImpl(MethodImplOptions.ForwardRef)] internal static extern void cay();
-    [MethodImpl(MethodImplOptions.ForwardRef)] internal static extern void cbm(b.LanguageSupport* self);
-    [MethodImpl(MethodImplOptions.ForwardRef)] internal static extern void cbp();
-    [MethodImpl(MethodImplOptions.ForwardRef)] internal static extern void ccb(object value);
-    [MethodImpl(MethodImplOptions.ForwardRef)] internal static extern object ccc();
-    [MethodImpl(MethodImplOptions.ForwardRef)] internal static extern void ccd();
+    [MethodImpl(MethodImplOptions.ForwardRef)] internal static extern void RunDefaultDomainInitialization();
+    [MethodImpl(MethodImplOptions.ForwardRef)] internal static extern void RunInitialization(b.LanguageSupport* self);
+    [MethodImpl(MethodImplOptions.ForwardRef)] internal static extern void UninitializeDefaultDomain();
+    [MethodImpl(MethodImplOptions.ForwardRef)] internal static extern void SetLockObject(object value);
+    [MethodImpl(MethodImplOptions.ForwardRef)] internal static extern object GetLockObject();
+    [MethodImpl(MethodImplOptions.ForwardRef)] internal static extern void DestroyLockObject();
     [MethodImpl(MethodImplOptions.ForwardRef)] internal static extern int _atexit_m(delegate*<void> func);
     [MethodImpl(MethodImplOptions.ForwardRef)] internal static extern void _app_exit_callback();
     [MethodImpl(MethodImplOptions.ForwardRef)] internal static extern void _exit_callback();
