@@ -586,7 +586,7 @@ internal unsafe partial class Module1
     {
         try
         {
-            GetTarget((cw*)*(int*)((nint)self + 4)).StartSession();
+            GetTarget((GrooveSharkClientRoot*)*(int*)((nint)self + 4)).StartSession();
             return true;
         }
         catch (Exception exception)
@@ -624,7 +624,7 @@ internal unsafe partial class Module1
     /// The first 4 bytes hold a GCHandle. Casting it back and reading Target returns the managed
     /// client. The handle must not have been freed yet.
     /// </summary>
-    internal static GrooveShark.Client GetTarget(cw* self)
+    internal static GrooveShark.Client GetTarget(GrooveSharkClientRoot* self)
     {
         IntPtr pointer = new IntPtr(*(int*)self);
         GCHandle handle = (GCHandle)pointer;
@@ -1383,7 +1383,7 @@ internal unsafe partial class Module1
         return result;
     }
 
-    internal static Obtatia.ServiceClientPool GetTarget(eo* self)
+    internal static Obtatia.ServiceClientPool GetTarget(ServiceClientPoolRoot* self)
     {
         IntPtr pointer = new IntPtr(*(int*)self);
         GCHandle handle = (GCHandle)pointer;
@@ -1456,7 +1456,7 @@ internal unsafe partial class Module1
         return *(int*)self != *(int*)_Right;
     }
 
-    internal static Obtatia.CallbackServiceClient GetTarget(ep* self)
+    internal static Obtatia.CallbackServiceClient GetTarget(CallbackServiceClientRoot* self)
     {
         IntPtr pointer = new IntPtr(*(int*)self);
         GCHandle handle = (GCHandle)pointer;
@@ -2603,7 +2603,7 @@ internal unsafe partial class Module1
         *(short*)name = 0;
     }
 
-    internal static AppLimit.CloudComputing.SharpBox.CloudStorage GetTarget(od* self)
+    internal static AppLimit.CloudComputing.SharpBox.CloudStorage GetTarget(CloudStorageRoot* self)
     {
         IntPtr pointer = new IntPtr(*(int*)self);
         GCHandle handle = (GCHandle)pointer;
@@ -2687,7 +2687,7 @@ internal unsafe partial class Module1
         return self;
     }
 
-    internal static Cleverscape.UTorrentClient.WebClient.UTorrentWebClient GetTarget(qb* self)
+    internal static Cleverscape.UTorrentClient.WebClient.UTorrentWebClient GetTarget(UTorrentWebClientRoot* self)
     {
         IntPtr pointer = new IntPtr(*(int*)self);
         GCHandle handle = (GCHandle)pointer;
@@ -3037,14 +3037,14 @@ internal unsafe partial class Module1
     [SecurityCritical]
     internal static void InitializeDefaultDomain(b.LanguageSupport* self)
     {
-        SetMessage((rl*)self, "The C++ module failed to load while attempting to initialize the default appdomain.\n");
+        SetMessage((StringRoot*)self, "The C++ module failed to load while attempting to initialize the default appdomain.\n");
         RunDefaultDomainInitialization();
     }
 
     [SecurityCritical, DebuggerStepThrough]
     internal static void RegisterUnloadEvents(b.LanguageSupport* self)
     {
-        SetMessage((rl*)self, "The C++ module failed to load during registration for the unload events.\n");
+        SetMessage((StringRoot*)self, "The C++ module failed to load during registration for the unload events.\n");
         EventHandler handler = new EventHandler(OnDomainUnload);
         b.ModuleUninitializer._ModuleUninitializer.AddHandler(handler);
     }
@@ -3116,14 +3116,14 @@ internal unsafe partial class Module1
     [SecurityCritical]
     internal static b.LanguageSupport* ConstructLanguageSupport(b.LanguageSupport* self)
     {
-        AllocateHandle((rl*)self);
+        AllocateHandle((StringRoot*)self);
         return self;
     }
 
     [SecurityCritical]
     internal static void DestroyLanguageSupport(b.LanguageSupport* self)
     {
-        FreeHandle((rl*)self);
+        FreeHandle((StringRoot*)self);
     }
 
     [SecurityCritical, DebuggerStepThrough, ReliabilityContract(Consistency.WillNotCorruptState, Cer.Success)]
@@ -3133,7 +3133,7 @@ internal unsafe partial class Module1
         RuntimeHelpers.PrepareConstrainedRegions();
         try
         {
-            SetMessage((rl*)self, "The C++ module failed to load.\n");
+            SetMessage((StringRoot*)self, "The C++ module failed to load.\n");
             // The increment sits in the finally of a constrained region so that a thread abort
             // cannot split the increment from setting counted.
             RuntimeHelpers.PrepareConstrainedRegions();
@@ -3157,7 +3157,7 @@ internal unsafe partial class Module1
             }
             // The message read here is the last one stored by SetMessage, which names the failing
             // stage.
-            throw new b.ModuleLoadException(GetMessage((rl*)self), exception);
+            throw new b.ModuleLoadException(GetMessage((StringRoot*)self), exception);
         }
         catch
         {
@@ -3165,12 +3165,12 @@ internal unsafe partial class Module1
             {
                 CleanupAfterFailure(self, null);
             }
-            throw new b.ModuleLoadException(GetMessage((rl*)self), (Exception)null);
+            throw new b.ModuleLoadException(GetMessage((StringRoot*)self), (Exception)null);
         }
     }
 
     [DebuggerStepThrough, SecuritySafeCritical]
-    internal static rl* AllocateHandle(rl* self)
+    internal static StringRoot* AllocateHandle(StringRoot* self)
     {
         IntPtr pointer = (IntPtr)GCHandle.Alloc(null);
         *(int*)self = (int)pointer.ToPointer();
@@ -3178,7 +3178,7 @@ internal unsafe partial class Module1
     }
 
     [DebuggerStepThrough, SecurityCritical]
-    internal static void FreeHandle(rl* self)
+    internal static void FreeHandle(StringRoot* self)
     {
         IntPtr pointer = new IntPtr(*(int*)self);
         GCHandle handle = (GCHandle)pointer;
@@ -3187,7 +3187,7 @@ internal unsafe partial class Module1
     }
 
     [DebuggerStepThrough, SecurityCritical]
-    internal static rl* SetMessage(rl* self, string t)
+    internal static StringRoot* SetMessage(StringRoot* self, string t)
     {
         IntPtr pointer = new IntPtr(*(int*)self);
         GCHandle handle = (GCHandle)pointer;
@@ -3196,7 +3196,7 @@ internal unsafe partial class Module1
     }
 
     [SecuritySafeCritical]
-    internal static string GetMessage(rl* self)
+    internal static string GetMessage(StringRoot* self)
     {
         IntPtr pointer = new IntPtr(*(int*)self);
         GCHandle handle = (GCHandle)pointer;

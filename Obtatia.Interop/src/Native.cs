@@ -23,19 +23,19 @@ internal struct _s__ThrowInfo { }
 internal enum __enative_startup_state { __uninitialized }
 
 // gcroot<T>: a GCHandle of the managed object in its first 4 bytes.
-internal struct cw { }
+internal struct GrooveSharkClientRoot { }
 internal struct db { }
-internal struct eo { }
-internal struct ep { }
+internal struct ServiceClientPoolRoot { }
+internal struct CallbackServiceClientRoot { }
 internal struct he { }
 internal struct hk { }
-internal struct od { }
+internal struct CloudStorageRoot { }
 internal struct og { }
 internal struct qa { }
-internal struct qb { }
+internal struct UTorrentWebClientRoot { }
 internal struct qf { }
 internal struct qu { }
-internal struct rl { }
+internal struct StringRoot { }
 
 namespace std
 {
