@@ -236,7 +236,7 @@ internal unsafe partial class Module1
             return self;
         }
         // The -1 leaves the daylight-saving decision to the runtime's local time rules.
-        aua(self, src.Year, src.Month, src.Day, src.Hour, src.Minute, src.Second, -1);
+        ConstructTime(self, src.Year, src.Month, src.Day, src.Hour, src.Minute, src.Second, -1);
         return self;
     }
 
@@ -397,7 +397,7 @@ internal unsafe partial class Module1
             end = (char*)((nint)end + 2);
         }
         uint length = (uint)(int)((nint)end - (nint)_Right >> 1);
-        return atu(_Left, 0u, (uint)*(int*)((nint)_Left + 16), _Right, length) == 0;
+        return Compare(_Left, 0u, (uint)*(int*)((nint)_Left + 16), _Right, length) == 0;
     }
 
     internal static void Construct(std.y* _Alval, Obtatia.RSS.Enclosure* _Pdest, Obtatia.RSS.Enclosure* _Src)
@@ -723,7 +723,7 @@ internal unsafe partial class Module1
             nint index = ((nint)_Val - *(int*)self) / 280;
             if ((int)last == *(int*)((nint)self + 8))
             {
-                awp(self, 1u);
+                Reserve(self, 1u);
             }
             // The source address is rebuilt from the possibly new base using the saved index.
             Obtatia.Jersey.Flight* source = (Obtatia.Jersey.Flight*)(index * 280 + *(int*)self);
@@ -752,7 +752,7 @@ internal unsafe partial class Module1
         {
             if ((int)last == *(int*)((nint)self + 8))
             {
-                awp(self, 1u);
+                Reserve(self, 1u);
             }
             Obtatia.Jersey.Flight* target = (Obtatia.Jersey.Flight*)*(int*)((nint)self + 4);
             if (target != null)
@@ -784,7 +784,7 @@ internal unsafe partial class Module1
             nint index = ((nint)_Val - *(int*)self) / 28;
             if ((int)last == *(int*)((nint)self + 8))
             {
-                aws(self, 1u);
+                Reserve(self, 1u);
             }
             std.wstring* source = (std.wstring*)(index * 28 + *(int*)self);
             std.wstring* target = (std.wstring*)*(int*)((nint)self + 4);
@@ -814,7 +814,7 @@ internal unsafe partial class Module1
         {
             if ((int)last == *(int*)((nint)self + 8))
             {
-                aws(self, 1u);
+                Reserve(self, 1u);
             }
             std.wstring* target = (std.wstring*)*(int*)((nint)self + 4);
             if (target != null)
@@ -854,7 +854,7 @@ internal unsafe partial class Module1
             Obtatia.Jersey.Flight* current = (Obtatia.Jersey.Flight*)*(int*)self;
             while ((nint)current != (nint)end)
             {
-                avp(current);
+                Destroy(current);
                 current = (Obtatia.Jersey.Flight*)((nint)current + 280);
             }
             delete((void*)*(int*)self);
@@ -944,13 +944,13 @@ internal unsafe partial class Module1
     internal static Obtatia.Jersey.Flight* UmoveFlights(std.du* self, Obtatia.Jersey.Flight* _First, Obtatia.Jersey.Flight* _Last, Obtatia.Jersey.Flight* _Ptr)
     {
         std._Nonscalar_ptr_iterator_tag tag = new std._Nonscalar_ptr_iterator_tag();
-        return ayc(_First, _Last, _Ptr, (std.dx*)((nint)self + 12), tag);
+        return UninitializedMove(_First, _Last, _Ptr, (std.dx*)((nint)self + 12), tag);
     }
 
     internal static Obtatia.Jersey.Flight* UmoveReallocateFlights(std.du* self, Obtatia.Jersey.Flight* _First, Obtatia.Jersey.Flight* _Last, Obtatia.Jersey.Flight* _Ptr)
     {
         std._Nonscalar_ptr_iterator_tag tag = new std._Nonscalar_ptr_iterator_tag();
-        return ayd(_First, _Last, _Ptr, (std.dx*)((nint)self + 12), 0, tag);
+        return UninitializedMove(_First, _Last, _Ptr, (std.dx*)((nint)self + 12), 0, tag);
     }
 
     internal static void ConstructMove(std.dx* _Alval, Obtatia.Jersey.Flight* _Pdest, Obtatia.Jersey.Flight* _Src)
@@ -977,7 +977,7 @@ internal unsafe partial class Module1
     internal static std.wstring* UmoveReallocateStrings(std.dv* self, std.wstring* _First, std.wstring* _Last, std.wstring* _Ptr)
     {
         std._Nonscalar_ptr_iterator_tag tag = new std._Nonscalar_ptr_iterator_tag();
-        return aye(_First, _Last, _Ptr, (std.z*)((nint)self + 12), 0, tag);
+        return UninitializedMove(_First, _Last, _Ptr, (std.z*)((nint)self + 12), 0, tag);
     }
 
     internal static void Construct(std.dy* _Alval, Obtatia.Jersey.ContactInfo* _Pdest, Obtatia.Jersey.ContactInfo* _Src)
@@ -1111,13 +1111,13 @@ internal unsafe partial class Module1
         std._Nonscalar_ptr_iterator_tag tag = new std._Nonscalar_ptr_iterator_tag();
         std.dp last = _Last;
         std.dp first = _First;
-        return aym(first, last, _Ptr, (std.z*)((nint)self + 12), tag);
+        return UninitializedCopy(first, last, _Ptr, (std.z*)((nint)self + 12), tag);
     }
 
     internal static void InsertRange(std.dw* self, std.dm _Where, std.dm _First, std.dm _Last)
     {
         std.forward_iterator_tag tag = new std.forward_iterator_tag();
-        ayj(self, _Where, _First, _Last, tag);
+        Insert(self, _Where, _First, _Last, tag);
     }
 
     internal static void Construct(std.dx* _Alval, Obtatia.Jersey.Flight* _Pdest, Obtatia.Jersey.Flight* _Src)
@@ -1312,7 +1312,7 @@ internal unsafe partial class Module1
 
     internal static void DestroyCreditHistory(Obtatia.CreditHistory* self)
     {
-        azy((Obtatia.Product*)self);
+        Destroy((Obtatia.Product*)self);
     }
 
     internal static Obtatia.AudioCDTrack* ConstructAudioCDTrack(Obtatia.AudioCDTrack* self)
@@ -1356,7 +1356,7 @@ internal unsafe partial class Module1
             end = (char*)((nint)end + 2);
         }
         uint length = (uint)(int)((nint)end - (nint)_Ptr >> 1);
-        return bok(self, _Ptr, length);
+        return Append(self, _Ptr, length);
     }
 
     internal static std.bq* GetBegin(std.w* self, std.bq* result)
@@ -1512,9 +1512,9 @@ internal unsafe partial class Module1
                         return (uint)(int)((nint)current - (nint)origin >> 1);
                     }
                 }
-                // The scan stops after testing the first char, whose address ary returns, so it
+                // The scan stops after testing the first char, whose address Data returns, so it
                 // never steps before the start of the buffer.
-                if ((nint)current == (nint)ary(self))
+                if ((nint)current == (nint)Data(self))
                 {
                     return uint.MaxValue;
                 }
@@ -2341,31 +2341,31 @@ internal unsafe partial class Module1
     internal static void InsertRange(std.bt* self, std.fl _Where, std.fl _First, std.fl _Last)
     {
         std.forward_iterator_tag tag = new std.forward_iterator_tag();
-        bsq(self, _Where, _First, _Last, tag);
+        Insert(self, _Where, _First, _Last, tag);
     }
 
     internal static void InsertRange(std.w* self, std.bq _Where, std.bq _First, std.bq _Last)
     {
         std.forward_iterator_tag tag = new std.forward_iterator_tag();
-        bsr(self, _Where, _First, _Last, tag);
+        Insert(self, _Where, _First, _Last, tag);
     }
 
     internal static void InsertRange(std.bs* self, std.fi _Where, std.fi _First, std.fi _Last)
     {
         std.forward_iterator_tag tag = new std.forward_iterator_tag();
-        bss(self, _Where, _First, _Last, tag);
+        Insert(self, _Where, _First, _Last, tag);
     }
 
     internal static void InsertRange(std.gz* self, std.fj _Where, std.fj _First, std.fj _Last)
     {
         std.forward_iterator_tag tag = new std.forward_iterator_tag();
-        bst(self, _Where, _First, _Last, tag);
+        Insert(self, _Where, _First, _Last, tag);
     }
 
     internal static void InsertRange(std.ha* self, std.fk _Where, std.fk _First, std.fk _Last)
     {
         std.forward_iterator_tag tag = new std.forward_iterator_tag();
-        bsu(self, _Where, _First, _Last, tag);
+        Insert(self, _Where, _First, _Last, tag);
     }
 
     internal static byte* UcopyBytes(std.br* self, std.bo _First, std.bo _Last, byte* _Ptr)
@@ -2373,31 +2373,31 @@ internal unsafe partial class Module1
         std._Nonscalar_ptr_iterator_tag tag = new std._Nonscalar_ptr_iterator_tag();
         std.bo last = _Last;
         std.bo first = _First;
-        return bts(first, last, _Ptr, (std.bw*)((nint)self + 12), tag);
+        return UninitializedCopy(first, last, _Ptr, (std.bw*)((nint)self + 12), tag);
     }
 
     internal static void InsertRange(std.hb* self, std.fm _Where, std.fm _First, std.fm _Last)
     {
         std.forward_iterator_tag tag = new std.forward_iterator_tag();
-        bsv(self, _Where, _First, _Last, tag);
+        Insert(self, _Where, _First, _Last, tag);
     }
 
     internal static void InsertRange(std.hc* self, std.fn _Where, std.fn _First, std.fn _Last)
     {
         std.forward_iterator_tag tag = new std.forward_iterator_tag();
-        bsw(self, _Where, _First, _Last, tag);
+        Insert(self, _Where, _First, _Last, tag);
     }
 
     internal static void InsertRange(std.bu* self, std.fo _Where, std.fo _First, std.fo _Last)
     {
         std.forward_iterator_tag tag = new std.forward_iterator_tag();
-        bsx(self, _Where, _First, _Last, tag);
+        Insert(self, _Where, _First, _Last, tag);
     }
 
     internal static void InsertRange(std.gx* self, std.fp _Where, std.fp _First, std.fp _Last)
     {
         std.forward_iterator_tag tag = new std.forward_iterator_tag();
-        bsy(self, _Where, _First, _Last, tag);
+        Insert(self, _Where, _First, _Last, tag);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
@@ -2563,7 +2563,7 @@ internal unsafe partial class Module1
         if (size <= _Newcap && *(int*)((nint)self + 20) != (int)_Newcap)
         {
             uint savedSize = size;
-            if (ase(self, _Newcap, true))
+            if (Grow(self, _Newcap, true))
             {
                 *(int*)((nint)self + 16) = (int)savedSize;
                 char* data = 8u <= (uint)*(int*)((nint)self + 20) ? (char*)*(int*)self : (char*)self;
@@ -2575,7 +2575,7 @@ internal unsafe partial class Module1
     internal static void InsertRange(std.v* self, std.bn _Where, std.bn _First, std.bn _Last)
     {
         std.forward_iterator_tag tag = new std.forward_iterator_tag();
-        bvg(self, _Where, _First, _Last, tag);
+        Insert(self, _Where, _First, _Last, tag);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
@@ -2678,7 +2678,7 @@ internal unsafe partial class Module1
             end = (char*)((nint)end + 2);
         }
         uint length = (uint)(int)((nint)end - (nint)_Right >> 1);
-        return atu(_Left, 0u, (uint)*(int*)((nint)_Left + 16), _Right, length) != 0;
+        return Compare(_Left, 0u, (uint)*(int*)((nint)_Left + 16), _Right, length) != 0;
     }
 
     internal static Obtatia.UTorrentWebClient* CopyConstruct(Obtatia.UTorrentWebClient* self, Obtatia.UTorrentWebClient* other)
@@ -2763,7 +2763,7 @@ internal unsafe partial class Module1
     internal static void InsertRange(std.qe* self, std.qc _Where, std.qc _First, std.qc _Last)
     {
         std.forward_iterator_tag tag = new std.forward_iterator_tag();
-        bzb(self, _Where, _First, _Last, tag);
+        Insert(self, _Where, _First, _Last, tag);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]

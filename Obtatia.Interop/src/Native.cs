@@ -469,9 +469,9 @@ internal unsafe partial class Module1
 
     // Destructors.
     [DllImport(NativeModule, CallingConvention = CallingConvention.ThisCall)]
-    internal static extern void avp(Obtatia.Jersey.Flight* p0);
+    internal static extern void Destroy(Obtatia.Jersey.Flight* p0);
     [DllImport(NativeModule, CallingConvention = CallingConvention.ThisCall)]
-    internal static extern void azy(Obtatia.Product* p0);
+    internal static extern void Destroy(Obtatia.Product* p0);
 
     // Members of std.wstring and of ATL.CTime.
     [DllImport(NativeModule, CallingConvention = CallingConvention.ThisCall)]
@@ -479,56 +479,56 @@ internal unsafe partial class Module1
     [DllImport(NativeModule, CallingConvention = CallingConvention.ThisCall)]
     internal static extern std.wstring* Assign(std.wstring* p0, std.wstring* p1, uint p2, uint p3);
     [DllImport(NativeModule, CallingConvention = CallingConvention.ThisCall)]
-    internal static extern std.wstring* bok(std.wstring* p0, char* p1, uint p2);
+    internal static extern std.wstring* Append(std.wstring* p0, char* p1, uint p2);
     [DllImport(NativeModule, CallingConvention = CallingConvention.ThisCall)]
-    internal static extern int atu(std.wstring* p0, uint p1, uint p2, char* p3, uint p4);
+    internal static extern int Compare(std.wstring* p0, uint p1, uint p2, char* p3, uint p4);
     [DllImport(NativeModule, CallingConvention = CallingConvention.ThisCall)]
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static extern bool ase(std.wstring* p0, uint p1, [MarshalAs(UnmanagedType.U1)] bool p2);
+    internal static extern bool Grow(std.wstring* p0, uint p1, [MarshalAs(UnmanagedType.U1)] bool p2);
     [DllImport(NativeModule, CallingConvention = CallingConvention.ThisCall)]
-    internal static extern char* ary(std.wstring* p0);
+    internal static extern char* Data(std.wstring* p0);
     [DllImport(NativeModule, CallingConvention = CallingConvention.ThisCall)]
-    internal static extern ATL.CTime* aua(ATL.CTime* p0, int p1, int p2, int p3, int p4, int p5, int p6, int p7);
+    internal static extern ATL.CTime* ConstructTime(ATL.CTime* p0, int p1, int p2, int p3, int p4, int p5, int p6, int p7);
 
     // Members of the vectors and their uninitialized copies and moves.
     [DllImport(NativeModule, CallingConvention = CallingConvention.ThisCall)]
-    internal static extern void awp(std.du* p0, uint p1);
+    internal static extern void Reserve(std.du* p0, uint p1);
     [DllImport(NativeModule, CallingConvention = CallingConvention.ThisCall)]
-    internal static extern void aws(std.dv* p0, uint p1);
+    internal static extern void Reserve(std.dv* p0, uint p1);
     [DllImport(NativeModule, CallingConvention = CallingConvention.ThisCall)]
-    internal static extern void ayj(std.dw* p0, std.dm p1, std.dm p2, std.dm p3, std.forward_iterator_tag p4);
+    internal static extern void Insert(std.dw* p0, std.dm p1, std.dm p2, std.dm p3, std.forward_iterator_tag p4);
     [DllImport(NativeModule, CallingConvention = CallingConvention.ThisCall)]
-    internal static extern void bsq(std.bt* p0, std.fl p1, std.fl p2, std.fl p3, std.forward_iterator_tag p4);
+    internal static extern void Insert(std.bt* p0, std.fl p1, std.fl p2, std.fl p3, std.forward_iterator_tag p4);
     [DllImport(NativeModule, CallingConvention = CallingConvention.ThisCall)]
-    internal static extern void bsr(std.w* p0, std.bq p1, std.bq p2, std.bq p3, std.forward_iterator_tag p4);
+    internal static extern void Insert(std.w* p0, std.bq p1, std.bq p2, std.bq p3, std.forward_iterator_tag p4);
     [DllImport(NativeModule, CallingConvention = CallingConvention.ThisCall)]
-    internal static extern void bss(std.bs* p0, std.fi p1, std.fi p2, std.fi p3, std.forward_iterator_tag p4);
+    internal static extern void Insert(std.bs* p0, std.fi p1, std.fi p2, std.fi p3, std.forward_iterator_tag p4);
     [DllImport(NativeModule, CallingConvention = CallingConvention.ThisCall)]
-    internal static extern void bst(std.gz* p0, std.fj p1, std.fj p2, std.fj p3, std.forward_iterator_tag p4);
+    internal static extern void Insert(std.gz* p0, std.fj p1, std.fj p2, std.fj p3, std.forward_iterator_tag p4);
     [DllImport(NativeModule, CallingConvention = CallingConvention.ThisCall)]
-    internal static extern void bsu(std.ha* p0, std.fk p1, std.fk p2, std.fk p3, std.forward_iterator_tag p4);
+    internal static extern void Insert(std.ha* p0, std.fk p1, std.fk p2, std.fk p3, std.forward_iterator_tag p4);
     [DllImport(NativeModule, CallingConvention = CallingConvention.ThisCall)]
-    internal static extern void bsv(std.hb* p0, std.fm p1, std.fm p2, std.fm p3, std.forward_iterator_tag p4);
+    internal static extern void Insert(std.hb* p0, std.fm p1, std.fm p2, std.fm p3, std.forward_iterator_tag p4);
     [DllImport(NativeModule, CallingConvention = CallingConvention.ThisCall)]
-    internal static extern void bsw(std.hc* p0, std.fn p1, std.fn p2, std.fn p3, std.forward_iterator_tag p4);
+    internal static extern void Insert(std.hc* p0, std.fn p1, std.fn p2, std.fn p3, std.forward_iterator_tag p4);
     [DllImport(NativeModule, CallingConvention = CallingConvention.ThisCall)]
-    internal static extern void bsx(std.bu* p0, std.fo p1, std.fo p2, std.fo p3, std.forward_iterator_tag p4);
+    internal static extern void Insert(std.bu* p0, std.fo p1, std.fo p2, std.fo p3, std.forward_iterator_tag p4);
     [DllImport(NativeModule, CallingConvention = CallingConvention.ThisCall)]
-    internal static extern void bsy(std.gx* p0, std.fp p1, std.fp p2, std.fp p3, std.forward_iterator_tag p4);
+    internal static extern void Insert(std.gx* p0, std.fp p1, std.fp p2, std.fp p3, std.forward_iterator_tag p4);
     [DllImport(NativeModule, CallingConvention = CallingConvention.ThisCall)]
-    internal static extern void bvg(std.v* p0, std.bn p1, std.bn p2, std.bn p3, std.forward_iterator_tag p4);
+    internal static extern void Insert(std.v* p0, std.bn p1, std.bn p2, std.bn p3, std.forward_iterator_tag p4);
     [DllImport(NativeModule, CallingConvention = CallingConvention.ThisCall)]
-    internal static extern void bzb(std.qe* p0, std.qc p1, std.qc p2, std.qc p3, std.forward_iterator_tag p4);
+    internal static extern void Insert(std.qe* p0, std.qc p1, std.qc p2, std.qc p3, std.forward_iterator_tag p4);
     [DllImport(NativeModule, CallingConvention = CallingConvention.Cdecl)]
-    internal static extern Obtatia.Jersey.Flight* ayc(Obtatia.Jersey.Flight* p0, Obtatia.Jersey.Flight* p1, Obtatia.Jersey.Flight* p2, std.dx* p3, std._Nonscalar_ptr_iterator_tag p4);
+    internal static extern Obtatia.Jersey.Flight* UninitializedMove(Obtatia.Jersey.Flight* p0, Obtatia.Jersey.Flight* p1, Obtatia.Jersey.Flight* p2, std.dx* p3, std._Nonscalar_ptr_iterator_tag p4);
     [DllImport(NativeModule, CallingConvention = CallingConvention.Cdecl)]
-    internal static extern Obtatia.Jersey.Flight* ayd(Obtatia.Jersey.Flight* p0, Obtatia.Jersey.Flight* p1, Obtatia.Jersey.Flight* p2, std.dx* p3, int p4, std._Nonscalar_ptr_iterator_tag p5);
+    internal static extern Obtatia.Jersey.Flight* UninitializedMove(Obtatia.Jersey.Flight* p0, Obtatia.Jersey.Flight* p1, Obtatia.Jersey.Flight* p2, std.dx* p3, int p4, std._Nonscalar_ptr_iterator_tag p5);
     [DllImport(NativeModule, CallingConvention = CallingConvention.Cdecl)]
-    internal static extern std.wstring* aye(std.wstring* p0, std.wstring* p1, std.wstring* p2, std.z* p3, int p4, std._Nonscalar_ptr_iterator_tag p5);
+    internal static extern std.wstring* UninitializedMove(std.wstring* p0, std.wstring* p1, std.wstring* p2, std.z* p3, int p4, std._Nonscalar_ptr_iterator_tag p5);
     [DllImport(NativeModule, CallingConvention = CallingConvention.Cdecl)]
-    internal static extern std.wstring* aym(std.dp p0, std.dp p1, std.wstring* p2, std.z* p3, std._Nonscalar_ptr_iterator_tag p4);
+    internal static extern std.wstring* UninitializedCopy(std.dp p0, std.dp p1, std.wstring* p2, std.z* p3, std._Nonscalar_ptr_iterator_tag p4);
     [DllImport(NativeModule, CallingConvention = CallingConvention.Cdecl)]
-    internal static extern byte* bts(std.bo p0, std.bo p1, byte* p2, std.bw* p3, std._Nonscalar_ptr_iterator_tag p4);
+    internal static extern byte* UninitializedCopy(std.bo p0, std.bo p1, byte* p2, std.bw* p3, std._Nonscalar_ptr_iterator_tag p4);
 
     // The C++ start-up's state, and its functions: managed code of the runtime library, linked
     // into the module and not rebuilt (a call throws BadImageFormatException).
