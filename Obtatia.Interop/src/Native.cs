@@ -385,150 +385,150 @@ internal unsafe partial class Module1
 
     // Copy constructors of the native classes.
     [DllImport(NativeModule, CallingConvention = CallingConvention.ThisCall)]
-    internal static extern Obtatia.GrooveSharkSong* aul(Obtatia.GrooveSharkSong* p0, Obtatia.GrooveSharkSong* p1);
+    internal static extern Obtatia.GrooveSharkSong* aul(Obtatia.GrooveSharkSong* self, Obtatia.GrooveSharkSong* other);
     [DllImport(NativeModule, CallingConvention = CallingConvention.ThisCall)]
-    internal static extern Obtatia.GrooveSharkPlaylist* aus(Obtatia.GrooveSharkPlaylist* p0, Obtatia.GrooveSharkPlaylist* p1);
+    internal static extern Obtatia.GrooveSharkPlaylist* aus(Obtatia.GrooveSharkPlaylist* self, Obtatia.GrooveSharkPlaylist* other);
     [DllImport(NativeModule, CallingConvention = CallingConvention.ThisCall)]
-    internal static extern Obtatia.RSS.Enclosure* ast(Obtatia.RSS.Enclosure* p0, Obtatia.RSS.Enclosure* p1);
+    internal static extern Obtatia.RSS.Enclosure* ast(Obtatia.RSS.Enclosure* self, Obtatia.RSS.Enclosure* other);
     [DllImport(NativeModule, CallingConvention = CallingConvention.ThisCall)]
-    internal static extern Obtatia.Jersey.Flight* avo(Obtatia.Jersey.Flight* p0, Obtatia.Jersey.Flight* p1);
+    internal static extern Obtatia.Jersey.Flight* avo(Obtatia.Jersey.Flight* self, Obtatia.Jersey.Flight* other);
     [DllImport(NativeModule, CallingConvention = CallingConvention.ThisCall)]
-    internal static extern Obtatia.Jersey.Classified* avt(Obtatia.Jersey.Classified* p0, Obtatia.Jersey.Classified* p1);
+    internal static extern Obtatia.Jersey.Classified* avt(Obtatia.Jersey.Classified* self, Obtatia.Jersey.Classified* other);
     [DllImport(NativeModule, CallingConvention = CallingConvention.ThisCall)]
-    internal static extern Obtatia.Jersey.Contact* awa(Obtatia.Jersey.Contact* p0, Obtatia.Jersey.Contact* p1);
+    internal static extern Obtatia.Jersey.Contact* awa(Obtatia.Jersey.Contact* self, Obtatia.Jersey.Contact* other);
     [DllImport(NativeModule, CallingConvention = CallingConvention.ThisCall)]
-    internal static extern Obtatia.Jersey.ContactInfo* awc(Obtatia.Jersey.ContactInfo* p0, Obtatia.Jersey.ContactInfo* p1);
+    internal static extern Obtatia.Jersey.ContactInfo* awc(Obtatia.Jersey.ContactInfo* self, Obtatia.Jersey.ContactInfo* other);
     [DllImport(NativeModule, CallingConvention = CallingConvention.ThisCall)]
-    internal static extern Obtatia.TunerConnector* ayr(Obtatia.TunerConnector* p0, Obtatia.TunerConnector* p1);
+    internal static extern Obtatia.TunerConnector* ayr(Obtatia.TunerConnector* self, Obtatia.TunerConnector* other);
     [DllImport(NativeModule, CallingConvention = CallingConvention.ThisCall)]
-    internal static extern Obtatia.TunerDevice* ayu(Obtatia.TunerDevice* p0, Obtatia.TunerDevice* p1);
+    internal static extern Obtatia.TunerDevice* ayu(Obtatia.TunerDevice* self, Obtatia.TunerDevice* other);
     [DllImport(NativeModule, CallingConvention = CallingConvention.ThisCall)]
-    internal static extern Obtatia.Preset* ayy(Obtatia.Preset* p0, Obtatia.Preset* p1);
+    internal static extern Obtatia.Preset* ayy(Obtatia.Preset* self, Obtatia.Preset* other);
     [DllImport(NativeModule, CallingConvention = CallingConvention.ThisCall)]
-    internal static extern Obtatia.Channel* azc(Obtatia.Channel* p0, Obtatia.Channel* p1);
+    internal static extern Obtatia.Channel* azc(Obtatia.Channel* self, Obtatia.Channel* other);
     [DllImport(NativeModule, CallingConvention = CallingConvention.ThisCall)]
-    internal static extern Obtatia.Movie* azf(Obtatia.Movie* p0, Obtatia.Movie* p1);
+    internal static extern Obtatia.Movie* azf(Obtatia.Movie* self, Obtatia.Movie* other);
     [DllImport(NativeModule, CallingConvention = CallingConvention.ThisCall)]
-    internal static extern Obtatia.MovieType* azi(Obtatia.MovieType* p0, Obtatia.MovieType* p1);
+    internal static extern Obtatia.MovieType* azi(Obtatia.MovieType* self, Obtatia.MovieType* other);
     [DllImport(NativeModule, CallingConvention = CallingConvention.ThisCall)]
-    internal static extern Obtatia.Program* azo(Obtatia.Program* p0, Obtatia.Program* p1);
+    internal static extern Obtatia.Program* azo(Obtatia.Program* self, Obtatia.Program* other);
     [DllImport(NativeModule, CallingConvention = CallingConvention.ThisCall)]
-    internal static extern Obtatia.Recording* azr(Obtatia.Recording* p0, Obtatia.Recording* p1);
+    internal static extern Obtatia.Recording* azr(Obtatia.Recording* self, Obtatia.Recording* other);
     [DllImport(NativeModule, CallingConvention = CallingConvention.ThisCall)]
-    internal static extern Obtatia.WishlistRecording* azs(Obtatia.WishlistRecording* p0, Obtatia.WishlistRecording* p1);
+    internal static extern Obtatia.WishlistRecording* azs(Obtatia.WishlistRecording* self, Obtatia.WishlistRecording* other);
     [DllImport(NativeModule, CallingConvention = CallingConvention.ThisCall)]
-    internal static extern Obtatia.ProductCategory* azt(Obtatia.ProductCategory* p0, Obtatia.ProductCategory* p1);
+    internal static extern Obtatia.ProductCategory* azt(Obtatia.ProductCategory* self, Obtatia.ProductCategory* other);
     [DllImport(NativeModule, CallingConvention = CallingConvention.ThisCall)]
-    internal static extern Obtatia.ProductMedia* azz(Obtatia.ProductMedia* p0, Obtatia.ProductMedia* p1);
+    internal static extern Obtatia.ProductMedia* azz(Obtatia.ProductMedia* self, Obtatia.ProductMedia* other);
     [DllImport(NativeModule, CallingConvention = CallingConvention.ThisCall)]
-    internal static extern Obtatia.DownloadStatus* bac(Obtatia.DownloadStatus* p0, Obtatia.DownloadStatus* p1);
+    internal static extern Obtatia.DownloadStatus* bac(Obtatia.DownloadStatus* self, Obtatia.DownloadStatus* other);
     [DllImport(NativeModule, CallingConvention = CallingConvention.ThisCall)]
-    internal static extern Obtatia.VideoShareItem* baf(Obtatia.VideoShareItem* p0, Obtatia.VideoShareItem* p1);
+    internal static extern Obtatia.VideoShareItem* baf(Obtatia.VideoShareItem* self, Obtatia.VideoShareItem* other);
     [DllImport(NativeModule, CallingConvention = CallingConvention.ThisCall)]
-    internal static extern Obtatia.Cast* bai(Obtatia.Cast* p0, Obtatia.Cast* p1);
+    internal static extern Obtatia.Cast* bai(Obtatia.Cast* self, Obtatia.Cast* other);
     [DllImport(NativeModule, CallingConvention = CallingConvention.ThisCall)]
-    internal static extern Obtatia.VideoShareCategory* bal(Obtatia.VideoShareCategory* p0, Obtatia.VideoShareCategory* p1);
+    internal static extern Obtatia.VideoShareCategory* bal(Obtatia.VideoShareCategory* self, Obtatia.VideoShareCategory* other);
     [DllImport(NativeModule, CallingConvention = CallingConvention.ThisCall)]
-    internal static extern Obtatia.SmartCardDevice* bbo(Obtatia.SmartCardDevice* p0, Obtatia.SmartCardDevice* p1);
+    internal static extern Obtatia.SmartCardDevice* bbo(Obtatia.SmartCardDevice* self, Obtatia.SmartCardDevice* other);
     [DllImport(NativeModule, CallingConvention = CallingConvention.ThisCall)]
-    internal static extern Obtatia.SmartCardSubscription* bbq(Obtatia.SmartCardSubscription* p0, Obtatia.SmartCardSubscription* p1);
+    internal static extern Obtatia.SmartCardSubscription* bbq(Obtatia.SmartCardSubscription* self, Obtatia.SmartCardSubscription* other);
     [DllImport(NativeModule, CallingConvention = CallingConvention.ThisCall)]
-    internal static extern Obtatia.WeatherTemperature* bfa(Obtatia.WeatherTemperature* p0, Obtatia.WeatherTemperature* p1);
+    internal static extern Obtatia.WeatherTemperature* bfa(Obtatia.WeatherTemperature* self, Obtatia.WeatherTemperature* other);
     [DllImport(NativeModule, CallingConvention = CallingConvention.ThisCall)]
-    internal static extern Obtatia.ProductMediaSearchResult* bfg(Obtatia.ProductMediaSearchResult* p0, Obtatia.ProductMediaSearchResult* p1);
+    internal static extern Obtatia.ProductMediaSearchResult* bfg(Obtatia.ProductMediaSearchResult* self, Obtatia.ProductMediaSearchResult* other);
     [DllImport(NativeModule, CallingConvention = CallingConvention.ThisCall)]
-    internal static extern Obtatia.ProductMediaSearchResultItem* bfl(Obtatia.ProductMediaSearchResultItem* p0, Obtatia.ProductMediaSearchResultItem* p1);
+    internal static extern Obtatia.ProductMediaSearchResultItem* bfl(Obtatia.ProductMediaSearchResultItem* self, Obtatia.ProductMediaSearchResultItem* other);
     [DllImport(NativeModule, CallingConvention = CallingConvention.ThisCall)]
-    internal static extern Obtatia.AudioCDInfo* bfx(Obtatia.AudioCDInfo* p0, Obtatia.AudioCDInfo* p1);
+    internal static extern Obtatia.AudioCDInfo* bfx(Obtatia.AudioCDInfo* self, Obtatia.AudioCDInfo* other);
     [DllImport(NativeModule, CallingConvention = CallingConvention.ThisCall)]
-    internal static extern Obtatia.CinemaCity* bgh(Obtatia.CinemaCity* p0, Obtatia.CinemaCity* p1);
+    internal static extern Obtatia.CinemaCity* bgh(Obtatia.CinemaCity* self, Obtatia.CinemaCity* other);
     [DllImport(NativeModule, CallingConvention = CallingConvention.ThisCall)]
-    internal static extern Obtatia.Cinema* bgl(Obtatia.Cinema* p0, Obtatia.Cinema* p1);
+    internal static extern Obtatia.Cinema* bgl(Obtatia.Cinema* self, Obtatia.Cinema* other);
     [DllImport(NativeModule, CallingConvention = CallingConvention.ThisCall)]
-    internal static extern Obtatia.TuneRequestPackage* bgu(Obtatia.TuneRequestPackage* p0, Obtatia.TuneRequestPackage* p1);
+    internal static extern Obtatia.TuneRequestPackage* bgu(Obtatia.TuneRequestPackage* self, Obtatia.TuneRequestPackage* other);
     [DllImport(NativeModule, CallingConvention = CallingConvention.ThisCall)]
-    internal static extern Obtatia.Station* bhf(Obtatia.Station* p0, Obtatia.Station* p1);
+    internal static extern Obtatia.Station* bhf(Obtatia.Station* self, Obtatia.Station* other);
     [DllImport(NativeModule, CallingConvention = CallingConvention.ThisCall)]
-    internal static extern Obtatia.Message* bhz(Obtatia.Message* p0, Obtatia.Message* p1);
+    internal static extern Obtatia.Message* bhz(Obtatia.Message* self, Obtatia.Message* other);
     [DllImport(NativeModule, CallingConvention = CallingConvention.ThisCall)]
-    internal static extern Obtatia.Attachment* brp(Obtatia.Attachment* p0, Obtatia.Attachment* p1);
+    internal static extern Obtatia.Attachment* brp(Obtatia.Attachment* self, Obtatia.Attachment* other);
     [DllImport(NativeModule, CallingConvention = CallingConvention.ThisCall)]
-    internal static extern Obtatia.RSS.Item* bty(Obtatia.RSS.Item* p0, Obtatia.RSS.Item* p1);
+    internal static extern Obtatia.RSS.Item* bty(Obtatia.RSS.Item* self, Obtatia.RSS.Item* other);
     [DllImport(NativeModule, CallingConvention = CallingConvention.ThisCall)]
-    internal static extern Obtatia.SharpBoxClient.Item* bvs(Obtatia.SharpBoxClient.Item* p0, Obtatia.SharpBoxClient.Item* p1);
+    internal static extern Obtatia.SharpBoxClient.Item* bvs(Obtatia.SharpBoxClient.Item* self, Obtatia.SharpBoxClient.Item* other);
     [DllImport(NativeModule, CallingConvention = CallingConvention.ThisCall)]
-    internal static extern Obtatia.Torrent* byc(Obtatia.Torrent* p0, Obtatia.Torrent* p1);
+    internal static extern Obtatia.Torrent* byc(Obtatia.Torrent* self, Obtatia.Torrent* other);
     [DllImport(NativeModule, CallingConvention = CallingConvention.ThisCall)]
-    internal static extern Obtatia.TorrentFile* bye(Obtatia.TorrentFile* p0, Obtatia.TorrentFile* p1);
+    internal static extern Obtatia.TorrentFile* bye(Obtatia.TorrentFile* self, Obtatia.TorrentFile* other);
     [DllImport(NativeModule, CallingConvention = CallingConvention.ThisCall)]
-    internal static extern Obtatia.YouTubeEntry* bzk(Obtatia.YouTubeEntry* p0, Obtatia.YouTubeEntry* p1);
+    internal static extern Obtatia.YouTubeEntry* bzk(Obtatia.YouTubeEntry* self, Obtatia.YouTubeEntry* other);
     [DllImport(NativeModule, CallingConvention = CallingConvention.ThisCall)]
-    internal static extern Obtatia.YouTubeCategory* bzp(Obtatia.YouTubeCategory* p0, Obtatia.YouTubeCategory* p1);
+    internal static extern Obtatia.YouTubeCategory* bzp(Obtatia.YouTubeCategory* self, Obtatia.YouTubeCategory* other);
     [DllImport(NativeModule, CallingConvention = CallingConvention.ThisCall)]
-    internal static extern Obtatia.YouTubeRecommendedUser* bzt(Obtatia.YouTubeRecommendedUser* p0, Obtatia.YouTubeRecommendedUser* p1);
+    internal static extern Obtatia.YouTubeRecommendedUser* bzt(Obtatia.YouTubeRecommendedUser* self, Obtatia.YouTubeRecommendedUser* other);
 
     // Destructors.
     [DllImport(NativeModule, CallingConvention = CallingConvention.ThisCall)]
-    internal static extern void Destroy(Obtatia.Jersey.Flight* p0);
+    internal static extern void Destroy(Obtatia.Jersey.Flight* self);
     [DllImport(NativeModule, CallingConvention = CallingConvention.ThisCall)]
-    internal static extern void Destroy(Obtatia.Product* p0);
+    internal static extern void Destroy(Obtatia.Product* self);
 
     // Members of std.wstring and of ATL.CTime.
     [DllImport(NativeModule, CallingConvention = CallingConvention.ThisCall)]
-    internal static extern std.wstring* Assign(std.wstring* p0, char* p1, uint p2);
+    internal static extern std.wstring* Assign(std.wstring* self, char* _Ptr, uint _Count);
     [DllImport(NativeModule, CallingConvention = CallingConvention.ThisCall)]
-    internal static extern std.wstring* Assign(std.wstring* p0, std.wstring* p1, uint p2, uint p3);
+    internal static extern std.wstring* Assign(std.wstring* self, std.wstring* _Right, uint _Roff, uint _Count);
     [DllImport(NativeModule, CallingConvention = CallingConvention.ThisCall)]
-    internal static extern std.wstring* Append(std.wstring* p0, char* p1, uint p2);
+    internal static extern std.wstring* Append(std.wstring* self, char* _Ptr, uint _Count);
     [DllImport(NativeModule, CallingConvention = CallingConvention.ThisCall)]
-    internal static extern int Compare(std.wstring* p0, uint p1, uint p2, char* p3, uint p4);
+    internal static extern int Compare(std.wstring* self, uint _Off, uint _N0, char* _Ptr, uint _Count);
     [DllImport(NativeModule, CallingConvention = CallingConvention.ThisCall)]
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static extern bool Grow(std.wstring* p0, uint p1, [MarshalAs(UnmanagedType.U1)] bool p2);
+    internal static extern bool Grow(std.wstring* self, uint _Newsize, [MarshalAs(UnmanagedType.U1)] bool _Trim);
     [DllImport(NativeModule, CallingConvention = CallingConvention.ThisCall)]
-    internal static extern char* Data(std.wstring* p0);
+    internal static extern char* Data(std.wstring* self);
     [DllImport(NativeModule, CallingConvention = CallingConvention.ThisCall)]
-    internal static extern ATL.CTime* ConstructTime(ATL.CTime* p0, int p1, int p2, int p3, int p4, int p5, int p6, int p7);
+    internal static extern ATL.CTime* ConstructTime(ATL.CTime* self, int year, int month, int day, int hour, int minute, int second, int dst);
 
     // Members of the vectors and their uninitialized copies and moves.
     [DllImport(NativeModule, CallingConvention = CallingConvention.ThisCall)]
-    internal static extern void Reserve(std.du* p0, uint p1);
+    internal static extern void Reserve(std.du* self, uint _Count);
     [DllImport(NativeModule, CallingConvention = CallingConvention.ThisCall)]
-    internal static extern void Reserve(std.dv* p0, uint p1);
+    internal static extern void Reserve(std.dv* self, uint _Count);
     [DllImport(NativeModule, CallingConvention = CallingConvention.ThisCall)]
-    internal static extern void Insert(std.dw* p0, std.dm p1, std.dm p2, std.dm p3, std.forward_iterator_tag p4);
+    internal static extern void Insert(std.dw* self, std.dm _Where, std.dm _First, std.dm _Last, std.forward_iterator_tag tag);
     [DllImport(NativeModule, CallingConvention = CallingConvention.ThisCall)]
-    internal static extern void Insert(std.bt* p0, std.fl p1, std.fl p2, std.fl p3, std.forward_iterator_tag p4);
+    internal static extern void Insert(std.bt* self, std.fl _Where, std.fl _First, std.fl _Last, std.forward_iterator_tag tag);
     [DllImport(NativeModule, CallingConvention = CallingConvention.ThisCall)]
-    internal static extern void Insert(std.w* p0, std.bq p1, std.bq p2, std.bq p3, std.forward_iterator_tag p4);
+    internal static extern void Insert(std.w* self, std.bq _Where, std.bq _First, std.bq _Last, std.forward_iterator_tag tag);
     [DllImport(NativeModule, CallingConvention = CallingConvention.ThisCall)]
-    internal static extern void Insert(std.bs* p0, std.fi p1, std.fi p2, std.fi p3, std.forward_iterator_tag p4);
+    internal static extern void Insert(std.bs* self, std.fi _Where, std.fi _First, std.fi _Last, std.forward_iterator_tag tag);
     [DllImport(NativeModule, CallingConvention = CallingConvention.ThisCall)]
-    internal static extern void Insert(std.gz* p0, std.fj p1, std.fj p2, std.fj p3, std.forward_iterator_tag p4);
+    internal static extern void Insert(std.gz* self, std.fj _Where, std.fj _First, std.fj _Last, std.forward_iterator_tag tag);
     [DllImport(NativeModule, CallingConvention = CallingConvention.ThisCall)]
-    internal static extern void Insert(std.ha* p0, std.fk p1, std.fk p2, std.fk p3, std.forward_iterator_tag p4);
+    internal static extern void Insert(std.ha* self, std.fk _Where, std.fk _First, std.fk _Last, std.forward_iterator_tag tag);
     [DllImport(NativeModule, CallingConvention = CallingConvention.ThisCall)]
-    internal static extern void Insert(std.hb* p0, std.fm p1, std.fm p2, std.fm p3, std.forward_iterator_tag p4);
+    internal static extern void Insert(std.hb* self, std.fm _Where, std.fm _First, std.fm _Last, std.forward_iterator_tag tag);
     [DllImport(NativeModule, CallingConvention = CallingConvention.ThisCall)]
-    internal static extern void Insert(std.hc* p0, std.fn p1, std.fn p2, std.fn p3, std.forward_iterator_tag p4);
+    internal static extern void Insert(std.hc* self, std.fn _Where, std.fn _First, std.fn _Last, std.forward_iterator_tag tag);
     [DllImport(NativeModule, CallingConvention = CallingConvention.ThisCall)]
-    internal static extern void Insert(std.bu* p0, std.fo p1, std.fo p2, std.fo p3, std.forward_iterator_tag p4);
+    internal static extern void Insert(std.bu* self, std.fo _Where, std.fo _First, std.fo _Last, std.forward_iterator_tag tag);
     [DllImport(NativeModule, CallingConvention = CallingConvention.ThisCall)]
-    internal static extern void Insert(std.gx* p0, std.fp p1, std.fp p2, std.fp p3, std.forward_iterator_tag p4);
+    internal static extern void Insert(std.gx* self, std.fp _Where, std.fp _First, std.fp _Last, std.forward_iterator_tag tag);
     [DllImport(NativeModule, CallingConvention = CallingConvention.ThisCall)]
-    internal static extern void Insert(std.v* p0, std.bn p1, std.bn p2, std.bn p3, std.forward_iterator_tag p4);
+    internal static extern void Insert(std.v* self, std.bn _Where, std.bn _First, std.bn _Last, std.forward_iterator_tag tag);
     [DllImport(NativeModule, CallingConvention = CallingConvention.ThisCall)]
-    internal static extern void Insert(std.qe* p0, std.qc p1, std.qc p2, std.qc p3, std.forward_iterator_tag p4);
+    internal static extern void Insert(std.qe* self, std.qc _Where, std.qc _First, std.qc _Last, std.forward_iterator_tag tag);
     [DllImport(NativeModule, CallingConvention = CallingConvention.Cdecl)]
-    internal static extern Obtatia.Jersey.Flight* UninitializedMove(Obtatia.Jersey.Flight* p0, Obtatia.Jersey.Flight* p1, Obtatia.Jersey.Flight* p2, std.dx* p3, std._Nonscalar_ptr_iterator_tag p4);
+    internal static extern Obtatia.Jersey.Flight* UninitializedMove(Obtatia.Jersey.Flight* _First, Obtatia.Jersey.Flight* _Last, Obtatia.Jersey.Flight* _Dest, std.dx* _Al, std._Nonscalar_ptr_iterator_tag tag);
     [DllImport(NativeModule, CallingConvention = CallingConvention.Cdecl)]
-    internal static extern Obtatia.Jersey.Flight* UninitializedMove(Obtatia.Jersey.Flight* p0, Obtatia.Jersey.Flight* p1, Obtatia.Jersey.Flight* p2, std.dx* p3, int p4, std._Nonscalar_ptr_iterator_tag p5);
+    internal static extern Obtatia.Jersey.Flight* UninitializedMove(Obtatia.Jersey.Flight* _First, Obtatia.Jersey.Flight* _Last, Obtatia.Jersey.Flight* _Dest, std.dx* _Al, int _Valty, std._Nonscalar_ptr_iterator_tag tag);
     [DllImport(NativeModule, CallingConvention = CallingConvention.Cdecl)]
-    internal static extern std.wstring* UninitializedMove(std.wstring* p0, std.wstring* p1, std.wstring* p2, std.z* p3, int p4, std._Nonscalar_ptr_iterator_tag p5);
+    internal static extern std.wstring* UninitializedMove(std.wstring* _First, std.wstring* _Last, std.wstring* _Dest, std.z* _Al, int _Valty, std._Nonscalar_ptr_iterator_tag tag);
     [DllImport(NativeModule, CallingConvention = CallingConvention.Cdecl)]
-    internal static extern std.wstring* UninitializedCopy(std.dp p0, std.dp p1, std.wstring* p2, std.z* p3, std._Nonscalar_ptr_iterator_tag p4);
+    internal static extern std.wstring* UninitializedCopy(std.dp _First, std.dp _Last, std.wstring* _Dest, std.z* _Al, std._Nonscalar_ptr_iterator_tag tag);
     [DllImport(NativeModule, CallingConvention = CallingConvention.Cdecl)]
-    internal static extern byte* UninitializedCopy(std.bo p0, std.bo p1, byte* p2, std.bw* p3, std._Nonscalar_ptr_iterator_tag p4);
+    internal static extern byte* UninitializedCopy(std.bo _First, std.bo _Last, byte* _Dest, std.bw* _Al, std._Nonscalar_ptr_iterator_tag tag);
 
     // The C++ start-up's state, and its functions: managed code of the runtime library, linked
     // into the module and not rebuilt (a call throws BadImageFormatException).
