@@ -13,17 +13,17 @@ internal unsafe partial class Module1
     [FixedAddressValueType]
     internal static int exitHandled;
     [FixedAddressValueType]
-    internal static b.Progress.State firstInitState;
+    internal static CrtImplementationDetails.Progress.State firstInitState;
     [FixedAddressValueType]
     internal static bool entered;
     [FixedAddressValueType]
-    internal static b.Progress.State secondInitState;
+    internal static CrtImplementationDetails.Progress.State secondInitState;
     [FixedAddressValueType]
     internal static int domainInitialized;
     [FixedAddressValueType]
-    internal static b.Progress.State thirdInitState;
+    internal static CrtImplementationDetails.Progress.State thirdInitState;
     [FixedAddressValueType]
-    internal static b.Progress.State fourthInitState;
+    internal static CrtImplementationDetails.Progress.State fourthInitState;
     [FixedAddressValueType]
     internal static uint __exit_list_size_app_domain;
     [FixedAddressValueType]
@@ -2972,7 +2972,7 @@ internal unsafe partial class Module1
 
     internal static void ThrowNestedModuleLoadException(Exception innerException, Exception nestedException)
     {
-        throw new b.ModuleLoadExceptionHandlerException("A nested exception occurred after the primary exception that caused the C++ module to fail to load.\n", innerException, nestedException);
+        throw new CrtImplementationDetails.ModuleLoadExceptionHandlerException("A nested exception occurred after the primary exception that caused the C++ module to fail to load.\n", innerException, nestedException);
     }
 
     [SecuritySafeCritical]
@@ -3016,37 +3016,37 @@ internal unsafe partial class Module1
 
     internal static void ResetThirdInitState()
     {
-        thirdInitState = b.Progress.State.Blank;
+        thirdInitState = CrtImplementationDetails.Progress.State.Blank;
     }
 
     internal static void ResetSecondInitState()
     {
-        secondInitState = b.Progress.State.Blank;
+        secondInitState = CrtImplementationDetails.Progress.State.Blank;
     }
 
     internal static void ResetFourthInitState()
     {
-        fourthInitState = b.Progress.State.Blank;
+        fourthInitState = CrtImplementationDetails.Progress.State.Blank;
     }
 
     internal static void ResetFirstInitState()
     {
-        firstInitState = b.Progress.State.Blank;
+        firstInitState = CrtImplementationDetails.Progress.State.Blank;
     }
 
     [SecurityCritical]
-    internal static void InitializeDefaultDomain(b.LanguageSupport* self)
+    internal static void InitializeDefaultDomain(CrtImplementationDetails.LanguageSupport* self)
     {
         SetMessage((StringRoot*)self, "The C++ module failed to load while attempting to initialize the default appdomain.\n");
         RunDefaultDomainInitialization();
     }
 
     [SecurityCritical, DebuggerStepThrough]
-    internal static void RegisterUnloadEvents(b.LanguageSupport* self)
+    internal static void RegisterUnloadEvents(CrtImplementationDetails.LanguageSupport* self)
     {
         SetMessage((StringRoot*)self, "The C++ module failed to load during registration for the unload events.\n");
         EventHandler handler = new EventHandler(OnDomainUnload);
-        b.ModuleUninitializer._ModuleUninitializer.AddHandler(handler);
+        CrtImplementationDetails.ModuleUninitializer._ModuleUninitializer.AddHandler(handler);
     }
 
     [SecurityCritical]
@@ -3092,7 +3092,7 @@ internal unsafe partial class Module1
     }
 
     [SecurityCritical, ReliabilityContract(Consistency.WillNotCorruptState, Cer.Success), DebuggerStepThrough]
-    internal static void CleanupAfterFailure(b.LanguageSupport* self, Exception innerException)
+    internal static void CleanupAfterFailure(CrtImplementationDetails.LanguageSupport* self, Exception innerException)
     {
         try
         {
@@ -3114,20 +3114,20 @@ internal unsafe partial class Module1
     }
 
     [SecurityCritical]
-    internal static b.LanguageSupport* ConstructLanguageSupport(b.LanguageSupport* self)
+    internal static CrtImplementationDetails.LanguageSupport* ConstructLanguageSupport(CrtImplementationDetails.LanguageSupport* self)
     {
         AllocateHandle((StringRoot*)self);
         return self;
     }
 
     [SecurityCritical]
-    internal static void DestroyLanguageSupport(b.LanguageSupport* self)
+    internal static void DestroyLanguageSupport(CrtImplementationDetails.LanguageSupport* self)
     {
         FreeHandle((StringRoot*)self);
     }
 
     [SecurityCritical, DebuggerStepThrough, ReliabilityContract(Consistency.WillNotCorruptState, Cer.Success)]
-    internal static void InitializeLanguageSupport(b.LanguageSupport* self)
+    internal static void InitializeLanguageSupport(CrtImplementationDetails.LanguageSupport* self)
     {
         bool counted = false;
         RuntimeHelpers.PrepareConstrainedRegions();
@@ -3157,7 +3157,7 @@ internal unsafe partial class Module1
             }
             // The message read here is the last one stored by SetMessage, which names the failing
             // stage.
-            throw new b.ModuleLoadException(GetMessage((StringRoot*)self), exception);
+            throw new CrtImplementationDetails.ModuleLoadException(GetMessage((StringRoot*)self), exception);
         }
         catch
         {
@@ -3165,7 +3165,7 @@ internal unsafe partial class Module1
             {
                 CleanupAfterFailure(self, null);
             }
-            throw new b.ModuleLoadException(GetMessage((StringRoot*)self), (Exception)null);
+            throw new CrtImplementationDetails.ModuleLoadException(GetMessage((StringRoot*)self), (Exception)null);
         }
     }
 
@@ -3420,7 +3420,7 @@ internal unsafe partial class Module1
     [DebuggerStepThrough]
     internal static ModuleHandle GetModuleHandle()
     {
-        return typeof(b.ThisModule).Module.ModuleHandle;
+        return typeof(CrtImplementationDetails.ThisModule).Module.ModuleHandle;
     }
 
     [DebuggerStepThrough, SecurityCritical]

@@ -240,7 +240,7 @@ namespace std
 }
 
 // The C++/CLI start-up's own types.
-namespace b
+namespace CrtImplementationDetails
 {
     internal struct LanguageSupport { }
     internal class ThisModule { }
@@ -546,7 +546,7 @@ internal unsafe partial class Module1
     [MethodImpl(MethodImplOptions.ForwardRef)] internal static extern bool HasPerProcess();
     [MethodImpl(MethodImplOptions.ForwardRef)] internal static extern bool HasNative();
     [MethodImpl(MethodImplOptions.ForwardRef)] internal static extern void RunDefaultDomainInitialization();
-    [MethodImpl(MethodImplOptions.ForwardRef)] internal static extern void RunInitialization(b.LanguageSupport* self);
+    [MethodImpl(MethodImplOptions.ForwardRef)] internal static extern void RunInitialization(CrtImplementationDetails.LanguageSupport* self);
     [MethodImpl(MethodImplOptions.ForwardRef)] internal static extern void UninitializeDefaultDomain();
     [MethodImpl(MethodImplOptions.ForwardRef)] internal static extern void SetLockObject(object value);
     [MethodImpl(MethodImplOptions.ForwardRef)] internal static extern object GetLockObject();
