@@ -3165,7 +3165,7 @@ internal unsafe partial class Module1
             {
                 CleanupAfterFailure(self, null);
             }
-            throw new CrtImplementationDetails.ModuleLoadException(GetMessage((StringRoot*)self), (Exception)null);
+            throw new CrtImplementationDetails.ModuleLoadException(GetMessage((StringRoot*)self), null);
         }
     }
 
