@@ -249,7 +249,7 @@ internal unsafe partial class Module1
     internal static TimeSpan MarshalValue(ATL.CTimeSpan* src)
     {
         // Seconds are converted to ticks at 10,000,000 ticks per second.
-        return new TimeSpan(*(long*)src * 10000000L);
+        return new TimeSpan(*(long*)src * TimeSpan.TicksPerSecond);
     }
 
     internal static byte[] MarshalValue(std.br* src)

@@ -232,7 +232,7 @@ namespace Obtatia
         private ClockTime* RT2HMS(ClockTime* hms, long rt)
         {
             // convert into seconds
-            rt /= 10000000;
+            rt /= TimeSpan.TicksPerSecond;
 
             // set all the pieces
             long mod_min, min = rt / 60;
