@@ -1109,9 +1109,7 @@ internal unsafe partial class Module1
     internal static std.wstring* UcopyStrings(std.dv* self, std.dp _First, std.dp _Last, std.wstring* _Ptr)
     {
         std._Nonscalar_ptr_iterator_tag tag = new std._Nonscalar_ptr_iterator_tag();
-        std.dp last = _Last;
-        std.dp first = _First;
-        return UninitializedCopy(first, last, _Ptr, (std.z*)((nint)self + 12), tag);
+        return UninitializedCopy(_First, _Last, _Ptr, (std.z*)((nint)self + 12), tag);
     }
 
     internal static void InsertRange(std.dw* self, std.dm _Where, std.dm _First, std.dm _Last)
@@ -1241,8 +1239,7 @@ internal unsafe partial class Module1
 
     internal static void ToLocalService(Obtatia.WishlistRecording* src, Obtatia.LocalService.WishlistRecording dst)
     {
-        Guid id = MarshalValue((_GUID*)src);
-        dst.id = id;
+        dst.id = MarshalValue((_GUID*)src);
         dst.title = MarshalValue((std.wstring*)((nint)src + 16));
         dst.description = MarshalValue((std.wstring*)((nint)src + 44));
         dst.actor = MarshalValue((std.wstring*)((nint)src + 72));
@@ -2371,9 +2368,7 @@ internal unsafe partial class Module1
     internal static byte* UcopyBytes(std.br* self, std.bo _First, std.bo _Last, byte* _Ptr)
     {
         std._Nonscalar_ptr_iterator_tag tag = new std._Nonscalar_ptr_iterator_tag();
-        std.bo last = _Last;
-        std.bo first = _First;
-        return UninitializedCopy(first, last, _Ptr, (std.bw*)((nint)self + 12), tag);
+        return UninitializedCopy(_First, _Last, _Ptr, (std.bw*)((nint)self + 12), tag);
     }
 
     internal static void InsertRange(std.hb* self, std.fm _Where, std.fm _First, std.fm _Last)
@@ -3384,9 +3379,8 @@ internal unsafe partial class Module1
     [DebuggerStepThrough, SecurityCritical]
     internal static int _initatexit_m()
     {
-        bool expected = true;
         int result = 0;
-        if (InitializeLock() == expected)
+        if (InitializeLock())
         {
             IntPtr block = Marshal.AllocHGlobal(128);
             // The stored begin pointer is encoded. Begin and end start equal, which means an empty
@@ -3406,8 +3400,7 @@ internal unsafe partial class Module1
     [SecurityCritical, DebuggerStepThrough]
     internal static int _initatexit_app_domain()
     {
-        bool expected = true;
-        if (InitializeLock() == expected)
+        if (InitializeLock())
         {
             IntPtr block = Marshal.AllocHGlobal(128);
             __onexitbegin_app_domain = (delegate*<void>*)EncodePointer(block.ToPointer());
