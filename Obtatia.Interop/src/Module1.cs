@@ -13,17 +13,17 @@ internal unsafe partial class Module1
     [FixedAddressValueType]
     internal static int exitHandled;
     [FixedAddressValueType]
-    internal static b.Progress.State firstInitState;
+    internal static CrtImplementationDetails.Progress.State firstInitState;
     [FixedAddressValueType]
     internal static bool entered;
     [FixedAddressValueType]
-    internal static b.Progress.State secondInitState;
+    internal static CrtImplementationDetails.Progress.State secondInitState;
     [FixedAddressValueType]
     internal static int domainInitialized;
     [FixedAddressValueType]
-    internal static b.Progress.State thirdInitState;
+    internal static CrtImplementationDetails.Progress.State thirdInitState;
     [FixedAddressValueType]
-    internal static b.Progress.State fourthInitState;
+    internal static CrtImplementationDetails.Progress.State fourthInitState;
     [FixedAddressValueType]
     internal static uint __exit_list_size_app_domain;
     [FixedAddressValueType]
@@ -72,7 +72,7 @@ internal unsafe partial class Module1
     [DllImport(NativeModule, CallingConvention=CallingConvention.Cdecl, SetLastError=true), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
     internal static extern void delete(void* p0);
     [SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged|MethodImplOptions.PreserveSig)]
-    internal static extern std.u* ConcatenateString(std.u* p0, std.u* p1, char* p2);
+    internal static extern std.wstring* ConcatenateString(std.wstring* p0, std.wstring* p1, char* p2);
     [DllImport(NativeModule, CallingConvention=CallingConvention.ThisCall, SetLastError=true), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
     internal static extern void OrphanAll(std._Container_base0* p0);
     [DllImport(NativeModule, CallingConvention=CallingConvention.Cdecl, SetLastError=true), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
@@ -141,7 +141,7 @@ internal unsafe partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool StringOwnsPointer(std.u* self, char* _Ptr)
+    internal static bool StringOwnsPointer(std.wstring* self, char* _Ptr)
     {
         if (_Ptr != null)
         {
@@ -170,7 +170,7 @@ internal unsafe partial class Module1
         return (char*)memmove(_First1, _First2, _Count << 1);
     }
 
-    internal static std.u* ConstructString(std.u* self, char* _Ptr)
+    internal static std.wstring* ConstructString(std.wstring* self, char* _Ptr)
     {
         *(int*)((nint)self + 20) = 7;
         *(int*)((nint)self + 16) = 0;
@@ -182,11 +182,11 @@ internal unsafe partial class Module1
         }
         // The byte distance is halved to get chars. For example, a 6-byte span holds 3 chars.
         uint length = (uint)(int)((nint)end - (nint)_Ptr >> 1);
-        arz(self, _Ptr, length);
+        Assign(self, _Ptr, length);
         return self;
     }
 
-    internal static void DestroyString(std.u* self)
+    internal static void DestroyString(std.wstring* self)
     {
         if (8u <= (uint)*(int*)((nint)self + 20))
         {
@@ -197,7 +197,7 @@ internal unsafe partial class Module1
         *(short*)self = 0;
     }
 
-    internal static void SetStringLength(std.u* self, uint _Newsize)
+    internal static void SetStringLength(std.wstring* self, uint _Newsize)
     {
         *(int*)((nint)self + 16) = (int)_Newsize;
         char* buffer = 8u <= (uint)*(int*)((nint)self + 20) ? (char*)*(int*)self : (char*)self;
@@ -236,7 +236,7 @@ internal unsafe partial class Module1
             return self;
         }
         // The -1 leaves the daylight-saving decision to the runtime's local time rules.
-        aua(self, src.Year, src.Month, src.Day, src.Hour, src.Minute, src.Second, -1);
+        ConstructTime(self, src.Year, src.Month, src.Day, src.Hour, src.Minute, src.Second, -1);
         return self;
     }
 
@@ -249,7 +249,7 @@ internal unsafe partial class Module1
     internal static TimeSpan MarshalValue(ATL.CTimeSpan* src)
     {
         // Seconds are converted to ticks at 10,000,000 ticks per second.
-        return new TimeSpan(*(long*)src * 10000000L);
+        return new TimeSpan(*(long*)src * TimeSpan.TicksPerSecond);
     }
 
     internal static byte[] MarshalValue(std.br* src)
@@ -264,12 +264,12 @@ internal unsafe partial class Module1
         return dest;
     }
 
-    internal static std.u* AssignString(std.u* self, std.u* _Right)
+    internal static std.wstring* AssignString(std.wstring* self, std.wstring* _Right)
     {
         return MoveAssignString(self, _Right);
     }
 
-    internal static std.u* AssignString(std.u* self, char* _Ptr)
+    internal static std.wstring* AssignString(std.wstring* self, char* _Ptr)
     {
         char* end = _Ptr;
         while (*(short*)end != 0)
@@ -277,16 +277,16 @@ internal unsafe partial class Module1
             end = (char*)((nint)end + 2);
         }
         uint length = (uint)(int)((nint)end - (nint)_Ptr >> 1);
-        return arz(self, _Ptr, length);
+        return Assign(self, _Ptr, length);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool IsStringEmpty(std.u* self)
+    internal static bool IsStringEmpty(std.wstring* self)
     {
         return *(int*)((nint)self + 16) == 0;
     }
 
-    internal static uint FindInString(std.u* self, char* _Ptr, uint _Off)
+    internal static uint FindInString(std.wstring* self, char* _Ptr, uint _Off)
     {
         char* end = _Ptr;
         while (*(short*)end != 0)
@@ -309,7 +309,7 @@ internal unsafe partial class Module1
         return *(int*)self != *(int*)_Right;
     }
 
-    internal static uint FindInString(std.u* self, char* _Ptr, uint _Off, uint _Count)
+    internal static uint FindInString(std.wstring* self, char* _Ptr, uint _Off, uint _Count)
     {
         // An empty pattern matches at _Off as long as _Off is not past the end.
         if (_Count == 0u && _Off <= (uint)*(int*)((nint)self + 16))
@@ -389,7 +389,7 @@ internal unsafe partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool StringEquals(std.u* _Left, char* _Right)
+    internal static bool StringEquals(std.wstring* _Left, char* _Right)
     {
         char* end = _Right;
         while (*(short*)end != 0)
@@ -397,7 +397,7 @@ internal unsafe partial class Module1
             end = (char*)((nint)end + 2);
         }
         uint length = (uint)(int)((nint)end - (nint)_Right >> 1);
-        return atu(_Left, 0u, (uint)*(int*)((nint)_Left + 16), _Right, length) == 0;
+        return Compare(_Left, 0u, (uint)*(int*)((nint)_Left + 16), _Right, length) == 0;
     }
 
     internal static void Construct(std.y* _Alval, Obtatia.RSS.Enclosure* _Pdest, Obtatia.RSS.Enclosure* _Src)
@@ -427,7 +427,7 @@ internal unsafe partial class Module1
         return (byte*)((nint)memmove(_Ptr, _First, count) + (int)count);
     }
 
-    internal static uint FindFirstOf(std.u* self, char* _Ptr, uint _Off)
+    internal static uint FindFirstOf(std.wstring* self, char* _Ptr, uint _Off)
     {
         char* end = _Ptr;
         while (*(short*)end != 0)
@@ -438,7 +438,7 @@ internal unsafe partial class Module1
         return FindFirstOf(self, _Ptr, _Off, length);
     }
 
-    internal static uint FindFirstOf(std.u* self, char* _Ptr, uint _Off, uint _Count)
+    internal static uint FindFirstOf(std.wstring* self, char* _Ptr, uint _Off, uint _Count)
     {
         if (0u < _Count)
         {
@@ -471,12 +471,12 @@ internal unsafe partial class Module1
         return uint.MaxValue;
     }
 
-    internal static std.u* IteratorValue(std.bq* self)
+    internal static std.wstring* IteratorValue(std.bq* self)
     {
-        return (std.u*)(*(int*)self + 8);
+        return (std.wstring*)(*(int*)self + 8);
     }
 
-    internal static void ConstructMove(std.z* _Alval, std.u* _Pdest, std.u* _Src)
+    internal static void ConstructMove(std.z* _Alval, std.wstring* _Pdest, std.wstring* _Src)
     {
         if (_Pdest == null)
         {
@@ -508,12 +508,12 @@ internal unsafe partial class Module1
     }
 
     [SpecialName]
-    internal static std.u* CopyConstructString(std.u* self, std.u* _Right)
+    internal static std.wstring* CopyConstructString(std.wstring* self, std.wstring* _Right)
     {
         *(int*)((nint)self + 20) = 7;
         *(int*)((nint)self + 16) = 0;
         *(short*)self = 0;
-        arz(self, _Right, 0u, uint.MaxValue);
+        Assign(self, _Right, 0u, uint.MaxValue);
         return self;
     }
 
@@ -540,12 +540,12 @@ internal unsafe partial class Module1
         return 0;
     }
 
-    internal static std.u* CopyAssignString(std.u* self, std.u* _Right)
+    internal static std.wstring* CopyAssignString(std.wstring* self, std.wstring* _Right)
     {
-        return arz(self, _Right, 0u, uint.MaxValue);
+        return Assign(self, _Right, 0u, uint.MaxValue);
     }
 
-    internal static std.u* MoveAssignString(std.u* self, std.u* _Right)
+    internal static std.wstring* MoveAssignString(std.wstring* self, std.wstring* _Right)
     {
         if ((nint)self != (nint)_Right)
         {
@@ -586,7 +586,7 @@ internal unsafe partial class Module1
     {
         try
         {
-            GetTarget((cw*)*(int*)((nint)self + 4)).StartSession();
+            GetTarget((GrooveSharkClientRoot*)*(int*)((nint)self + 4)).StartSession();
             return true;
         }
         catch (Exception exception)
@@ -598,7 +598,7 @@ internal unsafe partial class Module1
 
     internal static void DestroyStringMember(Obtatia.GrooveSharkSong.cx* self)
     {
-        std.u* name = (std.u*)((nint)self + 4);
+        std.wstring* name = (std.wstring*)((nint)self + 4);
         if (8u <= (uint)*(int*)((nint)name + 20))
         {
             delete((void*)*(int*)name);
@@ -610,7 +610,7 @@ internal unsafe partial class Module1
 
     internal static void DestroyStringMember(Obtatia.GrooveSharkSong.cy* self)
     {
-        std.u* name = (std.u*)((nint)self + 4);
+        std.wstring* name = (std.wstring*)((nint)self + 4);
         if (8u <= (uint)*(int*)((nint)name + 20))
         {
             delete((void*)*(int*)name);
@@ -624,7 +624,7 @@ internal unsafe partial class Module1
     /// The first 4 bytes hold a GCHandle. Casting it back and reading Target returns the managed
     /// client. The handle must not have been freed yet.
     /// </summary>
-    internal static GrooveShark.Client GetTarget(cw* self)
+    internal static GrooveShark.Client GetTarget(GrooveSharkClientRoot* self)
     {
         IntPtr pointer = new IntPtr(*(int*)self);
         GCHandle handle = (GCHandle)pointer;
@@ -723,7 +723,7 @@ internal unsafe partial class Module1
             nint index = ((nint)_Val - *(int*)self) / 280;
             if ((int)last == *(int*)((nint)self + 8))
             {
-                awp(self, 1u);
+                Reserve(self, 1u);
             }
             // The source address is rebuilt from the possibly new base using the saved index.
             Obtatia.Jersey.Flight* source = (Obtatia.Jersey.Flight*)(index * 280 + *(int*)self);
@@ -752,7 +752,7 @@ internal unsafe partial class Module1
         {
             if ((int)last == *(int*)((nint)self + 8))
             {
-                awp(self, 1u);
+                Reserve(self, 1u);
             }
             Obtatia.Jersey.Flight* target = (Obtatia.Jersey.Flight*)*(int*)((nint)self + 4);
             if (target != null)
@@ -775,7 +775,7 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static void PushBack(std.dv* self, std.u* _Val)
+    internal static void PushBack(std.dv* self, std.wstring* _Val)
     {
         uint last = (uint)*(int*)((nint)self + 4);
         bool inside = !((nuint)_Val >= last) && !((uint)*(int*)self > (nuint)_Val);
@@ -784,10 +784,10 @@ internal unsafe partial class Module1
             nint index = ((nint)_Val - *(int*)self) / 28;
             if ((int)last == *(int*)((nint)self + 8))
             {
-                aws(self, 1u);
+                Reserve(self, 1u);
             }
-            std.u* source = (std.u*)(index * 28 + *(int*)self);
-            std.u* target = (std.u*)*(int*)((nint)self + 4);
+            std.wstring* source = (std.wstring*)(index * 28 + *(int*)self);
+            std.wstring* target = (std.wstring*)*(int*)((nint)self + 4);
             if (target != null)
             {
                 bool constructed = false;
@@ -814,9 +814,9 @@ internal unsafe partial class Module1
         {
             if ((int)last == *(int*)((nint)self + 8))
             {
-                aws(self, 1u);
+                Reserve(self, 1u);
             }
-            std.u* target = (std.u*)*(int*)((nint)self + 4);
+            std.wstring* target = (std.wstring*)*(int*)((nint)self + 4);
             if (target != null)
             {
                 bool constructed = false;
@@ -854,7 +854,7 @@ internal unsafe partial class Module1
             Obtatia.Jersey.Flight* current = (Obtatia.Jersey.Flight*)*(int*)self;
             while ((nint)current != (nint)end)
             {
-                avp(current);
+                Destroy(current);
                 current = (Obtatia.Jersey.Flight*)((nint)current + 280);
             }
             delete((void*)*(int*)self);
@@ -874,8 +874,8 @@ internal unsafe partial class Module1
         if (*(int*)self != 0)
         {
             OrphanAll((std._Container_base0*)self);
-            std.u* end = (std.u*)*(int*)((nint)self + 4);
-            std.u* current = (std.u*)*(int*)self;
+            std.wstring* end = (std.wstring*)*(int*)((nint)self + 4);
+            std.wstring* current = (std.wstring*)*(int*)self;
             while ((nint)current != (nint)end)
             {
                 if (8u <= (uint)*(int*)((nint)current + 20))
@@ -885,7 +885,7 @@ internal unsafe partial class Module1
                 *(int*)((nint)current + 20) = 7;
                 *(int*)((nint)current + 16) = 0;
                 *(short*)current = 0;
-                current = (std.u*)((nint)current + 28);
+                current = (std.wstring*)((nint)current + 28);
             }
             delete((void*)*(int*)self);
         }
@@ -909,9 +909,9 @@ internal unsafe partial class Module1
         delete(_Ptr);
     }
 
-    internal static void DestroyRange(std.dv* self, std.u* _First, std.u* _Last)
+    internal static void DestroyRange(std.dv* self, std.wstring* _First, std.wstring* _Last)
     {
-        std.u* current = _First;
+        std.wstring* current = _First;
         while ((nint)current != (nint)_Last)
         {
             if (8u <= (uint)*(int*)((nint)current + 20))
@@ -921,11 +921,11 @@ internal unsafe partial class Module1
             *(int*)((nint)current + 20) = 7;
             *(int*)((nint)current + 16) = 0;
             *(short*)current = 0;
-            current = (std.u*)((nint)current + 28);
+            current = (std.wstring*)((nint)current + 28);
         }
     }
 
-    internal static void Deallocate(std.z* self, std.u* _Ptr, uint __unnamed001)
+    internal static void Deallocate(std.z* self, std.wstring* _Ptr, uint __unnamed001)
     {
         delete(_Ptr);
     }
@@ -944,13 +944,13 @@ internal unsafe partial class Module1
     internal static Obtatia.Jersey.Flight* UmoveFlights(std.du* self, Obtatia.Jersey.Flight* _First, Obtatia.Jersey.Flight* _Last, Obtatia.Jersey.Flight* _Ptr)
     {
         std._Nonscalar_ptr_iterator_tag tag = new std._Nonscalar_ptr_iterator_tag();
-        return ayc(_First, _Last, _Ptr, (std.dx*)((nint)self + 12), tag);
+        return UninitializedMove(_First, _Last, _Ptr, (std.dx*)((nint)self + 12), tag);
     }
 
     internal static Obtatia.Jersey.Flight* UmoveReallocateFlights(std.du* self, Obtatia.Jersey.Flight* _First, Obtatia.Jersey.Flight* _Last, Obtatia.Jersey.Flight* _Ptr)
     {
         std._Nonscalar_ptr_iterator_tag tag = new std._Nonscalar_ptr_iterator_tag();
-        return ayd(_First, _Last, _Ptr, (std.dx*)((nint)self + 12), 0, tag);
+        return UninitializedMove(_First, _Last, _Ptr, (std.dx*)((nint)self + 12), 0, tag);
     }
 
     internal static void ConstructMove(std.dx* _Alval, Obtatia.Jersey.Flight* _Pdest, Obtatia.Jersey.Flight* _Src)
@@ -974,10 +974,10 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static std.u* UmoveReallocateStrings(std.dv* self, std.u* _First, std.u* _Last, std.u* _Ptr)
+    internal static std.wstring* UmoveReallocateStrings(std.dv* self, std.wstring* _First, std.wstring* _Last, std.wstring* _Ptr)
     {
         std._Nonscalar_ptr_iterator_tag tag = new std._Nonscalar_ptr_iterator_tag();
-        return aye(_First, _Last, _Ptr, (std.z*)((nint)self + 12), 0, tag);
+        return UninitializedMove(_First, _Last, _Ptr, (std.z*)((nint)self + 12), 0, tag);
     }
 
     internal static void Construct(std.dy* _Alval, Obtatia.Jersey.ContactInfo* _Pdest, Obtatia.Jersey.ContactInfo* _Src)
@@ -1051,16 +1051,16 @@ internal unsafe partial class Module1
             Obtatia.Jersey.Flight* source = (Obtatia.Jersey.Flight*)((nint)_First + 224);
             do
             {
-                arz((std.u*)_Dest, (std.u*)((nint)source - 224), 0u, uint.MaxValue);
-                arz((std.u*)((nint)target - 196), (std.u*)((nint)source - 196), 0u, uint.MaxValue);
-                arz((std.u*)((nint)target - 168), (std.u*)((nint)source - 168), 0u, uint.MaxValue);
-                arz((std.u*)((nint)target - 140), (std.u*)((nint)source - 140), 0u, uint.MaxValue);
-                arz((std.u*)((nint)target - 112), (std.u*)((nint)source - 112), 0u, uint.MaxValue);
-                arz((std.u*)((nint)target - 84), (std.u*)((nint)source - 84), 0u, uint.MaxValue);
-                arz((std.u*)((nint)target - 56), (std.u*)((nint)source - 56), 0u, uint.MaxValue);
-                arz((std.u*)((nint)target - 28), (std.u*)((nint)source - 28), 0u, uint.MaxValue);
-                arz((std.u*)target, (std.u*)source, 0u, uint.MaxValue);
-                arz((std.u*)((nint)target + 28), (std.u*)((nint)source + 28), 0u, uint.MaxValue);
+                Assign((std.wstring*)_Dest, (std.wstring*)((nint)source - 224), 0u, uint.MaxValue);
+                Assign((std.wstring*)((nint)target - 196), (std.wstring*)((nint)source - 196), 0u, uint.MaxValue);
+                Assign((std.wstring*)((nint)target - 168), (std.wstring*)((nint)source - 168), 0u, uint.MaxValue);
+                Assign((std.wstring*)((nint)target - 140), (std.wstring*)((nint)source - 140), 0u, uint.MaxValue);
+                Assign((std.wstring*)((nint)target - 112), (std.wstring*)((nint)source - 112), 0u, uint.MaxValue);
+                Assign((std.wstring*)((nint)target - 84), (std.wstring*)((nint)source - 84), 0u, uint.MaxValue);
+                Assign((std.wstring*)((nint)target - 56), (std.wstring*)((nint)source - 56), 0u, uint.MaxValue);
+                Assign((std.wstring*)((nint)target - 28), (std.wstring*)((nint)source - 28), 0u, uint.MaxValue);
+                Assign((std.wstring*)target, (std.wstring*)source, 0u, uint.MaxValue);
+                Assign((std.wstring*)((nint)target + 28), (std.wstring*)((nint)source + 28), 0u, uint.MaxValue);
                 _Dest = (Obtatia.Jersey.Flight*)((nint)_Dest + 280);
                 target = (Obtatia.Jersey.Flight*)((nint)target + 280);
                 source = (Obtatia.Jersey.Flight*)((nint)source + 280);
@@ -1077,16 +1077,16 @@ internal unsafe partial class Module1
             Obtatia.Jersey.Flight* source = (Obtatia.Jersey.Flight*)((nint)_First + 224);
             do
             {
-                arz((std.u*)_Dest, (std.u*)((nint)source - 224), 0u, uint.MaxValue);
-                arz((std.u*)((nint)target - 196), (std.u*)((nint)source - 196), 0u, uint.MaxValue);
-                arz((std.u*)((nint)target - 168), (std.u*)((nint)source - 168), 0u, uint.MaxValue);
-                arz((std.u*)((nint)target - 140), (std.u*)((nint)source - 140), 0u, uint.MaxValue);
-                arz((std.u*)((nint)target - 112), (std.u*)((nint)source - 112), 0u, uint.MaxValue);
-                arz((std.u*)((nint)target - 84), (std.u*)((nint)source - 84), 0u, uint.MaxValue);
-                arz((std.u*)((nint)target - 56), (std.u*)((nint)source - 56), 0u, uint.MaxValue);
-                arz((std.u*)((nint)target - 28), (std.u*)((nint)source - 28), 0u, uint.MaxValue);
-                arz((std.u*)target, (std.u*)source, 0u, uint.MaxValue);
-                arz((std.u*)((nint)target + 28), (std.u*)((nint)source + 28), 0u, uint.MaxValue);
+                Assign((std.wstring*)_Dest, (std.wstring*)((nint)source - 224), 0u, uint.MaxValue);
+                Assign((std.wstring*)((nint)target - 196), (std.wstring*)((nint)source - 196), 0u, uint.MaxValue);
+                Assign((std.wstring*)((nint)target - 168), (std.wstring*)((nint)source - 168), 0u, uint.MaxValue);
+                Assign((std.wstring*)((nint)target - 140), (std.wstring*)((nint)source - 140), 0u, uint.MaxValue);
+                Assign((std.wstring*)((nint)target - 112), (std.wstring*)((nint)source - 112), 0u, uint.MaxValue);
+                Assign((std.wstring*)((nint)target - 84), (std.wstring*)((nint)source - 84), 0u, uint.MaxValue);
+                Assign((std.wstring*)((nint)target - 56), (std.wstring*)((nint)source - 56), 0u, uint.MaxValue);
+                Assign((std.wstring*)((nint)target - 28), (std.wstring*)((nint)source - 28), 0u, uint.MaxValue);
+                Assign((std.wstring*)target, (std.wstring*)source, 0u, uint.MaxValue);
+                Assign((std.wstring*)((nint)target + 28), (std.wstring*)((nint)source + 28), 0u, uint.MaxValue);
                 _Dest = (Obtatia.Jersey.Flight*)((nint)_Dest + 280);
                 target = (Obtatia.Jersey.Flight*)((nint)target + 280);
                 source = (Obtatia.Jersey.Flight*)((nint)source + 280);
@@ -1095,7 +1095,7 @@ internal unsafe partial class Module1
         return _Dest;
     }
 
-    internal static void DestroyString(std.z* _Alval, std.u* _Pdest)
+    internal static void DestroyString(std.z* _Alval, std.wstring* _Pdest)
     {
         if (8u <= (uint)*(int*)((nint)_Pdest + 20))
         {
@@ -1106,18 +1106,16 @@ internal unsafe partial class Module1
         *(short*)_Pdest = 0;
     }
 
-    internal static std.u* UcopyStrings(std.dv* self, std.dp _First, std.dp _Last, std.u* _Ptr)
+    internal static std.wstring* UcopyStrings(std.dv* self, std.dp _First, std.dp _Last, std.wstring* _Ptr)
     {
         std._Nonscalar_ptr_iterator_tag tag = new std._Nonscalar_ptr_iterator_tag();
-        std.dp last = _Last;
-        std.dp first = _First;
-        return aym(first, last, _Ptr, (std.z*)((nint)self + 12), tag);
+        return UninitializedCopy(_First, _Last, _Ptr, (std.z*)((nint)self + 12), tag);
     }
 
     internal static void InsertRange(std.dw* self, std.dm _Where, std.dm _First, std.dm _Last)
     {
         std.forward_iterator_tag tag = new std.forward_iterator_tag();
-        ayj(self, _Where, _First, _Last, tag);
+        Insert(self, _Where, _First, _Last, tag);
     }
 
     internal static void Construct(std.dx* _Alval, Obtatia.Jersey.Flight* _Pdest, Obtatia.Jersey.Flight* _Src)
@@ -1153,7 +1151,7 @@ internal unsafe partial class Module1
         return *(int*)self != *(int*)_Right;
     }
 
-    internal static void Construct(std.z* _Alval, std.u* _Pdest, std.u* _Src)
+    internal static void Construct(std.z* _Alval, std.wstring* _Pdest, std.wstring* _Src)
     {
         if (_Pdest == null)
         {
@@ -1165,7 +1163,7 @@ internal unsafe partial class Module1
             *(int*)((nint)_Pdest + 20) = 7;
             *(int*)((nint)_Pdest + 16) = 0;
             *(short*)_Pdest = 0;
-            arz(_Pdest, _Src, 0u, uint.MaxValue);
+            Assign(_Pdest, _Src, 0u, uint.MaxValue);
             constructed = true;
         }
         finally
@@ -1185,7 +1183,7 @@ internal unsafe partial class Module1
         Obtatia.LocalService.TunerConnector connector = dst.connector;
         Obtatia.TunerConnector* source = (Obtatia.TunerConnector*)((nint)src + 8);
         connector.id = *(int*)((nint)source + 4);
-        connector.name = ass((std.u*)((nint)source + 16));
+        connector.name = MarshalValue((std.wstring*)((nint)source + 16));
         connector.num = *(int*)((nint)source + 8);
         connector.type = *(int*)((nint)source + 12);
         dst.sid = *(int*)((nint)src + 52);
@@ -1217,7 +1215,7 @@ internal unsafe partial class Module1
         // native path becomes null rather than "".
         if (*(int*)((nint)src + 164) != 0)
         {
-            path = ass((std.u*)((nint)src + 148));
+            path = MarshalValue((std.wstring*)((nint)src + 148));
         }
         else
         {
@@ -1230,8 +1228,8 @@ internal unsafe partial class Module1
     {
         ((Obtatia.LocalService.IntKey)dst).id = *(int*)((nint)src + 4);
         dst.channelId = *(int*)((nint)src + 8);
-        dst.provider = ass((std.u*)((nint)src + 12));
-        dst.name = ass((std.u*)((nint)src + 40));
+        dst.provider = MarshalValue((std.wstring*)((nint)src + 12));
+        dst.name = MarshalValue((std.wstring*)((nint)src + 40));
         dst.scrambled = *(byte*)((nint)src + 68) != 0;
         dst.enabled = *(int*)((nint)src + 72);
         dst.tunereq = new Obtatia.LocalService.TuneRequest();
@@ -1241,18 +1239,17 @@ internal unsafe partial class Module1
 
     internal static void ToLocalService(Obtatia.WishlistRecording* src, Obtatia.LocalService.WishlistRecording dst)
     {
-        Guid id = MarshalValue((_GUID*)src);
-        dst.id = id;
-        dst.title = ass((std.u*)((nint)src + 16));
-        dst.description = ass((std.u*)((nint)src + 44));
-        dst.actor = ass((std.u*)((nint)src + 72));
-        dst.director = ass((std.u*)((nint)src + 100));
+        dst.id = MarshalValue((_GUID*)src);
+        dst.title = MarshalValue((std.wstring*)((nint)src + 16));
+        dst.description = MarshalValue((std.wstring*)((nint)src + 44));
+        dst.actor = MarshalValue((std.wstring*)((nint)src + 72));
+        dst.director = MarshalValue((std.wstring*)((nint)src + 100));
         dst.channelId = *(int*)((nint)src + 128);
     }
 
     internal static void ToLocalService(Obtatia.Attachment* src, Obtatia.LocalService.Attachment dst)
     {
-        dst.type = ass((std.u*)src);
+        dst.type = MarshalValue((std.wstring*)src);
         // The 28-byte type string is followed by the id at +28 and the byte vector at +32.
         dst.id = *(int*)((nint)src + 28);
         dst.content = MarshalValue((std.br*)((nint)src + 32));
@@ -1260,7 +1257,7 @@ internal unsafe partial class Module1
 
     internal static void DestroyStringMember(Obtatia.SmartCardDevice.fv* self)
     {
-        std.u* name = (std.u*)((nint)self + 4);
+        std.wstring* name = (std.wstring*)((nint)self + 4);
         if (8u <= (uint)*(int*)((nint)name + 20))
         {
             delete((void*)*(int*)name);
@@ -1285,14 +1282,14 @@ internal unsafe partial class Module1
     internal static Obtatia.Movie* AssignMovie(Obtatia.Movie* self, Obtatia.Movie* other)
     {
         *(int*)((nint)self + 4) = *(int*)((nint)other + 4);
-        arz((std.u*)((nint)self + 8), (std.u*)((nint)other + 8), 0u, uint.MaxValue);
-        arz((std.u*)((nint)self + 36), (std.u*)((nint)other + 36), 0u, uint.MaxValue);
+        Assign((std.wstring*)((nint)self + 8), (std.wstring*)((nint)other + 8), 0u, uint.MaxValue);
+        Assign((std.wstring*)((nint)self + 36), (std.wstring*)((nint)other + 36), 0u, uint.MaxValue);
         *(int*)((nint)self + 64) = *(int*)((nint)other + 64);
         *(int*)((nint)self + 68) = *(int*)((nint)other + 68);
         *(int*)((nint)self + 72) = *(int*)((nint)other + 72);
-        arz((std.u*)((nint)self + 76), (std.u*)((nint)other + 76), 0u, uint.MaxValue);
-        arz((std.u*)((nint)self + 104), (std.u*)((nint)other + 104), 0u, uint.MaxValue);
-        arz((std.u*)((nint)self + 132), (std.u*)((nint)other + 132), 0u, uint.MaxValue);
+        Assign((std.wstring*)((nint)self + 76), (std.wstring*)((nint)other + 76), 0u, uint.MaxValue);
+        Assign((std.wstring*)((nint)self + 104), (std.wstring*)((nint)other + 104), 0u, uint.MaxValue);
+        Assign((std.wstring*)((nint)self + 132), (std.wstring*)((nint)other + 132), 0u, uint.MaxValue);
         *(byte*)((nint)self + 160) = *(byte*)((nint)other + 160);
         *(byte*)((nint)self + 161) = *(byte*)((nint)other + 161);
         return self;
@@ -1312,7 +1309,7 @@ internal unsafe partial class Module1
 
     internal static void DestroyCreditHistory(Obtatia.CreditHistory* self)
     {
-        azy((Obtatia.Product*)self);
+        Destroy((Obtatia.Product*)self);
     }
 
     internal static Obtatia.AudioCDTrack* ConstructAudioCDTrack(Obtatia.AudioCDTrack* self)
@@ -1348,7 +1345,7 @@ internal unsafe partial class Module1
         return self;
     }
 
-    internal static std.u* AppendChars(std.u* self, char* _Ptr)
+    internal static std.wstring* AppendChars(std.wstring* self, char* _Ptr)
     {
         char* end = _Ptr;
         while (*(short*)end != 0)
@@ -1356,7 +1353,7 @@ internal unsafe partial class Module1
             end = (char*)((nint)end + 2);
         }
         uint length = (uint)(int)((nint)end - (nint)_Ptr >> 1);
-        return bok(self, _Ptr, length);
+        return Append(self, _Ptr, length);
     }
 
     internal static std.bq* GetBegin(std.w* self, std.bq* result)
@@ -1383,7 +1380,7 @@ internal unsafe partial class Module1
         return result;
     }
 
-    internal static Obtatia.ServiceClientPool GetTarget(eo* self)
+    internal static Obtatia.ServiceClientPool GetTarget(ServiceClientPoolRoot* self)
     {
         IntPtr pointer = new IntPtr(*(int*)self);
         GCHandle handle = (GCHandle)pointer;
@@ -1456,7 +1453,7 @@ internal unsafe partial class Module1
         return *(int*)self != *(int*)_Right;
     }
 
-    internal static Obtatia.CallbackServiceClient GetTarget(ep* self)
+    internal static Obtatia.CallbackServiceClient GetTarget(CallbackServiceClientRoot* self)
     {
         IntPtr pointer = new IntPtr(*(int*)self);
         GCHandle handle = (GCHandle)pointer;
@@ -1472,7 +1469,7 @@ internal unsafe partial class Module1
         *(int*)self = 0;
     }
 
-    internal static uint FindLast(std.u* self, char* _Ptr, uint _Off, uint _Count)
+    internal static uint FindLast(std.wstring* self, char* _Ptr, uint _Off, uint _Count)
     {
         if (_Count == 0u)
         {
@@ -1512,9 +1509,9 @@ internal unsafe partial class Module1
                         return (uint)(int)((nint)current - (nint)origin >> 1);
                     }
                 }
-                // The scan stops after testing the first char, whose address ary returns, so it
+                // The scan stops after testing the first char, whose address Data returns, so it
                 // never steps before the start of the buffer.
-                if ((nint)current == (nint)ary(self))
+                if ((nint)current == (nint)Data(self))
                 {
                     return uint.MaxValue;
                 }
@@ -2341,63 +2338,61 @@ internal unsafe partial class Module1
     internal static void InsertRange(std.bt* self, std.fl _Where, std.fl _First, std.fl _Last)
     {
         std.forward_iterator_tag tag = new std.forward_iterator_tag();
-        bsq(self, _Where, _First, _Last, tag);
+        Insert(self, _Where, _First, _Last, tag);
     }
 
     internal static void InsertRange(std.w* self, std.bq _Where, std.bq _First, std.bq _Last)
     {
         std.forward_iterator_tag tag = new std.forward_iterator_tag();
-        bsr(self, _Where, _First, _Last, tag);
+        Insert(self, _Where, _First, _Last, tag);
     }
 
     internal static void InsertRange(std.bs* self, std.fi _Where, std.fi _First, std.fi _Last)
     {
         std.forward_iterator_tag tag = new std.forward_iterator_tag();
-        bss(self, _Where, _First, _Last, tag);
+        Insert(self, _Where, _First, _Last, tag);
     }
 
     internal static void InsertRange(std.gz* self, std.fj _Where, std.fj _First, std.fj _Last)
     {
         std.forward_iterator_tag tag = new std.forward_iterator_tag();
-        bst(self, _Where, _First, _Last, tag);
+        Insert(self, _Where, _First, _Last, tag);
     }
 
     internal static void InsertRange(std.ha* self, std.fk _Where, std.fk _First, std.fk _Last)
     {
         std.forward_iterator_tag tag = new std.forward_iterator_tag();
-        bsu(self, _Where, _First, _Last, tag);
+        Insert(self, _Where, _First, _Last, tag);
     }
 
     internal static byte* UcopyBytes(std.br* self, std.bo _First, std.bo _Last, byte* _Ptr)
     {
         std._Nonscalar_ptr_iterator_tag tag = new std._Nonscalar_ptr_iterator_tag();
-        std.bo last = _Last;
-        std.bo first = _First;
-        return bts(first, last, _Ptr, (std.bw*)((nint)self + 12), tag);
+        return UninitializedCopy(_First, _Last, _Ptr, (std.bw*)((nint)self + 12), tag);
     }
 
     internal static void InsertRange(std.hb* self, std.fm _Where, std.fm _First, std.fm _Last)
     {
         std.forward_iterator_tag tag = new std.forward_iterator_tag();
-        bsv(self, _Where, _First, _Last, tag);
+        Insert(self, _Where, _First, _Last, tag);
     }
 
     internal static void InsertRange(std.hc* self, std.fn _Where, std.fn _First, std.fn _Last)
     {
         std.forward_iterator_tag tag = new std.forward_iterator_tag();
-        bsw(self, _Where, _First, _Last, tag);
+        Insert(self, _Where, _First, _Last, tag);
     }
 
     internal static void InsertRange(std.bu* self, std.fo _Where, std.fo _First, std.fo _Last)
     {
         std.forward_iterator_tag tag = new std.forward_iterator_tag();
-        bsx(self, _Where, _First, _Last, tag);
+        Insert(self, _Where, _First, _Last, tag);
     }
 
     internal static void InsertRange(std.gx* self, std.fp _Where, std.fp _First, std.fp _Last)
     {
         std.forward_iterator_tag tag = new std.forward_iterator_tag();
-        bsy(self, _Where, _First, _Last, tag);
+        Insert(self, _Where, _First, _Last, tag);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
@@ -2481,7 +2476,7 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static char* CharAt(std.u* self, uint _Off)
+    internal static char* CharAt(std.wstring* self, uint _Off)
     {
         // The returned pointer is not bounds-checked. _Off up to size addresses the terminator.
         char* data = 8u <= (uint)*(int*)((nint)self + 20) ? (char*)*(int*)self : (char*)self;
@@ -2557,13 +2552,13 @@ internal unsafe partial class Module1
         }
     }
 
-    internal static void Reserve(std.u* self, uint _Newcap)
+    internal static void Reserve(std.wstring* self, uint _Newcap)
     {
         uint size = (uint)*(int*)((nint)self + 16);
         if (size <= _Newcap && *(int*)((nint)self + 20) != (int)_Newcap)
         {
             uint savedSize = size;
-            if (ase(self, _Newcap, true))
+            if (Grow(self, _Newcap, true))
             {
                 *(int*)((nint)self + 16) = (int)savedSize;
                 char* data = 8u <= (uint)*(int*)((nint)self + 20) ? (char*)*(int*)self : (char*)self;
@@ -2575,7 +2570,7 @@ internal unsafe partial class Module1
     internal static void InsertRange(std.v* self, std.bn _Where, std.bn _First, std.bn _Last)
     {
         std.forward_iterator_tag tag = new std.forward_iterator_tag();
-        bvg(self, _Where, _First, _Last, tag);
+        Insert(self, _Where, _First, _Last, tag);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
@@ -2593,7 +2588,7 @@ internal unsafe partial class Module1
 
     internal static void DestroyStringMember(Obtatia.SharpBoxClient.Item* self)
     {
-        std.u* name = (std.u*)((nint)self + 4);
+        std.wstring* name = (std.wstring*)((nint)self + 4);
         if (8u <= (uint)*(int*)((nint)name + 20))
         {
             delete((void*)*(int*)name);
@@ -2603,7 +2598,7 @@ internal unsafe partial class Module1
         *(short*)name = 0;
     }
 
-    internal static AppLimit.CloudComputing.SharpBox.CloudStorage GetTarget(od* self)
+    internal static AppLimit.CloudComputing.SharpBox.CloudStorage GetTarget(CloudStorageRoot* self)
     {
         IntPtr pointer = new IntPtr(*(int*)self);
         GCHandle handle = (GCHandle)pointer;
@@ -2670,7 +2665,7 @@ internal unsafe partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static bool StringNotEquals(std.u* _Left, char* _Right)
+    internal static bool StringNotEquals(std.wstring* _Left, char* _Right)
     {
         char* end = _Right;
         while (*(short*)end != 0)
@@ -2678,7 +2673,7 @@ internal unsafe partial class Module1
             end = (char*)((nint)end + 2);
         }
         uint length = (uint)(int)((nint)end - (nint)_Right >> 1);
-        return atu(_Left, 0u, (uint)*(int*)((nint)_Left + 16), _Right, length) != 0;
+        return Compare(_Left, 0u, (uint)*(int*)((nint)_Left + 16), _Right, length) != 0;
     }
 
     internal static Obtatia.UTorrentWebClient* CopyConstruct(Obtatia.UTorrentWebClient* self, Obtatia.UTorrentWebClient* other)
@@ -2687,7 +2682,7 @@ internal unsafe partial class Module1
         return self;
     }
 
-    internal static Cleverscape.UTorrentClient.WebClient.UTorrentWebClient GetTarget(qb* self)
+    internal static Cleverscape.UTorrentClient.WebClient.UTorrentWebClient GetTarget(UTorrentWebClientRoot* self)
     {
         IntPtr pointer = new IntPtr(*(int*)self);
         GCHandle handle = (GCHandle)pointer;
@@ -2763,7 +2758,7 @@ internal unsafe partial class Module1
     internal static void InsertRange(std.qe* self, std.qc _Where, std.qc _First, std.qc _Last)
     {
         std.forward_iterator_tag tag = new std.forward_iterator_tag();
-        bzb(self, _Where, _First, _Last, tag);
+        Insert(self, _Where, _First, _Last, tag);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
@@ -2972,7 +2967,7 @@ internal unsafe partial class Module1
 
     internal static void ThrowNestedModuleLoadException(Exception innerException, Exception nestedException)
     {
-        throw new b.ModuleLoadExceptionHandlerException("A nested exception occurred after the primary exception that caused the C++ module to fail to load.\n", innerException, nestedException);
+        throw new CrtImplementationDetails.ModuleLoadExceptionHandlerException("A nested exception occurred after the primary exception that caused the C++ module to fail to load.\n", innerException, nestedException);
     }
 
     [SecuritySafeCritical]
@@ -2993,10 +2988,10 @@ internal unsafe partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool NeedsNativeInitialization()
     {
-        // Native initialization is needed in a context where cav or caw is true and whose matching
-        // flag (ara or arc) is still clear. The caw branch also requires the startup state to be
-        // uninitialized.
-        return cav() && !ara || caw() && !arc && __native_startup_state == __enative_startup_state.__uninitialized;
+        // Native initialization is needed in a context where HasPerProcess or HasNative is true
+        // and whose matching flag (InitializedPerProcess or InitializedNativeFromCCTOR) is still
+        // clear. The HasNative branch also requires the startup state to be uninitialized.
+        return HasPerProcess() && !InitializedPerProcess || HasNative() && !InitializedNativeFromCCTOR && __native_startup_state == __enative_startup_state.__uninitialized;
     }
 
     internal static void ResetDomainInitialized()
@@ -3016,37 +3011,37 @@ internal unsafe partial class Module1
 
     internal static void ResetThirdInitState()
     {
-        thirdInitState = b.Progress.State.Blank;
+        thirdInitState = CrtImplementationDetails.Progress.State.Blank;
     }
 
     internal static void ResetSecondInitState()
     {
-        secondInitState = b.Progress.State.Blank;
+        secondInitState = CrtImplementationDetails.Progress.State.Blank;
     }
 
     internal static void ResetFourthInitState()
     {
-        fourthInitState = b.Progress.State.Blank;
+        fourthInitState = CrtImplementationDetails.Progress.State.Blank;
     }
 
     internal static void ResetFirstInitState()
     {
-        firstInitState = b.Progress.State.Blank;
+        firstInitState = CrtImplementationDetails.Progress.State.Blank;
     }
 
     [SecurityCritical]
-    internal static void InitializeDefaultDomain(b.LanguageSupport* self)
+    internal static void InitializeDefaultDomain(CrtImplementationDetails.LanguageSupport* self)
     {
-        SetMessage((rl*)self, "The C++ module failed to load while attempting to initialize the default appdomain.\n");
-        cay();
+        SetMessage((StringRoot*)self, "The C++ module failed to load while attempting to initialize the default appdomain.\n");
+        RunDefaultDomainInitialization();
     }
 
     [SecurityCritical, DebuggerStepThrough]
-    internal static void RegisterUnloadEvents(b.LanguageSupport* self)
+    internal static void RegisterUnloadEvents(CrtImplementationDetails.LanguageSupport* self)
     {
-        SetMessage((rl*)self, "The C++ module failed to load during registration for the unload events.\n");
+        SetMessage((StringRoot*)self, "The C++ module failed to load during registration for the unload events.\n");
         EventHandler handler = new EventHandler(OnDomainUnload);
-        b.ModuleUninitializer._ModuleUninitializer.AddHandler(handler);
+        CrtImplementationDetails.ModuleUninitializer._ModuleUninitializer.AddHandler(handler);
     }
 
     [SecurityCritical]
@@ -3058,17 +3053,18 @@ internal unsafe partial class Module1
     [SecurityCritical]
     internal static int ExitCallback(void* cookie)
     {
-        // The exit callbacks run first. The native runtime is shut down with _cexit only when arg
-        // is set, and the startup state is then reset so it can be initialized again.
+        // The exit callbacks run first. The native runtime is shut down with _cexit only when
+        // InitializedNative is set, and the startup state is then reset so it can be initialized
+        // again.
         _exit_callback();
-        ara = false;
-        if (arg)
+        InitializedPerProcess = false;
+        if (InitializedNative)
         {
             _cexit();
             __native_startup_state = __enative_startup_state.__uninitialized;
-            arg = false;
+            InitializedNative = false;
         }
-        arc = false;
+        InitializedNativeFromCCTOR = false;
         return 0;
     }
 
@@ -3079,27 +3075,27 @@ internal unsafe partial class Module1
         // exitHandled lets only the first unload notification run the callbacks.
         if (domainInitialized != 0 && Interlocked.Exchange(ref exitHandled, 1) == 0)
         {
-            // ard counts the loaded instances. Only the caller that brings it to zero runs cbp,
-            // after the app-domain callbacks.
-            bool last = Interlocked.Decrement(ref ard) == 0;
+            // AllDomainsCount counts the loaded instances. Only the caller that brings it to zero
+            // runs UninitializeDefaultDomain, after the app-domain callbacks.
+            bool last = Interlocked.Decrement(ref AllDomainsCount) == 0;
             _app_exit_callback();
             if (last)
             {
-                cbp();
+                UninitializeDefaultDomain();
             }
         }
     }
 
     [SecurityCritical, ReliabilityContract(Consistency.WillNotCorruptState, Cer.Success), DebuggerStepThrough]
-    internal static void CleanupAfterFailure(b.LanguageSupport* self, Exception innerException)
+    internal static void CleanupAfterFailure(CrtImplementationDetails.LanguageSupport* self, Exception innerException)
     {
         try
         {
-            bool last = Interlocked.Decrement(ref ard) == 0;
+            bool last = Interlocked.Decrement(ref AllDomainsCount) == 0;
             RunAppExitCallbacks();
             if (last)
             {
-                cbp();
+                UninitializeDefaultDomain();
             }
         }
         catch (Exception nested)
@@ -3113,26 +3109,26 @@ internal unsafe partial class Module1
     }
 
     [SecurityCritical]
-    internal static b.LanguageSupport* ConstructLanguageSupport(b.LanguageSupport* self)
+    internal static CrtImplementationDetails.LanguageSupport* ConstructLanguageSupport(CrtImplementationDetails.LanguageSupport* self)
     {
-        AllocateHandle((rl*)self);
+        AllocateHandle((StringRoot*)self);
         return self;
     }
 
     [SecurityCritical]
-    internal static void DestroyLanguageSupport(b.LanguageSupport* self)
+    internal static void DestroyLanguageSupport(CrtImplementationDetails.LanguageSupport* self)
     {
-        FreeHandle((rl*)self);
+        FreeHandle((StringRoot*)self);
     }
 
     [SecurityCritical, DebuggerStepThrough, ReliabilityContract(Consistency.WillNotCorruptState, Cer.Success)]
-    internal static void InitializeLanguageSupport(b.LanguageSupport* self)
+    internal static void InitializeLanguageSupport(CrtImplementationDetails.LanguageSupport* self)
     {
         bool counted = false;
         RuntimeHelpers.PrepareConstrainedRegions();
         try
         {
-            SetMessage((rl*)self, "The C++ module failed to load.\n");
+            SetMessage((StringRoot*)self, "The C++ module failed to load.\n");
             // The increment sits in the finally of a constrained region so that a thread abort
             // cannot split the increment from setting counted.
             RuntimeHelpers.PrepareConstrainedRegions();
@@ -3141,22 +3137,22 @@ internal unsafe partial class Module1
             }
             finally
             {
-                Interlocked.Increment(ref ard);
+                Interlocked.Increment(ref AllDomainsCount);
                 counted = true;
             }
-            cbm(self);
+            RunInitialization(self);
         }
         catch (Exception exception)
         {
-            // Cleanup runs only when ard was actually incremented, because otherwise the decrement
-            // would unbalance the counter.
+            // Cleanup runs only when AllDomainsCount was actually incremented, because otherwise
+            // the decrement would unbalance the counter.
             if (counted)
             {
                 CleanupAfterFailure(self, exception);
             }
             // The message read here is the last one stored by SetMessage, which names the failing
             // stage.
-            throw new b.ModuleLoadException(GetMessage((rl*)self), exception);
+            throw new CrtImplementationDetails.ModuleLoadException(GetMessage((StringRoot*)self), exception);
         }
         catch
         {
@@ -3164,12 +3160,12 @@ internal unsafe partial class Module1
             {
                 CleanupAfterFailure(self, null);
             }
-            throw new b.ModuleLoadException(GetMessage((rl*)self), (Exception)null);
+            throw new CrtImplementationDetails.ModuleLoadException(GetMessage((StringRoot*)self), null);
         }
     }
 
     [DebuggerStepThrough, SecuritySafeCritical]
-    internal static rl* AllocateHandle(rl* self)
+    internal static StringRoot* AllocateHandle(StringRoot* self)
     {
         IntPtr pointer = (IntPtr)GCHandle.Alloc(null);
         *(int*)self = (int)pointer.ToPointer();
@@ -3177,7 +3173,7 @@ internal unsafe partial class Module1
     }
 
     [DebuggerStepThrough, SecurityCritical]
-    internal static void FreeHandle(rl* self)
+    internal static void FreeHandle(StringRoot* self)
     {
         IntPtr pointer = new IntPtr(*(int*)self);
         GCHandle handle = (GCHandle)pointer;
@@ -3186,7 +3182,7 @@ internal unsafe partial class Module1
     }
 
     [DebuggerStepThrough, SecurityCritical]
-    internal static rl* SetMessage(rl* self, string t)
+    internal static StringRoot* SetMessage(StringRoot* self, string t)
     {
         IntPtr pointer = new IntPtr(*(int*)self);
         GCHandle handle = (GCHandle)pointer;
@@ -3195,7 +3191,7 @@ internal unsafe partial class Module1
     }
 
     [SecuritySafeCritical]
-    internal static string GetMessage(rl* self)
+    internal static string GetMessage(StringRoot* self)
     {
         IntPtr pointer = new IntPtr(*(int*)self);
         GCHandle handle = (GCHandle)pointer;
@@ -3218,7 +3214,7 @@ internal unsafe partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool IsLockInitialized()
     {
-        return ccc() != null;
+        return GetLockObject() != null;
     }
 
     [SecurityCritical, DebuggerStepThrough]
@@ -3229,7 +3225,7 @@ internal unsafe partial class Module1
         if (!IsLockInitialized())
         {
             lockHandle = null;
-            ccb(new object());
+            SetLockObject(new object());
             lockCount = 0;
         }
         lockCount = lockCount + 1;
@@ -3244,7 +3240,7 @@ internal unsafe partial class Module1
         bool locked = false;
         if (IsLockInitialized())
         {
-            Monitor.Enter(ccc());
+            Monitor.Enter(GetLockObject());
             locked = true;
         }
         return locked;
@@ -3259,7 +3255,7 @@ internal unsafe partial class Module1
         bool unlocked = false;
         if (IsLockInitialized())
         {
-            Monitor.Exit(ccc());
+            Monitor.Exit(GetLockObject());
             unlocked = true;
         }
         return unlocked;
@@ -3279,7 +3275,7 @@ internal unsafe partial class Module1
         lockCount = lockCount - 1;
         if (lockCount == 0)
         {
-            ccd();
+            DestroyLockObject();
         }
     }
 
@@ -3383,16 +3379,15 @@ internal unsafe partial class Module1
     [DebuggerStepThrough, SecurityCritical]
     internal static int _initatexit_m()
     {
-        bool expected = true;
         int result = 0;
-        if (InitializeLock() == expected)
+        if (InitializeLock())
         {
             IntPtr block = Marshal.AllocHGlobal(128);
             // The stored begin pointer is encoded. Begin and end start equal, which means an empty
             // list.
-            arl = (delegate*<void>*)EncodePointer(block.ToPointer());
-            arm = arl;
-            ark = 32u;
+            __onexitbegin_m = (delegate*<void>*)EncodePointer(block.ToPointer());
+            __onexitend_m = __onexitbegin_m;
+            __exit_list_size = 32u;
             result = 1;
         }
         return result;
@@ -3405,8 +3400,7 @@ internal unsafe partial class Module1
     [SecurityCritical, DebuggerStepThrough]
     internal static int _initatexit_app_domain()
     {
-        bool expected = true;
-        if (InitializeLock() == expected)
+        if (InitializeLock())
         {
             IntPtr block = Marshal.AllocHGlobal(128);
             __onexitbegin_app_domain = (delegate*<void>*)EncodePointer(block.ToPointer());
@@ -3419,7 +3413,7 @@ internal unsafe partial class Module1
     [DebuggerStepThrough]
     internal static ModuleHandle GetModuleHandle()
     {
-        return typeof(b.ThisModule).Module.ModuleHandle;
+        return typeof(CrtImplementationDetails.ThisModule).Module.ModuleHandle;
     }
 
     [DebuggerStepThrough, SecurityCritical]
