@@ -21,14 +21,14 @@ namespace Obtatia.Web
             add {
                 // The cast back to the event's delegate type is needed because Combine is typed as
                 // returning Delegate. Combining null with null stays null.
-                this.hw = (AddRecordingCompletedEventHandler) System.Delegate.Combine(this.hw, value);
+                this.addRecordingCompleted = (AddRecordingCompletedEventHandler) System.Delegate.Combine(this.addRecordingCompleted, value);
             }
             // Delegate.Remove takes off the last matching occurrence only. Removing a handler that
             // was never added returns the list unchanged and does not throw.
             remove {
                 // When the last handler is removed, the field becomes null again. Code that raises
                 // this event must therefore check for null before invoking it.
-                this.hw = (AddRecordingCompletedEventHandler) System.Delegate.Remove(this.hw, value);
+                this.addRecordingCompleted = (AddRecordingCompletedEventHandler) System.Delegate.Remove(this.addRecordingCompleted, value);
             }
         }
         
@@ -41,10 +41,10 @@ namespace Obtatia.Web
                 // The read, the combine and the write-back here are separate steps with no lock.
                 // Two threads subscribing at the same moment can each start from the same old
                 // list.
-                this.hx = (UpdateRecordingCompletedEventHandler) System.Delegate.Combine(this.hx, value);
+                this.updateRecordingCompleted = (UpdateRecordingCompletedEventHandler) System.Delegate.Combine(this.updateRecordingCompleted, value);
             }
             remove {
-                this.hx = (UpdateRecordingCompletedEventHandler) System.Delegate.Remove(this.hx, value);
+                this.updateRecordingCompleted = (UpdateRecordingCompletedEventHandler) System.Delegate.Remove(this.updateRecordingCompleted, value);
             }
         }
         
@@ -54,19 +54,19 @@ namespace Obtatia.Web
         /// </summary>
         public event DeleteRecordingCompletedEventHandler DeleteRecordingCompleted {
             add {
-                this.hy = (DeleteRecordingCompletedEventHandler) System.Delegate.Combine(this.hy, value);
+                this.deleteRecordingCompleted = (DeleteRecordingCompletedEventHandler) System.Delegate.Combine(this.deleteRecordingCompleted, value);
             }
             remove {
-                this.hy = (DeleteRecordingCompletedEventHandler) System.Delegate.Remove(this.hy, value);
+                this.deleteRecordingCompleted = (DeleteRecordingCompletedEventHandler) System.Delegate.Remove(this.deleteRecordingCompleted, value);
             }
         }
         
         public event ListRecordingsCompletedEventHandler ListRecordingsCompleted {
             add {
-                this.hz = (ListRecordingsCompletedEventHandler) System.Delegate.Combine(this.hz, value);
+                this.listRecordingsCompleted = (ListRecordingsCompletedEventHandler) System.Delegate.Combine(this.listRecordingsCompleted, value);
             }
             remove {
-                this.hz = (ListRecordingsCompletedEventHandler) System.Delegate.Remove(this.hz, value);
+                this.listRecordingsCompleted = (ListRecordingsCompletedEventHandler) System.Delegate.Remove(this.listRecordingsCompleted, value);
             }
         }
         
@@ -76,28 +76,28 @@ namespace Obtatia.Web
         /// </summary>
         public event AddRecordingByPortIdCompletedEventHandler AddRecordingByPortIdCompleted {
             add {
-                this.ia = (AddRecordingByPortIdCompletedEventHandler) System.Delegate.Combine(this.ia, value);
+                this.addRecordingByPortIdCompleted = (AddRecordingByPortIdCompletedEventHandler) System.Delegate.Combine(this.addRecordingByPortIdCompleted, value);
             }
             remove {
-                this.ia = (AddRecordingByPortIdCompletedEventHandler) System.Delegate.Remove(this.ia, value);
+                this.addRecordingByPortIdCompleted = (AddRecordingByPortIdCompletedEventHandler) System.Delegate.Remove(this.addRecordingByPortIdCompleted, value);
             }
         }
         
         public event DeleteRecordingByPortIdCompletedEventHandler DeleteRecordingByPortIdCompleted {
             add {
-                this.ib = (DeleteRecordingByPortIdCompletedEventHandler) System.Delegate.Combine(this.ib, value);
+                this.deleteRecordingByPortIdCompleted = (DeleteRecordingByPortIdCompletedEventHandler) System.Delegate.Combine(this.deleteRecordingByPortIdCompleted, value);
             }
             remove {
-                this.ib = (DeleteRecordingByPortIdCompletedEventHandler) System.Delegate.Remove(this.ib, value);
+                this.deleteRecordingByPortIdCompleted = (DeleteRecordingByPortIdCompletedEventHandler) System.Delegate.Remove(this.deleteRecordingByPortIdCompleted, value);
             }
         }
         
         public event ListRecordingsByPortIdCompletedEventHandler ListRecordingsByPortIdCompleted {
             add {
-                this.ic = (ListRecordingsByPortIdCompletedEventHandler) System.Delegate.Combine(this.ic, value);
+                this.listRecordingsByPortIdCompleted = (ListRecordingsByPortIdCompletedEventHandler) System.Delegate.Combine(this.listRecordingsByPortIdCompleted, value);
             }
             remove {
-                this.ic = (ListRecordingsByPortIdCompletedEventHandler) System.Delegate.Remove(this.ic, value);
+                this.listRecordingsByPortIdCompleted = (ListRecordingsByPortIdCompletedEventHandler) System.Delegate.Remove(this.listRecordingsByPortIdCompleted, value);
             }
         }
         
@@ -107,19 +107,19 @@ namespace Obtatia.Web
         /// </summary>
         public event GetAppVersionCompletedEventHandler GetAppVersionCompleted {
             add {
-                this.ie = (GetAppVersionCompletedEventHandler) System.Delegate.Combine(this.ie, value);
+                this.getAppVersionCompleted = (GetAppVersionCompletedEventHandler) System.Delegate.Combine(this.getAppVersionCompleted, value);
             }
             remove {
-                this.ie = (GetAppVersionCompletedEventHandler) System.Delegate.Remove(this.ie, value);
+                this.getAppVersionCompleted = (GetAppVersionCompletedEventHandler) System.Delegate.Remove(this.getAppVersionCompleted, value);
             }
         }
         
         public event VersionCheckCompletedEventHandler VersionCheckCompleted {
             add {
-                this.ig = (VersionCheckCompletedEventHandler) System.Delegate.Combine(this.ig, value);
+                this.versionCheckCompleted = (VersionCheckCompletedEventHandler) System.Delegate.Combine(this.versionCheckCompleted, value);
             }
             remove {
-                this.ig = (VersionCheckCompletedEventHandler) System.Delegate.Remove(this.ig, value);
+                this.versionCheckCompleted = (VersionCheckCompletedEventHandler) System.Delegate.Remove(this.versionCheckCompleted, value);
             }
         }
         
@@ -129,37 +129,37 @@ namespace Obtatia.Web
         /// </summary>
         public event BeginUpdateCompletedEventHandler BeginUpdateCompleted {
             add {
-                this.ih = (BeginUpdateCompletedEventHandler) System.Delegate.Combine(this.ih, value);
+                this.beginUpdateCompleted = (BeginUpdateCompletedEventHandler) System.Delegate.Combine(this.beginUpdateCompleted, value);
             }
             remove {
-                this.ih = (BeginUpdateCompletedEventHandler) System.Delegate.Remove(this.ih, value);
+                this.beginUpdateCompleted = (BeginUpdateCompletedEventHandler) System.Delegate.Remove(this.beginUpdateCompleted, value);
             }
         }
         
         public event EndUpdateCompletedEventHandler EndUpdateCompleted {
             add {
-                this.ii = (EndUpdateCompletedEventHandler) System.Delegate.Combine(this.ii, value);
+                this.endUpdateCompleted = (EndUpdateCompletedEventHandler) System.Delegate.Combine(this.endUpdateCompleted, value);
             }
             remove {
-                this.ii = (EndUpdateCompletedEventHandler) System.Delegate.Remove(this.ii, value);
+                this.endUpdateCompleted = (EndUpdateCompletedEventHandler) System.Delegate.Remove(this.endUpdateCompleted, value);
             }
         }
         
         public event GetHeadendCompletedEventHandler GetHeadendCompleted {
             add {
-                this.ij = (GetHeadendCompletedEventHandler) System.Delegate.Combine(this.ij, value);
+                this.getHeadendCompleted = (GetHeadendCompletedEventHandler) System.Delegate.Combine(this.getHeadendCompleted, value);
             }
             remove {
-                this.ij = (GetHeadendCompletedEventHandler) System.Delegate.Remove(this.ij, value);
+                this.getHeadendCompleted = (GetHeadendCompletedEventHandler) System.Delegate.Remove(this.getHeadendCompleted, value);
             }
         }
         
         public event GetTuneRequestPackagesCompletedEventHandler GetTuneRequestPackagesCompleted {
             add {
-                this.ik = (GetTuneRequestPackagesCompletedEventHandler) System.Delegate.Combine(this.ik, value);
+                this.getTuneRequestPackagesCompleted = (GetTuneRequestPackagesCompletedEventHandler) System.Delegate.Combine(this.getTuneRequestPackagesCompleted, value);
             }
             remove {
-                this.ik = (GetTuneRequestPackagesCompletedEventHandler) System.Delegate.Remove(this.ik, value);
+                this.getTuneRequestPackagesCompleted = (GetTuneRequestPackagesCompletedEventHandler) System.Delegate.Remove(this.getTuneRequestPackagesCompleted, value);
             }
         }
         
@@ -169,28 +169,28 @@ namespace Obtatia.Web
         /// </summary>
         public event GetTuneRequestPackagesForRegionCompletedEventHandler GetTuneRequestPackagesForRegionCompleted {
             add {
-                this.il = (GetTuneRequestPackagesForRegionCompletedEventHandler) System.Delegate.Combine(this.il, value);
+                this.getTuneRequestPackagesForRegionCompleted = (GetTuneRequestPackagesForRegionCompletedEventHandler) System.Delegate.Combine(this.getTuneRequestPackagesForRegionCompleted, value);
             }
             remove {
-                this.il = (GetTuneRequestPackagesForRegionCompletedEventHandler) System.Delegate.Remove(this.il, value);
+                this.getTuneRequestPackagesForRegionCompleted = (GetTuneRequestPackagesForRegionCompletedEventHandler) System.Delegate.Remove(this.getTuneRequestPackagesForRegionCompleted, value);
             }
         }
         
         public event GetChannelsCompletedEventHandler GetChannelsCompleted {
             add {
-                this.im = (GetChannelsCompletedEventHandler) System.Delegate.Combine(this.im, value);
+                this.getChannelsCompleted = (GetChannelsCompletedEventHandler) System.Delegate.Combine(this.getChannelsCompleted, value);
             }
             remove {
-                this.im = (GetChannelsCompletedEventHandler) System.Delegate.Remove(this.im, value);
+                this.getChannelsCompleted = (GetChannelsCompletedEventHandler) System.Delegate.Remove(this.getChannelsCompleted, value);
             }
         }
         
         public event GetChannelRankCompletedEventHandler GetChannelRankCompleted {
             add {
-                this.io = (GetChannelRankCompletedEventHandler) System.Delegate.Combine(this.io, value);
+                this.getChannelRankCompleted = (GetChannelRankCompletedEventHandler) System.Delegate.Combine(this.getChannelRankCompleted, value);
             }
             remove {
-                this.io = (GetChannelRankCompletedEventHandler) System.Delegate.Remove(this.io, value);
+                this.getChannelRankCompleted = (GetChannelRankCompletedEventHandler) System.Delegate.Remove(this.getChannelRankCompleted, value);
             }
         }
         
@@ -200,82 +200,82 @@ namespace Obtatia.Web
         /// </summary>
         public event SetUnknownChannelsCompletedEventHandler SetUnknownChannelsCompleted {
             add {
-                this.iq = (SetUnknownChannelsCompletedEventHandler) System.Delegate.Combine(this.iq, value);
+                this.setUnknownChannelsCompleted = (SetUnknownChannelsCompletedEventHandler) System.Delegate.Combine(this.setUnknownChannelsCompleted, value);
             }
             remove {
-                this.iq = (SetUnknownChannelsCompletedEventHandler) System.Delegate.Remove(this.iq, value);
+                this.setUnknownChannelsCompleted = (SetUnknownChannelsCompletedEventHandler) System.Delegate.Remove(this.setUnknownChannelsCompleted, value);
             }
         }
         
         public event GetMovieRankCompletedEventHandler GetMovieRankCompleted {
             add {
-                this.ir = (GetMovieRankCompletedEventHandler) System.Delegate.Combine(this.ir, value);
+                this.getMovieRankCompleted = (GetMovieRankCompletedEventHandler) System.Delegate.Combine(this.getMovieRankCompleted, value);
             }
             remove {
-                this.ir = (GetMovieRankCompletedEventHandler) System.Delegate.Remove(this.ir, value);
+                this.getMovieRankCompleted = (GetMovieRankCompletedEventHandler) System.Delegate.Remove(this.getMovieRankCompleted, value);
             }
         }
         
         public event GetProgramsCompletedEventHandler GetProgramsCompleted {
             add {
-                this.it = (GetProgramsCompletedEventHandler) System.Delegate.Combine(this.it, value);
+                this.getProgramsCompleted = (GetProgramsCompletedEventHandler) System.Delegate.Combine(this.getProgramsCompleted, value);
             }
             remove {
-                this.it = (GetProgramsCompletedEventHandler) System.Delegate.Remove(this.it, value);
+                this.getProgramsCompleted = (GetProgramsCompletedEventHandler) System.Delegate.Remove(this.getProgramsCompleted, value);
             }
         }
         
         public event GetEpisodesCompletedEventHandler GetEpisodesCompleted {
             add {
-                this.iu = (GetEpisodesCompletedEventHandler) System.Delegate.Combine(this.iu, value);
+                this.getEpisodesCompleted = (GetEpisodesCompletedEventHandler) System.Delegate.Combine(this.getEpisodesCompleted, value);
             }
             remove {
-                this.iu = (GetEpisodesCompletedEventHandler) System.Delegate.Remove(this.iu, value);
+                this.getEpisodesCompleted = (GetEpisodesCompletedEventHandler) System.Delegate.Remove(this.getEpisodesCompleted, value);
             }
         }
         
         public event GetMoviesCompletedEventHandler GetMoviesCompleted {
             add {
-                this.iv = (GetMoviesCompletedEventHandler) System.Delegate.Combine(this.iv, value);
+                this.getMoviesCompleted = (GetMoviesCompletedEventHandler) System.Delegate.Combine(this.getMoviesCompleted, value);
             }
             remove {
-                this.iv = (GetMoviesCompletedEventHandler) System.Delegate.Remove(this.iv, value);
+                this.getMoviesCompleted = (GetMoviesCompletedEventHandler) System.Delegate.Remove(this.getMoviesCompleted, value);
             }
         }
         
         public event GetCastCompletedEventHandler GetCastCompleted {
             add {
-                this.iw = (GetCastCompletedEventHandler) System.Delegate.Combine(this.iw, value);
+                this.getCastCompleted = (GetCastCompletedEventHandler) System.Delegate.Combine(this.getCastCompleted, value);
             }
             remove {
-                this.iw = (GetCastCompletedEventHandler) System.Delegate.Remove(this.iw, value);
+                this.getCastCompleted = (GetCastCompletedEventHandler) System.Delegate.Remove(this.getCastCompleted, value);
             }
         }
         
         public event GetMovieTypesCompletedEventHandler GetMovieTypesCompleted {
             add {
-                this.ix = (GetMovieTypesCompletedEventHandler) System.Delegate.Combine(this.ix, value);
+                this.getMovieTypesCompleted = (GetMovieTypesCompletedEventHandler) System.Delegate.Combine(this.getMovieTypesCompleted, value);
             }
             remove {
-                this.ix = (GetMovieTypesCompletedEventHandler) System.Delegate.Remove(this.ix, value);
+                this.getMovieTypesCompleted = (GetMovieTypesCompletedEventHandler) System.Delegate.Remove(this.getMovieTypesCompleted, value);
             }
         }
         
         public event GetDVBCategoryCompletedEventHandler GetDVBCategoryCompleted {
             add {
-                this.iy = (GetDVBCategoryCompletedEventHandler) System.Delegate.Combine(this.iy, value);
+                this.getDVBCategoryCompleted = (GetDVBCategoryCompletedEventHandler) System.Delegate.Combine(this.getDVBCategoryCompleted, value);
             }
             remove {
-                this.iy = (GetDVBCategoryCompletedEventHandler) System.Delegate.Remove(this.iy, value);
+                this.getDVBCategoryCompleted = (GetDVBCategoryCompletedEventHandler) System.Delegate.Remove(this.getDVBCategoryCompleted, value);
             }
         }
         
         public event GetRelatedProgramsCompletedEventHandler GetRelatedProgramsCompleted {
             add {
-                this.iz = (GetRelatedProgramsCompletedEventHandler) System.Delegate.Combine(this.iz, value);
+                this.getRelatedProgramsCompleted = (GetRelatedProgramsCompletedEventHandler) System.Delegate.Combine(this.getRelatedProgramsCompleted, value);
             }
             remove {
-                this.iz = (GetRelatedProgramsCompletedEventHandler) System.Delegate.Remove(this.iz, value);
+                this.getRelatedProgramsCompleted = (GetRelatedProgramsCompletedEventHandler) System.Delegate.Remove(this.getRelatedProgramsCompleted, value);
             }
         }
         
@@ -285,10 +285,10 @@ namespace Obtatia.Web
         /// </summary>
         public event GetEPGCompletedEventHandler GetEPGCompleted {
             add {
-                this.ja = (GetEPGCompletedEventHandler) System.Delegate.Combine(this.ja, value);
+                this.getEPGCompleted = (GetEPGCompletedEventHandler) System.Delegate.Combine(this.getEPGCompleted, value);
             }
             remove {
-                this.ja = (GetEPGCompletedEventHandler) System.Delegate.Remove(this.ja, value);
+                this.getEPGCompleted = (GetEPGCompletedEventHandler) System.Delegate.Remove(this.getEPGCompleted, value);
             }
         }
     }

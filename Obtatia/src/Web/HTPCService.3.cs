@@ -13,80 +13,80 @@ namespace Obtatia.Web
         public event GetEPGLocationCompletedEventHandler GetEPGLocationCompleted {
             // Delegate += is not atomic, so adding handlers from several threads at once can lose
             // one; callers should subscribe before starting requests.
-            add { jb += value; }
+            add { getEPGLocationCompleted += value; }
             // Removing a handler that was never added leaves the field unchanged; removing the
             // last one sets the field to null, so any raise must check for null first.
-            remove { jb -= value; }
+            remove { getEPGLocationCompleted -= value; }
         }
         
         public event GetNowCompletedEventHandler GetNowCompleted {
-            add { jc += value; }
-            remove { jc -= value; }
+            add { getNowCompleted += value; }
+            remove { getNowCompleted -= value; }
         }
         
         public event SearchMovieCompletedEventHandler SearchMovieCompleted {
-            add { jd += value; }
-            remove { jd -= value; }
+            add { searchMovieCompleted += value; }
+            remove { searchMovieCompleted -= value; }
         }
         
         public event GetGuideCompletedEventHandler GetGuideCompleted {
-            add { je += value; }
-            remove { je -= value; }
+            add { getGuideCompleted += value; }
+            remove { getGuideCompleted -= value; }
         }
         
         public event GetGuideProgramCompletedEventHandler GetGuideProgramCompleted {
-            add { jf += value; }
-            remove { jf -= value; }
+            add { getGuideProgramCompleted += value; }
+            remove { getGuideProgramCompleted -= value; }
         }
         
         public event GetGuideProgramRecStatCompletedEventHandler GetGuideProgramRecStatCompleted {
-            add { jg += value; }
-            remove { jg -= value; }
+            add { getGuideProgramRecStatCompleted += value; }
+            remove { getGuideProgramRecStatCompleted -= value; }
         }
         
         public event GetGuideMovieRecStatCompletedEventHandler GetGuideMovieRecStatCompleted {
-            add { jh += value; }
-            remove { jh -= value; }
+            add { getGuideMovieRecStatCompleted += value; }
+            remove { getGuideMovieRecStatCompleted -= value; }
         }
         
         public event GetRssFeedsCompletedEventHandler GetRssFeedsCompleted {
-            add { ji += value; }
-            remove { ji -= value; }
+            add { getRssFeedsCompleted += value; }
+            remove { getRssFeedsCompleted -= value; }
         }
         
         public event GetRssItemsCompletedEventHandler GetRssItemsCompleted {
-            add { jj += value; }
-            remove { jj -= value; }
+            add { getRssItemsCompleted += value; }
+            remove { getRssItemsCompleted -= value; }
         }
         
         public event GetWeatherCitiesCompletedEventHandler GetWeatherCitiesCompleted {
-            add { jk += value; }
-            remove { jk -= value; }
+            add { getWeatherCitiesCompleted += value; }
+            remove { getWeatherCitiesCompleted -= value; }
         }
         
         public event GetWeatherForecastCompletedEventHandler GetWeatherForecastCompleted {
-            add { jl += value; }
-            remove { jl -= value; }
+            add { getWeatherForecastCompleted += value; }
+            remove { getWeatherForecastCompleted -= value; }
         }
         
         public event GetProductCategoryCountCompletedEventHandler GetProductCategoryCountCompleted {
-            add { jm += value; }
-            remove { jm -= value; }
+            add { getProductCategoryCountCompleted += value; }
+            remove { getProductCategoryCountCompleted -= value; }
         }
         
         public event GetProductCategoryCompletedEventHandler GetProductCategoryCompleted {
-            add { jn += value; }
-            remove { jn -= value; }
+            add { getProductCategoryCompleted += value; }
+            remove { getProductCategoryCompleted -= value; }
         }
         
         public event GetProductCategoryByIdCompletedEventHandler GetProductCategoryByIdCompleted {
-            add { jo += value; }
-            remove { jo -= value; }
+            add { getProductCategoryByIdCompleted += value; }
+            remove { getProductCategoryByIdCompleted -= value; }
         }
         
         public event SearchProductMediaCompletedEventHandler SearchProductMediaCompleted {
-            add { jp += value; }
-            remove { jp -= value; }
+            add { searchProductMediaCompleted += value; }
+            remove { searchProductMediaCompleted -= value; }
         }
         
         /// <summary>
@@ -94,33 +94,33 @@ namespace Obtatia.Web
         /// nothing from the other.
         /// </summary>
         public event SearchProductMedia2CompletedEventHandler SearchProductMedia2Completed {
-            add { jq += value; }
-            remove { jq -= value; }
+            add { searchProductMedia2Completed += value; }
+            remove { searchProductMedia2Completed -= value; }
         }
         
         public event GetProductMediaCountCompletedEventHandler GetProductMediaCountCompleted {
-            add { jr += value; }
-            remove { jr -= value; }
+            add { getProductMediaCountCompleted += value; }
+            remove { getProductMediaCountCompleted -= value; }
         }
         
         public event GetProductMediaCompletedEventHandler GetProductMediaCompleted {
-            add { js += value; }
-            remove { js -= value; }
+            add { getProductMediaCompleted += value; }
+            remove { getProductMediaCompleted -= value; }
         }
         
         public event GetProductMediaInfoCompletedEventHandler GetProductMediaInfoCompleted {
-            add { jt += value; }
-            remove { jt -= value; }
+            add { getProductMediaInfoCompleted += value; }
+            remove { getProductMediaInfoCompleted -= value; }
         }
         
         public event GetProductMediaDownloadCompletedEventHandler GetProductMediaDownloadCompleted {
-            add { ju += value; }
-            remove { ju -= value; }
+            add { getProductMediaDownloadCompleted += value; }
+            remove { getProductMediaDownloadCompleted -= value; }
         }
         
         public event GetQueuedDownloadsCompletedEventHandler GetQueuedDownloadsCompleted {
-            add { jv += value; }
-            remove { jv -= value; }
+            add { getQueuedDownloadsCompleted += value; }
+            remove { getQueuedDownloadsCompleted -= value; }
         }
         
         /// <summary>
@@ -128,8 +128,8 @@ namespace Obtatia.Web
         /// since the notice goes only to handlers present when it is raised.
         /// </summary>
         public event BuyProductCompletedEventHandler BuyProductCompleted {
-            add { jw += value; }
-            remove { jw -= value; }
+            add { buyProductCompleted += value; }
+            remove { buyProductCompleted -= value; }
         }
         
         /// <summary>
@@ -137,13 +137,13 @@ namespace Obtatia.Web
         /// to each.
         /// </summary>
         public event GetCreditCompletedEventHandler GetCreditCompleted {
-            add { jx += value; }
-            remove { jx -= value; }
+            add { getCreditCompleted += value; }
+            remove { getCreditCompleted -= value; }
         }
         
         public event GetCreditHistoryCompletedEventHandler GetCreditHistoryCompleted {
-            add { jy += value; }
-            remove { jy -= value; }
+            add { getCreditHistoryCompleted += value; }
+            remove { getCreditHistoryCompleted -= value; }
         }
         
         /// <summary>
@@ -151,8 +151,8 @@ namespace Obtatia.Web
         /// fields above.
         /// </summary>
         public event GetAudioCDInfoCompletedEventHandler GetAudioCDInfoCompleted {
-            add { jz += value; }
-            remove { jz -= value; }
+            add { getAudioCDInfoCompleted += value; }
+            remove { getAudioCDInfoCompleted -= value; }
         }
     }
 }

@@ -78,152 +78,152 @@ namespace Obtatia.Web {
         
         /// <remarks/>
         public event UpdateCinemasCompletedEventHandler UpdateCinemasCompleted {
-            add { SubscribeHandler(ref ka, value); }
-            remove { UnsubscribeHandler(ref ka, value); }
+            add { SubscribeHandler(ref updateCinemasCompleted, value); }
+            remove { UnsubscribeHandler(ref updateCinemasCompleted, value); }
         }
         
         /// <remarks/>
         public event UpdateCinemaCompletedEventHandler UpdateCinemaCompleted {
-            add { SubscribeHandler(ref kb, value); }
-            remove { UnsubscribeHandler(ref kb, value); }
+            add { SubscribeHandler(ref updateCinemaCompleted, value); }
+            remove { UnsubscribeHandler(ref updateCinemaCompleted, value); }
         }
         
         /// <remarks/>
         public event UpdateMovieCompletedEventHandler UpdateMovieCompleted {
-            add { SubscribeHandler(ref kc, value); }
-            remove { UnsubscribeHandler(ref kc, value); }
+            add { SubscribeHandler(ref updateMovieCompleted, value); }
+            remove { UnsubscribeHandler(ref updateMovieCompleted, value); }
         }
         
         /// <remarks/>
         public event UpdatePremierCompletedEventHandler UpdatePremierCompleted {
-            add { SubscribeHandler(ref kd, value); }
-            remove { UnsubscribeHandler(ref kd, value); }
+            add { SubscribeHandler(ref updatePremierCompleted, value); }
+            remove { UnsubscribeHandler(ref updatePremierCompleted, value); }
         }
         
         /// <remarks/>
         public event GetCinemaCitiesCompletedEventHandler GetCinemaCitiesCompleted {
-            add { SubscribeHandler(ref ke, value); }
-            remove { UnsubscribeHandler(ref ke, value); }
+            add { SubscribeHandler(ref getCinemaCitiesCompleted, value); }
+            remove { UnsubscribeHandler(ref getCinemaCitiesCompleted, value); }
         }
         
         /// <remarks/>
         public event GetCinemaInCityCompletedEventHandler GetCinemaInCityCompleted {
-            add { SubscribeHandler(ref kf, value); }
-            remove { UnsubscribeHandler(ref kf, value); }
+            add { SubscribeHandler(ref getCinemaInCityCompleted, value); }
+            remove { UnsubscribeHandler(ref getCinemaInCityCompleted, value); }
         }
         
         /// <remarks/>
         public event GetCinemaPremierCompletedEventHandler GetCinemaPremierCompleted {
-            add { SubscribeHandler(ref kg, value); }
-            remove { UnsubscribeHandler(ref kg, value); }
+            add { SubscribeHandler(ref getCinemaPremierCompleted, value); }
+            remove { UnsubscribeHandler(ref getCinemaPremierCompleted, value); }
         }
         
         /// <remarks/>
         public event GetCinemaShowtimeByCinemaCompletedEventHandler GetCinemaShowtimeByCinemaCompleted {
-            add { SubscribeHandler(ref kh, value); }
-            remove { UnsubscribeHandler(ref kh, value); }
+            add { SubscribeHandler(ref getCinemaShowtimeByCinemaCompleted, value); }
+            remove { UnsubscribeHandler(ref getCinemaShowtimeByCinemaCompleted, value); }
         }
         
         /// <remarks/>
         public event GetCinemaShowtimeByMovieCompletedEventHandler GetCinemaShowtimeByMovieCompleted {
-            add { SubscribeHandler(ref ki, value); }
-            remove { UnsubscribeHandler(ref ki, value); }
+            add { SubscribeHandler(ref getCinemaShowtimeByMovieCompleted, value); }
+            remove { UnsubscribeHandler(ref getCinemaShowtimeByMovieCompleted, value); }
         }
         
         /// <remarks/>
         public event GetStationsCompletedEventHandler GetStationsCompleted {
-            add { SubscribeHandler(ref kj, value); }
-            remove { UnsubscribeHandler(ref kj, value); }
+            add { SubscribeHandler(ref getStationsCompleted, value); }
+            remove { UnsubscribeHandler(ref getStationsCompleted, value); }
         }
         
         /// <remarks/>
         public event SendTvStatCompletedEventHandler SendTvStatCompleted {
-            add { SubscribeHandler(ref kk, value); }
-            remove { UnsubscribeHandler(ref kk, value); }
+            add { SubscribeHandler(ref sendTvStatCompleted, value); }
+            remove { UnsubscribeHandler(ref sendTvStatCompleted, value); }
         }
         
         /// <remarks/>
         public event GetTvStatByPortIdCompletedEventHandler GetTvStatByPortIdCompleted {
-            add { SubscribeHandler(ref kl, value); }
-            remove { UnsubscribeHandler(ref kl, value); }
+            add { SubscribeHandler(ref getTvStatByPortIdCompleted, value); }
+            remove { UnsubscribeHandler(ref getTvStatByPortIdCompleted, value); }
         }
         
         /// <remarks/>
         public event VideoShareGetCategoriesCompletedEventHandler VideoShareGetCategoriesCompleted {
-            add { SubscribeHandler(ref km, value); }
-            remove { UnsubscribeHandler(ref km, value); }
+            add { SubscribeHandler(ref videoShareGetCategoriesCompleted, value); }
+            remove { UnsubscribeHandler(ref videoShareGetCategoriesCompleted, value); }
         }
         
         /// <remarks/>
         public event VideoShareSearchCompletedEventHandler VideoShareSearchCompleted {
-            add { SubscribeHandler(ref kn, value); }
-            remove { UnsubscribeHandler(ref kn, value); }
+            add { SubscribeHandler(ref videoShareSearchCompleted, value); }
+            remove { UnsubscribeHandler(ref videoShareSearchCompleted, value); }
         }
         
         /// <remarks/>
         public event VideoFeedViewCompletedEventHandler VideoFeedViewCompleted {
-            add { SubscribeHandler(ref ko, value); }
-            remove { UnsubscribeHandler(ref ko, value); }
+            add { SubscribeHandler(ref videoFeedViewCompleted, value); }
+            remove { UnsubscribeHandler(ref videoFeedViewCompleted, value); }
         }
         
         /// <remarks/>
         public event YoutubeViewCompletedEventHandler YoutubeViewCompleted {
-            add { SubscribeHandler(ref kp, value); }
-            remove { UnsubscribeHandler(ref kp, value); }
+            add { SubscribeHandler(ref youtubeViewCompleted, value); }
+            remove { UnsubscribeHandler(ref youtubeViewCompleted, value); }
         }
         
         /// <remarks/>
         public event GetContactsCompletedEventHandler GetContactsCompleted {
-            add { SubscribeHandler(ref kq, value); }
-            remove { UnsubscribeHandler(ref kq, value); }
+            add { SubscribeHandler(ref getContactsCompleted, value); }
+            remove { UnsubscribeHandler(ref getContactsCompleted, value); }
         }
         
         /// <remarks/>
         public event GetPendingContactsCompletedEventHandler GetPendingContactsCompleted {
-            add { SubscribeHandler(ref kr, value); }
-            remove { UnsubscribeHandler(ref kr, value); }
+            add { SubscribeHandler(ref getPendingContactsCompleted, value); }
+            remove { UnsubscribeHandler(ref getPendingContactsCompleted, value); }
         }
         
         /// <remarks/>
         public event AddContactCompletedEventHandler AddContactCompleted {
-            add { SubscribeHandler(ref ks, value); }
-            remove { UnsubscribeHandler(ref ks, value); }
+            add { SubscribeHandler(ref addContactCompleted, value); }
+            remove { UnsubscribeHandler(ref addContactCompleted, value); }
         }
         
         /// <remarks/>
         public event AcceptContactCompletedEventHandler AcceptContactCompleted {
-            add { SubscribeHandler(ref kt, value); }
-            remove { UnsubscribeHandler(ref kt, value); }
+            add { SubscribeHandler(ref acceptContactCompleted, value); }
+            remove { UnsubscribeHandler(ref acceptContactCompleted, value); }
         }
         
         /// <remarks/>
         public event DeleteContactCompletedEventHandler DeleteContactCompleted {
-            add { SubscribeHandler(ref ku, value); }
-            remove { UnsubscribeHandler(ref ku, value); }
+            add { SubscribeHandler(ref deleteContactCompleted, value); }
+            remove { UnsubscribeHandler(ref deleteContactCompleted, value); }
         }
         
         /// <remarks/>
         public event SendMessageCompletedEventHandler SendMessageCompleted {
-            add { SubscribeHandler(ref kv, value); }
-            remove { UnsubscribeHandler(ref kv, value); }
+            add { SubscribeHandler(ref sendMessageCompleted, value); }
+            remove { UnsubscribeHandler(ref sendMessageCompleted, value); }
         }
         
         /// <remarks/>
         public event ReceiveMessageCompletedEventHandler ReceiveMessageCompleted {
-            add { SubscribeHandler(ref kw, value); }
-            remove { UnsubscribeHandler(ref kw, value); }
+            add { SubscribeHandler(ref receiveMessageCompleted, value); }
+            remove { UnsubscribeHandler(ref receiveMessageCompleted, value); }
         }
         
         /// <remarks/>
         public event MarkMessagesReceivedCompletedEventHandler MarkMessagesReceivedCompleted {
-            add { SubscribeHandler(ref kx, value); }
-            remove { UnsubscribeHandler(ref kx, value); }
+            add { SubscribeHandler(ref markMessagesReceivedCompleted, value); }
+            remove { UnsubscribeHandler(ref markMessagesReceivedCompleted, value); }
         }
         
         /// <remarks/>
         public event SetContactActivityCompletedEventHandler SetContactActivityCompleted {
-            add { SubscribeHandler(ref ky, value); }
-            remove { UnsubscribeHandler(ref ky, value); }
+            add { SubscribeHandler(ref setContactActivityCompleted, value); }
+            remove { UnsubscribeHandler(ref setContactActivityCompleted, value); }
         }
     }
 }

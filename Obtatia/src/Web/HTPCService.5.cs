@@ -15,7 +15,7 @@ namespace Obtatia.Web {
             // Swap in the combined list only if no other thread changed it since it was read;
             // otherwise retry with the newer value so no subscription is lost.
             add {
-                GetContactActivityCompletedEventHandler current = this.kz;
+                GetContactActivityCompletedEventHandler current = this.getContactActivityCompleted;
                 GetContactActivityCompletedEventHandler previous;
                 do {
                     previous = current;
@@ -25,20 +25,20 @@ namespace Obtatia.Web {
                     // CompareExchange returns the value it found. If that is not the one the
                     // combined list was built from, another add or remove got in first, and the
                     // loop repeats.
-                    current = System.Threading.Interlocked.CompareExchange(ref this.kz, combined, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getContactActivityCompleted, combined, previous);
                 } while ((object)current != (object)previous);
             }
             // Removal uses the same retry loop as add, so an add and a remove that run at the same
             // time cannot undo each other.
             remove {
-                GetContactActivityCompletedEventHandler current = this.kz;
+                GetContactActivityCompletedEventHandler current = this.getContactActivityCompleted;
                 GetContactActivityCompletedEventHandler previous;
                 do {
                     previous = current;
                     // Delegate.Remove drops the last matching entry and returns the list unchanged
                     // when the handler was never added, so removing twice does no harm.
                     GetContactActivityCompletedEventHandler removed = (GetContactActivityCompletedEventHandler)System.Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.kz, removed, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getContactActivityCompleted, removed, previous);
                 } while ((object)current != (object)previous);
             }
         }
@@ -48,23 +48,23 @@ namespace Obtatia.Web {
             // Same lock-free add loop as the contact event: retry until the swap sees the value it
             // read.
             add {
-                GetFacebookAccessTokenCompletedEventHandler current = this.la;
+                GetFacebookAccessTokenCompletedEventHandler current = this.getFacebookAccessTokenCompleted;
                 GetFacebookAccessTokenCompletedEventHandler previous;
                 do {
                     previous = current;
                     GetFacebookAccessTokenCompletedEventHandler combined = (GetFacebookAccessTokenCompletedEventHandler)System.Delegate.Combine(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.la, combined, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getFacebookAccessTokenCompleted, combined, previous);
                 } while ((object)current != (object)previous);
             }
             // Same lock-free remove loop: retry until no other thread changed the list between the
             // read and the swap.
             remove {
-                GetFacebookAccessTokenCompletedEventHandler current = this.la;
+                GetFacebookAccessTokenCompletedEventHandler current = this.getFacebookAccessTokenCompleted;
                 GetFacebookAccessTokenCompletedEventHandler previous;
                 do {
                     previous = current;
                     GetFacebookAccessTokenCompletedEventHandler removed = (GetFacebookAccessTokenCompletedEventHandler)System.Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.la, removed, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.getFacebookAccessTokenCompleted, removed, previous);
                 } while ((object)current != (object)previous);
             }
         }
@@ -73,22 +73,22 @@ namespace Obtatia.Web {
         public event DiTVGetReservationsCompletedEventHandler DiTVGetReservationsCompleted {
             // Same lock-free add loop, so concurrent subscribers cannot overwrite each other.
             add {
-                DiTVGetReservationsCompletedEventHandler current = this.lb;
+                DiTVGetReservationsCompletedEventHandler current = this.diTVGetReservationsCompleted;
                 DiTVGetReservationsCompletedEventHandler previous;
                 do {
                     previous = current;
                     DiTVGetReservationsCompletedEventHandler combined = (DiTVGetReservationsCompletedEventHandler)System.Delegate.Combine(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.lb, combined, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.diTVGetReservationsCompleted, combined, previous);
                 } while ((object)current != (object)previous);
             }
             // Same lock-free remove loop as the other events.
             remove {
-                DiTVGetReservationsCompletedEventHandler current = this.lb;
+                DiTVGetReservationsCompletedEventHandler current = this.diTVGetReservationsCompleted;
                 DiTVGetReservationsCompletedEventHandler previous;
                 do {
                     previous = current;
                     DiTVGetReservationsCompletedEventHandler removed = (DiTVGetReservationsCompletedEventHandler)System.Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.lb, removed, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.diTVGetReservationsCompleted, removed, previous);
                 } while ((object)current != (object)previous);
             }
         }
@@ -97,22 +97,22 @@ namespace Obtatia.Web {
         public event DiTVReserveCompletedEventHandler DiTVReserveCompleted {
             // Same lock-free add loop as the other events.
             add {
-                DiTVReserveCompletedEventHandler current = this.lc;
+                DiTVReserveCompletedEventHandler current = this.diTVReserveCompleted;
                 DiTVReserveCompletedEventHandler previous;
                 do {
                     previous = current;
                     DiTVReserveCompletedEventHandler combined = (DiTVReserveCompletedEventHandler)System.Delegate.Combine(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.lc, combined, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.diTVReserveCompleted, combined, previous);
                 } while ((object)current != (object)previous);
             }
             // Same lock-free remove loop as the other events.
             remove {
-                DiTVReserveCompletedEventHandler current = this.lc;
+                DiTVReserveCompletedEventHandler current = this.diTVReserveCompleted;
                 DiTVReserveCompletedEventHandler previous;
                 do {
                     previous = current;
                     DiTVReserveCompletedEventHandler removed = (DiTVReserveCompletedEventHandler)System.Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.lc, removed, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.diTVReserveCompleted, removed, previous);
                 } while ((object)current != (object)previous);
             }
         }
@@ -121,22 +121,22 @@ namespace Obtatia.Web {
         public event DiTVReserve2CompletedEventHandler DiTVReserve2Completed {
             // Same lock-free add loop as the other events.
             add {
-                DiTVReserve2CompletedEventHandler current = this.ld;
+                DiTVReserve2CompletedEventHandler current = this.diTVReserve2Completed;
                 DiTVReserve2CompletedEventHandler previous;
                 do {
                     previous = current;
                     DiTVReserve2CompletedEventHandler combined = (DiTVReserve2CompletedEventHandler)System.Delegate.Combine(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.ld, combined, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.diTVReserve2Completed, combined, previous);
                 } while ((object)current != (object)previous);
             }
             // Same lock-free remove loop as the other events.
             remove {
-                DiTVReserve2CompletedEventHandler current = this.ld;
+                DiTVReserve2CompletedEventHandler current = this.diTVReserve2Completed;
                 DiTVReserve2CompletedEventHandler previous;
                 do {
                     previous = current;
                     DiTVReserve2CompletedEventHandler removed = (DiTVReserve2CompletedEventHandler)System.Delegate.Remove(previous, value);
-                    current = System.Threading.Interlocked.CompareExchange(ref this.ld, removed, previous);
+                    current = System.Threading.Interlocked.CompareExchange(ref this.diTVReserve2Completed, removed, previous);
                 } while ((object)current != (object)previous);
             }
         }
@@ -199,9 +199,9 @@ namespace Obtatia.Web {
         /// exactly what the call produced. Reading the result after a failure throws.
         /// </summary>
         private void OnInitiateSessionOperationCompleted(object arg) {
-            if ((this.hi != null)) {
+            if ((this.initiateSessionCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hi(this, new InitiateSessionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.initiateSessionCompleted(this, new InitiateSessionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -250,9 +250,9 @@ namespace Obtatia.Web {
         /// on.
         /// </summary>
         private void OnSetLanguageOperationCompleted(object arg) {
-            if ((this.hj != null)) {
+            if ((this.setLanguageCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hj(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.setLanguageCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -307,9 +307,9 @@ namespace Obtatia.Web {
         /// The outcome of the call is passed on to the event unchanged.
         /// </summary>
         private void OnInitiateSessionWithLangOperationCompleted(object arg) {
-            if ((this.hk != null)) {
+            if ((this.initiateSessionWithLangCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hk(this, new InitiateSessionWithLangCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.initiateSessionWithLangCompleted(this, new InitiateSessionWithLangCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -360,9 +360,9 @@ namespace Obtatia.Web {
         /// or was cancelled.
         /// </summary>
         private void OnUserExistsOperationCompleted(object arg) {
-            if ((this.hl != null)) {
+            if ((this.userExistsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hl(this, new UserExistsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.userExistsCompleted(this, new UserExistsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -410,9 +410,9 @@ namespace Obtatia.Web {
         }
         
         private void OnLoginExistsOperationCompleted(object arg) {
-            if ((this.hm != null)) {
+            if ((this.loginExistsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hm(this, new LoginExistsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.loginExistsCompleted(this, new LoginExistsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -462,9 +462,9 @@ namespace Obtatia.Web {
         }
         
         private void OnRegisterUserOperationCompleted(object arg) {
-            if ((this.hn != null)) {
+            if ((this.registerUserCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hn(this, new RegisterUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.registerUserCompleted(this, new RegisterUserCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -517,9 +517,9 @@ namespace Obtatia.Web {
         }
         
         private void OnRegisterOperationCompleted(object arg) {
-            if ((this.ho != null)) {
+            if ((this.registerCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ho(this, new RegisterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.registerCompleted(this, new RegisterCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -568,9 +568,9 @@ namespace Obtatia.Web {
         /// state.
         /// </summary>
         private void OnSetUserInfoOperationCompleted(object arg) {
-            if ((this.hp != null)) {
+            if ((this.setUserInfoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hp(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.setUserInfoCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -614,9 +614,9 @@ namespace Obtatia.Web {
         }
         
         private void OnGetUserInfoOperationCompleted(object arg) {
-            if ((this.hq != null)) {
+            if ((this.getUserInfoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hq(this, new GetUserInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getUserInfoCompleted(this, new GetUserInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -660,9 +660,9 @@ namespace Obtatia.Web {
         }
         
         private void OnGetSubscriptionOperationCompleted(object arg) {
-            if ((this.hr != null)) {
+            if ((this.getSubscriptionCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hr(this, new GetSubscriptionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getSubscriptionCompleted(this, new GetSubscriptionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -709,9 +709,9 @@ namespace Obtatia.Web {
         }
         
         private void OnActivateSubscriptionOperationCompleted(object arg) {
-            if ((this.hs != null)) {
+            if ((this.activateSubscriptionCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hs(this, new ActivateSubscriptionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.activateSubscriptionCompleted(this, new ActivateSubscriptionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -762,9 +762,9 @@ namespace Obtatia.Web {
         }
         
         private void OnRegisterMachineOperationCompleted(object arg) {
-            if ((this.ht != null)) {
+            if ((this.registerMachineCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ht(this, new RegisterMachineCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.registerMachineCompleted(this, new RegisterMachineCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -812,9 +812,9 @@ namespace Obtatia.Web {
         /// state.
         /// </summary>
         private void OnUnregisterMachineOperationCompleted(object arg) {
-            if ((this.hu != null)) {
+            if ((this.unregisterMachineCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hu(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.unregisterMachineCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

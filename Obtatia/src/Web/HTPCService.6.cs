@@ -125,11 +125,11 @@ namespace Obtatia.Web {
         }
         
         private void OnAddRecordingOperationCompleted(object arg) {
-            if ((this.hw != null)) {
+            if ((this.addRecordingCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The returned int reaches the handler only through these event arguments. Nothing
                 // is kept on the proxy.
-                this.hw(this, new AddRecordingCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.addRecordingCompleted(this, new AddRecordingCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -182,11 +182,11 @@ namespace Obtatia.Web {
         }
         
         private void OnUpdateRecordingOperationCompleted(object arg) {
-            if ((this.hx != null)) {
+            if ((this.updateRecordingCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // No result comes back, so the plain AsyncCompletedEventArgs is used. The handler
                 // learns only of an error or a cancellation.
-                this.hx(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.updateRecordingCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -232,11 +232,11 @@ namespace Obtatia.Web {
         }
         
         private void OnDeleteRecordingOperationCompleted(object arg) {
-            if ((this.hy != null)) {
+            if ((this.deleteRecordingCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // As with UpdateRecording, completion carries no server result. A missing Error
                 // does not show that the server deleted anything.
-                this.hy(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.deleteRecordingCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -280,9 +280,9 @@ namespace Obtatia.Web {
         }
         
         private void OnListRecordingsOperationCompleted(object arg) {
-            if ((this.hz != null)) {
+            if ((this.listRecordingsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hz(this, new ListRecordingsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.listRecordingsCompleted(this, new ListRecordingsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -327,9 +327,9 @@ namespace Obtatia.Web {
         }
         
         private void OnAddRecordingByPortIdOperationCompleted(object arg) {
-            if ((this.ia != null)) {
+            if ((this.addRecordingByPortIdCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ia(this, new AddRecordingByPortIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.addRecordingByPortIdCompleted(this, new AddRecordingByPortIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -374,11 +374,11 @@ namespace Obtatia.Web {
         }
         
         private void OnDeleteRecordingByPortIdOperationCompleted(object arg) {
-            if ((this.ib != null)) {
+            if ((this.deleteRecordingByPortIdCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Completion of a one-way call. Error reflects only failures before or while the
                 // request was sent.
-                this.ib(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.deleteRecordingByPortIdCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -422,9 +422,9 @@ namespace Obtatia.Web {
         }
         
         private void OnListRecordingsByPortIdOperationCompleted(object arg) {
-            if ((this.ic != null)) {
+            if ((this.listRecordingsByPortIdCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ic(this, new ListRecordingsByPortIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.listRecordingsByPortIdCompleted(this, new ListRecordingsByPortIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -472,9 +472,9 @@ namespace Obtatia.Web {
         }
         
         private void OnGetAppVersionOperationCompleted(object arg) {
-            if ((this.ie != null)) {
+            if ((this.getAppVersionCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ie(this, new GetAppVersionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getAppVersionCompleted(this, new GetAppVersionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -515,9 +515,9 @@ namespace Obtatia.Web {
         }
         
         private void OnVersionCheckOperationCompleted(object arg) {
-            if ((this.ig != null)) {
+            if ((this.versionCheckCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ig(this, new VersionCheckCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.versionCheckCompleted(this, new VersionCheckCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -568,9 +568,9 @@ namespace Obtatia.Web {
         }
         
         private void OnBeginUpdateOperationCompleted(object arg) {
-            if ((this.ih != null)) {
+            if ((this.beginUpdateCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ih(this, new BeginUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.beginUpdateCompleted(this, new BeginUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -615,11 +615,11 @@ namespace Obtatia.Web {
         }
         
         private void OnEndUpdateOperationCompleted(object arg) {
-            if ((this.ii != null)) {
+            if ((this.endUpdateCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // EndUpdateCompleted says only that the request went out, not that the server
                 // closed the update.
-                this.ii(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.endUpdateCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -668,9 +668,9 @@ namespace Obtatia.Web {
         }
         
         private void OnGetHeadendOperationCompleted(object arg) {
-            if ((this.ij != null)) {
+            if ((this.getHeadendCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ij(this, new GetHeadendCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getHeadendCompleted(this, new GetHeadendCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -716,9 +716,9 @@ namespace Obtatia.Web {
         }
         
         private void OnGetTuneRequestPackagesOperationCompleted(object arg) {
-            if ((this.ik != null)) {
+            if ((this.getTuneRequestPackagesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ik(this, new GetTuneRequestPackagesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getTuneRequestPackagesCompleted(this, new GetTuneRequestPackagesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -767,9 +767,9 @@ namespace Obtatia.Web {
         }
         
         private void OnGetTuneRequestPackagesForRegionOperationCompleted(object arg) {
-            if ((this.il != null)) {
+            if ((this.getTuneRequestPackagesForRegionCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.il(this, new GetTuneRequestPackagesForRegionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getTuneRequestPackagesForRegionCompleted(this, new GetTuneRequestPackagesForRegionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

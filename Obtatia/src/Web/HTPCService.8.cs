@@ -67,13 +67,13 @@ namespace Obtatia.Web {
         /// GetGuideProgramCompleted, the result and any error are silently dropped.
         /// </summary>
         private void OnGetGuideProgramOperationCompleted(object arg) {
-            if ((this.jf != null)) {
+            if ((this.getGuideProgramCompleted != null)) {
                 // The cast holds because InvokeAsync always hands its completion callback an
                 // InvokeCompletedEventArgs.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Error, Cancelled and UserState are passed on unchanged, so a handler must check
                 // Error and Cancelled before it uses the result.
-                this.jf(this, new GetGuideProgramCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getGuideProgramCompleted(this, new GetGuideProgramCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -139,9 +139,9 @@ namespace Obtatia.Web {
         /// and error are lost.
         /// </summary>
         private void OnGetGuideProgramRecStatOperationCompleted(object arg) {
-            if ((this.jg != null)) {
+            if ((this.getGuideProgramRecStatCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.jg(this, new GetGuideProgramRecStatCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getGuideProgramRecStatCompleted(this, new GetGuideProgramRecStatCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -191,9 +191,9 @@ namespace Obtatia.Web {
         /// With no handler attached to GetGuideMovieRecStatCompleted, the response is discarded.
         /// </summary>
         private void OnGetGuideMovieRecStatOperationCompleted(object arg) {
-            if ((this.jh != null)) {
+            if ((this.getGuideMovieRecStatCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.jh(this, new GetGuideMovieRecStatCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getGuideMovieRecStatCompleted(this, new GetGuideMovieRecStatCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -236,9 +236,9 @@ namespace Obtatia.Web {
         }
         
         private void OnGetRssFeedsOperationCompleted(object arg) {
-            if ((this.ji != null)) {
+            if ((this.getRssFeedsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ji(this, new GetRssFeedsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getRssFeedsCompleted(this, new GetRssFeedsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -295,9 +295,9 @@ namespace Obtatia.Web {
         /// The result and error are dropped when no one handles GetRssItemsCompleted.
         /// </summary>
         private void OnGetRssItemsOperationCompleted(object arg) {
-            if ((this.jj != null)) {
+            if ((this.getRssItemsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.jj(this, new GetRssItemsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getRssItemsCompleted(this, new GetRssItemsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -348,9 +348,9 @@ namespace Obtatia.Web {
         /// Raised on the captured context, and only if GetWeatherCitiesCompleted has a subscriber.
         /// </summary>
         private void OnGetWeatherCitiesOperationCompleted(object arg) {
-            if ((this.jk != null)) {
+            if ((this.getWeatherCitiesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.jk(this, new GetWeatherCitiesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getWeatherCitiesCompleted(this, new GetWeatherCitiesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -411,9 +411,9 @@ namespace Obtatia.Web {
         /// The forecast result and error are dropped if no handler is attached.
         /// </summary>
         private void OnGetWeatherForecastOperationCompleted(object arg) {
-            if ((this.jl != null)) {
+            if ((this.getWeatherForecastCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.jl(this, new GetWeatherForecastCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getWeatherForecastCompleted(this, new GetWeatherForecastCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -466,9 +466,9 @@ namespace Obtatia.Web {
         /// captured by InvokeAsync.
         /// </summary>
         private void OnGetProductCategoryCountOperationCompleted(object arg) {
-            if ((this.jm != null)) {
+            if ((this.getProductCategoryCountCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.jm(this, new GetProductCategoryCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getProductCategoryCountCompleted(this, new GetProductCategoryCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -530,9 +530,9 @@ namespace Obtatia.Web {
         /// Error and Cancelled are forwarded unchanged to GetProductCategoryCompleted handlers.
         /// </summary>
         private void OnGetProductCategoryOperationCompleted(object arg) {
-            if ((this.jn != null)) {
+            if ((this.getProductCategoryCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.jn(this, new GetProductCategoryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getProductCategoryCompleted(this, new GetProductCategoryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -581,9 +581,9 @@ namespace Obtatia.Web {
         /// The response is dropped if GetProductCategoryByIdCompleted has no subscriber.
         /// </summary>
         private void OnGetProductCategoryByIdOperationCompleted(object arg) {
-            if ((this.jo != null)) {
+            if ((this.getProductCategoryByIdCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.jo(this, new GetProductCategoryByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getProductCategoryByIdCompleted(this, new GetProductCategoryByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -642,9 +642,9 @@ namespace Obtatia.Web {
         /// SearchProductMediaCompleted.
         /// </summary>
         private void OnSearchProductMediaOperationCompleted(object arg) {
-            if ((this.jp != null)) {
+            if ((this.searchProductMediaCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.jp(this, new SearchProductMediaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.searchProductMediaCompleted(this, new SearchProductMediaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -703,9 +703,9 @@ namespace Obtatia.Web {
         /// The response is discarded when SearchProductMedia2Completed has no subscriber.
         /// </summary>
         private void OnSearchProductMedia2OperationCompleted(object arg) {
-            if ((this.jq != null)) {
+            if ((this.searchProductMedia2Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.jq(this, new SearchProductMedia2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.searchProductMedia2Completed(this, new SearchProductMedia2CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -754,9 +754,9 @@ namespace Obtatia.Web {
         }
         
         private void OnGetProductMediaCountOperationCompleted(object arg) {
-            if ((this.jr != null)) {
+            if ((this.getProductMediaCountCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.jr(this, new GetProductMediaCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getProductMediaCountCompleted(this, new GetProductMediaCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -814,9 +814,9 @@ namespace Obtatia.Web {
         /// With no subscriber to GetProductMediaCompleted, the page of results is lost.
         /// </summary>
         private void OnGetProductMediaOperationCompleted(object arg) {
-            if ((this.js != null)) {
+            if ((this.getProductMediaCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.js(this, new GetProductMediaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getProductMediaCompleted(this, new GetProductMediaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -39,12 +39,12 @@ namespace Obtatia.Web {
         private void OnGetProductMediaInfoOperationCompleted(object arg) {
             // With no subscriber the completed result is dropped, and that includes any Error. An
             // async call made before a handler is attached therefore fails silently.
-            if ((this.jt != null)) {
+            if ((this.getProductMediaInfoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // GetProductMediaInfoCompletedEventArgs holds the raw results array. Reading its
                 // result property rethrows Error if the call failed, or throws if Cancelled is
                 // true. Check both before reading.
-                this.jt(this, new GetProductMediaInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getProductMediaInfoCompleted(this, new GetProductMediaInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -107,9 +107,9 @@ namespace Obtatia.Web {
         }
         
         private void OnGetProductMediaDownloadOperationCompleted(object arg) {
-            if ((this.ju != null)) {
+            if ((this.getProductMediaDownloadCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ju(this, new GetProductMediaDownloadCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getProductMediaDownloadCompleted(this, new GetProductMediaDownloadCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -149,9 +149,9 @@ namespace Obtatia.Web {
         }
         
         private void OnGetQueuedDownloadsOperationCompleted(object arg) {
-            if ((this.jv != null)) {
+            if ((this.getQueuedDownloadsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.jv(this, new GetQueuedDownloadsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getQueuedDownloadsCompleted(this, new GetQueuedDownloadsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -196,9 +196,9 @@ namespace Obtatia.Web {
         }
         
         private void OnBuyProductOperationCompleted(object arg) {
-            if ((this.jw != null)) {
+            if ((this.buyProductCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.jw(this, new BuyProductCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.buyProductCompleted(this, new BuyProductCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -235,9 +235,9 @@ namespace Obtatia.Web {
         }
         
         private void OnGetCreditOperationCompleted(object arg) {
-            if ((this.jx != null)) {
+            if ((this.getCreditCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.jx(this, new GetCreditCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getCreditCompleted(this, new GetCreditCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -277,9 +277,9 @@ namespace Obtatia.Web {
         }
         
         private void OnGetCreditHistoryOperationCompleted(object arg) {
-            if ((this.jy != null)) {
+            if ((this.getCreditHistoryCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.jy(this, new GetCreditHistoryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getCreditHistoryCompleted(this, new GetCreditHistoryCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -319,9 +319,9 @@ namespace Obtatia.Web {
         }
         
         private void OnGetAudioCDInfoOperationCompleted(object arg) {
-            if ((this.jz != null)) {
+            if ((this.getAudioCDInfoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.jz(this, new GetAudioCDInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getAudioCDInfoCompleted(this, new GetAudioCDInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -358,12 +358,12 @@ namespace Obtatia.Web {
         }
         
         private void OnUpdateCinemasOperationCompleted(object arg) {
-            if ((this.ka != null)) {
+            if ((this.updateCinemasCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Void operations have no result, so the plain AsyncCompletedEventArgs is enough.
                 // Only Error and Cancelled tell the caller what happened. For a one-way call Error
                 // covers sending the request, not the server's work.
-                this.ka(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.updateCinemasCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -392,9 +392,9 @@ namespace Obtatia.Web {
         }
         
         private void OnUpdateCinemaOperationCompleted(object arg) {
-            if ((this.kb != null)) {
+            if ((this.updateCinemaCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.kb(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.updateCinemaCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -423,9 +423,9 @@ namespace Obtatia.Web {
         }
         
         private void OnUpdateMovieOperationCompleted(object arg) {
-            if ((this.kc != null)) {
+            if ((this.updateMovieCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.kc(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.updateMovieCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -454,9 +454,9 @@ namespace Obtatia.Web {
         }
         
         private void OnUpdatePremierOperationCompleted(object arg) {
-            if ((this.kd != null)) {
+            if ((this.updatePremierCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.kd(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.updatePremierCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -491,9 +491,9 @@ namespace Obtatia.Web {
         }
         
         private void OnGetCinemaCitiesOperationCompleted(object arg) {
-            if ((this.ke != null)) {
+            if ((this.getCinemaCitiesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ke(this, new GetCinemaCitiesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getCinemaCitiesCompleted(this, new GetCinemaCitiesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -533,9 +533,9 @@ namespace Obtatia.Web {
         }
         
         private void OnGetCinemaInCityOperationCompleted(object arg) {
-            if ((this.kf != null)) {
+            if ((this.getCinemaInCityCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.kf(this, new GetCinemaInCityCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getCinemaInCityCompleted(this, new GetCinemaInCityCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -570,9 +570,9 @@ namespace Obtatia.Web {
         }
         
         private void OnGetCinemaPremierOperationCompleted(object arg) {
-            if ((this.kg != null)) {
+            if ((this.getCinemaPremierCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.kg(this, new GetCinemaPremierCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getCinemaPremierCompleted(this, new GetCinemaPremierCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -612,9 +612,9 @@ namespace Obtatia.Web {
         }
         
         private void OnGetCinemaShowtimeByCinemaOperationCompleted(object arg) {
-            if ((this.kh != null)) {
+            if ((this.getCinemaShowtimeByCinemaCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.kh(this, new GetCinemaShowtimeByCinemaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getCinemaShowtimeByCinemaCompleted(this, new GetCinemaShowtimeByCinemaCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -658,9 +658,9 @@ namespace Obtatia.Web {
         }
         
         private void OnGetCinemaShowtimeByMovieOperationCompleted(object arg) {
-            if ((this.ki != null)) {
+            if ((this.getCinemaShowtimeByMovieCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ki(this, new GetCinemaShowtimeByMovieCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getCinemaShowtimeByMovieCompleted(this, new GetCinemaShowtimeByMovieCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

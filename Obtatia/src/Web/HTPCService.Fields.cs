@@ -3,193 +3,193 @@ namespace Obtatia.Web {
     
     public partial class HTPCService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
-        private InitiateSessionCompletedEventHandler hi;
+        private InitiateSessionCompletedEventHandler initiateSessionCompleted;
         
-        private SetLanguageCompletedEventHandler hj;
+        private SetLanguageCompletedEventHandler setLanguageCompleted;
         
-        private InitiateSessionWithLangCompletedEventHandler hk;
+        private InitiateSessionWithLangCompletedEventHandler initiateSessionWithLangCompleted;
         
-        private UserExistsCompletedEventHandler hl;
+        private UserExistsCompletedEventHandler userExistsCompleted;
         
-        private LoginExistsCompletedEventHandler hm;
+        private LoginExistsCompletedEventHandler loginExistsCompleted;
         
-        private RegisterUserCompletedEventHandler hn;
+        private RegisterUserCompletedEventHandler registerUserCompleted;
         
-        private RegisterCompletedEventHandler ho;
+        private RegisterCompletedEventHandler registerCompleted;
         
-        private SetUserInfoCompletedEventHandler hp;
+        private SetUserInfoCompletedEventHandler setUserInfoCompleted;
         
-        private GetUserInfoCompletedEventHandler hq;
+        private GetUserInfoCompletedEventHandler getUserInfoCompleted;
         
-        private GetSubscriptionCompletedEventHandler hr;
+        private GetSubscriptionCompletedEventHandler getSubscriptionCompleted;
         
-        private ActivateSubscriptionCompletedEventHandler hs;
+        private ActivateSubscriptionCompletedEventHandler activateSubscriptionCompleted;
         
-        private RegisterMachineCompletedEventHandler ht;
+        private RegisterMachineCompletedEventHandler registerMachineCompleted;
         
-        private UnregisterMachineCompletedEventHandler hu;
+        private UnregisterMachineCompletedEventHandler unregisterMachineCompleted;
         
-        private AddRecordingCompletedEventHandler hw;
+        private AddRecordingCompletedEventHandler addRecordingCompleted;
         
-        private UpdateRecordingCompletedEventHandler hx;
+        private UpdateRecordingCompletedEventHandler updateRecordingCompleted;
         
-        private DeleteRecordingCompletedEventHandler hy;
+        private DeleteRecordingCompletedEventHandler deleteRecordingCompleted;
         
-        private ListRecordingsCompletedEventHandler hz;
+        private ListRecordingsCompletedEventHandler listRecordingsCompleted;
         
-        private AddRecordingByPortIdCompletedEventHandler ia;
+        private AddRecordingByPortIdCompletedEventHandler addRecordingByPortIdCompleted;
         
-        private DeleteRecordingByPortIdCompletedEventHandler ib;
+        private DeleteRecordingByPortIdCompletedEventHandler deleteRecordingByPortIdCompleted;
         
-        private ListRecordingsByPortIdCompletedEventHandler ic;
+        private ListRecordingsByPortIdCompletedEventHandler listRecordingsByPortIdCompleted;
         
-        private GetAppVersionCompletedEventHandler ie;
+        private GetAppVersionCompletedEventHandler getAppVersionCompleted;
         
-        private VersionCheckCompletedEventHandler ig;
+        private VersionCheckCompletedEventHandler versionCheckCompleted;
         
-        private BeginUpdateCompletedEventHandler ih;
+        private BeginUpdateCompletedEventHandler beginUpdateCompleted;
         
-        private EndUpdateCompletedEventHandler ii;
+        private EndUpdateCompletedEventHandler endUpdateCompleted;
         
-        private GetHeadendCompletedEventHandler ij;
+        private GetHeadendCompletedEventHandler getHeadendCompleted;
         
-        private GetTuneRequestPackagesCompletedEventHandler ik;
+        private GetTuneRequestPackagesCompletedEventHandler getTuneRequestPackagesCompleted;
         
-        private GetTuneRequestPackagesForRegionCompletedEventHandler il;
+        private GetTuneRequestPackagesForRegionCompletedEventHandler getTuneRequestPackagesForRegionCompleted;
         
-        private GetChannelsCompletedEventHandler im;
+        private GetChannelsCompletedEventHandler getChannelsCompleted;
         
-        private GetChannelRankCompletedEventHandler io;
+        private GetChannelRankCompletedEventHandler getChannelRankCompleted;
         
-        private SetUnknownChannelsCompletedEventHandler iq;
+        private SetUnknownChannelsCompletedEventHandler setUnknownChannelsCompleted;
         
-        private GetMovieRankCompletedEventHandler ir;
+        private GetMovieRankCompletedEventHandler getMovieRankCompleted;
         
-        private GetProgramsCompletedEventHandler it;
+        private GetProgramsCompletedEventHandler getProgramsCompleted;
         
-        private GetEpisodesCompletedEventHandler iu;
+        private GetEpisodesCompletedEventHandler getEpisodesCompleted;
         
-        private GetMoviesCompletedEventHandler iv;
+        private GetMoviesCompletedEventHandler getMoviesCompleted;
         
-        private GetCastCompletedEventHandler iw;
+        private GetCastCompletedEventHandler getCastCompleted;
         
-        private GetMovieTypesCompletedEventHandler ix;
+        private GetMovieTypesCompletedEventHandler getMovieTypesCompleted;
         
-        private GetDVBCategoryCompletedEventHandler iy;
+        private GetDVBCategoryCompletedEventHandler getDVBCategoryCompleted;
         
-        private GetRelatedProgramsCompletedEventHandler iz;
+        private GetRelatedProgramsCompletedEventHandler getRelatedProgramsCompleted;
         
-        private GetEPGCompletedEventHandler ja;
+        private GetEPGCompletedEventHandler getEPGCompleted;
         
-        private GetEPGLocationCompletedEventHandler jb;
+        private GetEPGLocationCompletedEventHandler getEPGLocationCompleted;
         
-        private GetNowCompletedEventHandler jc;
+        private GetNowCompletedEventHandler getNowCompleted;
         
-        private SearchMovieCompletedEventHandler jd;
+        private SearchMovieCompletedEventHandler searchMovieCompleted;
         
-        private GetGuideCompletedEventHandler je;
+        private GetGuideCompletedEventHandler getGuideCompleted;
         
-        private GetGuideProgramCompletedEventHandler jf;
+        private GetGuideProgramCompletedEventHandler getGuideProgramCompleted;
         
-        private GetGuideProgramRecStatCompletedEventHandler jg;
+        private GetGuideProgramRecStatCompletedEventHandler getGuideProgramRecStatCompleted;
         
-        private GetGuideMovieRecStatCompletedEventHandler jh;
+        private GetGuideMovieRecStatCompletedEventHandler getGuideMovieRecStatCompleted;
         
-        private GetRssFeedsCompletedEventHandler ji;
+        private GetRssFeedsCompletedEventHandler getRssFeedsCompleted;
         
-        private GetRssItemsCompletedEventHandler jj;
+        private GetRssItemsCompletedEventHandler getRssItemsCompleted;
         
-        private GetWeatherCitiesCompletedEventHandler jk;
+        private GetWeatherCitiesCompletedEventHandler getWeatherCitiesCompleted;
         
-        private GetWeatherForecastCompletedEventHandler jl;
+        private GetWeatherForecastCompletedEventHandler getWeatherForecastCompleted;
         
-        private GetProductCategoryCountCompletedEventHandler jm;
+        private GetProductCategoryCountCompletedEventHandler getProductCategoryCountCompleted;
         
-        private GetProductCategoryCompletedEventHandler jn;
+        private GetProductCategoryCompletedEventHandler getProductCategoryCompleted;
         
-        private GetProductCategoryByIdCompletedEventHandler jo;
+        private GetProductCategoryByIdCompletedEventHandler getProductCategoryByIdCompleted;
         
-        private SearchProductMediaCompletedEventHandler jp;
+        private SearchProductMediaCompletedEventHandler searchProductMediaCompleted;
         
-        private SearchProductMedia2CompletedEventHandler jq;
+        private SearchProductMedia2CompletedEventHandler searchProductMedia2Completed;
         
-        private GetProductMediaCountCompletedEventHandler jr;
+        private GetProductMediaCountCompletedEventHandler getProductMediaCountCompleted;
         
-        private GetProductMediaCompletedEventHandler js;
+        private GetProductMediaCompletedEventHandler getProductMediaCompleted;
         
-        private GetProductMediaInfoCompletedEventHandler jt;
+        private GetProductMediaInfoCompletedEventHandler getProductMediaInfoCompleted;
         
-        private GetProductMediaDownloadCompletedEventHandler ju;
+        private GetProductMediaDownloadCompletedEventHandler getProductMediaDownloadCompleted;
         
-        private GetQueuedDownloadsCompletedEventHandler jv;
+        private GetQueuedDownloadsCompletedEventHandler getQueuedDownloadsCompleted;
         
-        private BuyProductCompletedEventHandler jw;
+        private BuyProductCompletedEventHandler buyProductCompleted;
         
-        private GetCreditCompletedEventHandler jx;
+        private GetCreditCompletedEventHandler getCreditCompleted;
         
-        private GetCreditHistoryCompletedEventHandler jy;
+        private GetCreditHistoryCompletedEventHandler getCreditHistoryCompleted;
         
-        private GetAudioCDInfoCompletedEventHandler jz;
+        private GetAudioCDInfoCompletedEventHandler getAudioCDInfoCompleted;
         
-        private UpdateCinemasCompletedEventHandler ka;
+        private UpdateCinemasCompletedEventHandler updateCinemasCompleted;
         
-        private UpdateCinemaCompletedEventHandler kb;
+        private UpdateCinemaCompletedEventHandler updateCinemaCompleted;
         
-        private UpdateMovieCompletedEventHandler kc;
+        private UpdateMovieCompletedEventHandler updateMovieCompleted;
         
-        private UpdatePremierCompletedEventHandler kd;
+        private UpdatePremierCompletedEventHandler updatePremierCompleted;
         
-        private GetCinemaCitiesCompletedEventHandler ke;
+        private GetCinemaCitiesCompletedEventHandler getCinemaCitiesCompleted;
         
-        private GetCinemaInCityCompletedEventHandler kf;
+        private GetCinemaInCityCompletedEventHandler getCinemaInCityCompleted;
         
-        private GetCinemaPremierCompletedEventHandler kg;
+        private GetCinemaPremierCompletedEventHandler getCinemaPremierCompleted;
         
-        private GetCinemaShowtimeByCinemaCompletedEventHandler kh;
+        private GetCinemaShowtimeByCinemaCompletedEventHandler getCinemaShowtimeByCinemaCompleted;
         
-        private GetCinemaShowtimeByMovieCompletedEventHandler ki;
+        private GetCinemaShowtimeByMovieCompletedEventHandler getCinemaShowtimeByMovieCompleted;
         
-        private GetStationsCompletedEventHandler kj;
+        private GetStationsCompletedEventHandler getStationsCompleted;
         
-        private SendTvStatCompletedEventHandler kk;
+        private SendTvStatCompletedEventHandler sendTvStatCompleted;
         
-        private GetTvStatByPortIdCompletedEventHandler kl;
+        private GetTvStatByPortIdCompletedEventHandler getTvStatByPortIdCompleted;
         
-        private VideoShareGetCategoriesCompletedEventHandler km;
+        private VideoShareGetCategoriesCompletedEventHandler videoShareGetCategoriesCompleted;
         
-        private VideoShareSearchCompletedEventHandler kn;
+        private VideoShareSearchCompletedEventHandler videoShareSearchCompleted;
         
-        private VideoFeedViewCompletedEventHandler ko;
+        private VideoFeedViewCompletedEventHandler videoFeedViewCompleted;
         
-        private YoutubeViewCompletedEventHandler kp;
+        private YoutubeViewCompletedEventHandler youtubeViewCompleted;
         
-        private GetContactsCompletedEventHandler kq;
+        private GetContactsCompletedEventHandler getContactsCompleted;
         
-        private GetPendingContactsCompletedEventHandler kr;
+        private GetPendingContactsCompletedEventHandler getPendingContactsCompleted;
         
-        private AddContactCompletedEventHandler ks;
+        private AddContactCompletedEventHandler addContactCompleted;
         
-        private AcceptContactCompletedEventHandler kt;
+        private AcceptContactCompletedEventHandler acceptContactCompleted;
         
-        private DeleteContactCompletedEventHandler ku;
+        private DeleteContactCompletedEventHandler deleteContactCompleted;
         
-        private SendMessageCompletedEventHandler kv;
+        private SendMessageCompletedEventHandler sendMessageCompleted;
         
-        private ReceiveMessageCompletedEventHandler kw;
+        private ReceiveMessageCompletedEventHandler receiveMessageCompleted;
         
-        private MarkMessagesReceivedCompletedEventHandler kx;
+        private MarkMessagesReceivedCompletedEventHandler markMessagesReceivedCompleted;
         
-        private SetContactActivityCompletedEventHandler ky;
+        private SetContactActivityCompletedEventHandler setContactActivityCompleted;
         
-        private GetContactActivityCompletedEventHandler kz;
+        private GetContactActivityCompletedEventHandler getContactActivityCompleted;
         
-        private GetFacebookAccessTokenCompletedEventHandler la;
+        private GetFacebookAccessTokenCompletedEventHandler getFacebookAccessTokenCompleted;
         
-        private DiTVGetReservationsCompletedEventHandler lb;
+        private DiTVGetReservationsCompletedEventHandler diTVGetReservationsCompleted;
         
-        private DiTVReserveCompletedEventHandler lc;
+        private DiTVReserveCompletedEventHandler diTVReserveCompleted;
         
-        private DiTVReserve2CompletedEventHandler ld;
+        private DiTVReserve2CompletedEventHandler diTVReserve2Completed;
         
         /// <remarks/>
         public string SessionId {

@@ -257,80 +257,80 @@ namespace Obtatia.Web {
 
         /// <remarks/>
         public event InitiateSessionCompletedEventHandler InitiateSessionCompleted {
-            add { hi += value; }
-            remove { hi -= value; }
+            add { initiateSessionCompleted += value; }
+            remove { initiateSessionCompleted -= value; }
         }
 
         /// <remarks/>
         public event SetLanguageCompletedEventHandler SetLanguageCompleted {
-            add { hj += value; }
-            remove { hj -= value; }
+            add { setLanguageCompleted += value; }
+            remove { setLanguageCompleted -= value; }
         }
 
         /// <remarks/>
         public event InitiateSessionWithLangCompletedEventHandler InitiateSessionWithLangCompleted {
-            add { hk += value; }
-            remove { hk -= value; }
+            add { initiateSessionWithLangCompleted += value; }
+            remove { initiateSessionWithLangCompleted -= value; }
         }
 
         /// <remarks/>
         public event UserExistsCompletedEventHandler UserExistsCompleted {
-            add { hl += value; }
-            remove { hl -= value; }
+            add { userExistsCompleted += value; }
+            remove { userExistsCompleted -= value; }
         }
 
         /// <remarks/>
         public event LoginExistsCompletedEventHandler LoginExistsCompleted {
-            add { hm += value; }
-            remove { hm -= value; }
+            add { loginExistsCompleted += value; }
+            remove { loginExistsCompleted -= value; }
         }
 
         /// <remarks/>
         public event RegisterUserCompletedEventHandler RegisterUserCompleted {
-            add { hn += value; }
-            remove { hn -= value; }
+            add { registerUserCompleted += value; }
+            remove { registerUserCompleted -= value; }
         }
 
         /// <remarks/>
         public event RegisterCompletedEventHandler RegisterCompleted {
-            add { ho += value; }
-            remove { ho -= value; }
+            add { registerCompleted += value; }
+            remove { registerCompleted -= value; }
         }
 
         /// <remarks/>
         public event SetUserInfoCompletedEventHandler SetUserInfoCompleted {
-            add { hp += value; }
-            remove { hp -= value; }
+            add { setUserInfoCompleted += value; }
+            remove { setUserInfoCompleted -= value; }
         }
 
         /// <remarks/>
         public event GetUserInfoCompletedEventHandler GetUserInfoCompleted {
-            add { hq += value; }
-            remove { hq -= value; }
+            add { getUserInfoCompleted += value; }
+            remove { getUserInfoCompleted -= value; }
         }
 
         /// <remarks/>
         public event GetSubscriptionCompletedEventHandler GetSubscriptionCompleted {
-            add { hr += value; }
-            remove { hr -= value; }
+            add { getSubscriptionCompleted += value; }
+            remove { getSubscriptionCompleted -= value; }
         }
 
         /// <remarks/>
         public event ActivateSubscriptionCompletedEventHandler ActivateSubscriptionCompleted {
-            add { hs += value; }
-            remove { hs -= value; }
+            add { activateSubscriptionCompleted += value; }
+            remove { activateSubscriptionCompleted -= value; }
         }
 
         /// <remarks/>
         public event RegisterMachineCompletedEventHandler RegisterMachineCompleted {
-            add { ht += value; }
-            remove { ht -= value; }
+            add { registerMachineCompleted += value; }
+            remove { registerMachineCompleted -= value; }
         }
 
         /// <remarks/>
         public event UnregisterMachineCompletedEventHandler UnregisterMachineCompleted {
-            add { hu += value; }
-            remove { hu -= value; }
+            add { unregisterMachineCompleted += value; }
+            remove { unregisterMachineCompleted -= value; }
         }
 
         /// <remarks/>
