@@ -8,7 +8,7 @@ using Xunit;
 namespace Obtatia.Tests
 {
     /// <summary>
-    /// Group B: the guide update over the web service stand-in's guide (data.xml: program times
+    /// The guide update over the web service stand-in's guide (data.xml: program times
     /// from the start of today, so tomorrow's are always upcoming), read through ServiceClient.
     /// </summary>
     public class GuideTests

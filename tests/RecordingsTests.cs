@@ -10,7 +10,7 @@ using Xunit;
 namespace Obtatia.Tests
 {
     /// <summary>
-    /// Group D: scheduled recordings and wishlists through ServiceClient, over the guide of the
+    /// Scheduled recordings and wishlists through ServiceClient, over the guide of the
     /// web service stand-in (tomorrow: 112 on channel 1 19:00-19:45, 113 20:00-22:00, 212 on
     /// channel 2 21:00-21:45) and the tuner stand-in.
     /// </summary>

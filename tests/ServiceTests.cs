@@ -7,7 +7,8 @@ using Xunit;
 namespace Obtatia.Tests
 {
     /// <summary>
-    /// Group A of the back end's operations, through the front end's ServiceClient over net.tcp.
+    /// The back end's settings, users, machine and callbacks, through the front end's ServiceClient
+    /// over net.tcp.
     /// </summary>
     public class ServiceTests
     {

@@ -8,7 +8,7 @@ using Xunit;
 namespace Obtatia.Tests
 {
     /// <summary>
-    /// Group E of the back end's operations, the store and downloads, through the front end's
+    /// The back end's store and downloads, through the front end's
     /// ServiceClient over net.tcp.
     /// </summary>
     public class StoreTests

@@ -8,7 +8,7 @@ using Xunit;
 namespace Obtatia.Tests
 {
     /// <summary>
-    /// Group C of the back end's operations (tuners, presets, scan, live TV, instant recording)
+    /// The back end's tuner operations (tuners, presets, scan, live TV, instant recording)
     /// through the front end's ServiceClient, over the tuner stand-in.
     /// </summary>
     public class TunersTests

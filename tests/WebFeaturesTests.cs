@@ -6,7 +6,7 @@ using Xunit;
 namespace Obtatia.Tests
 {
     /// <summary>
-    /// Group F of the back end's operations (the front end's web services), through the front
+    /// The back end's web features (the front end's web services), through the front
     /// end's ServiceClient over net.tcp.
     /// </summary>
     public class WebFeaturesTests
