@@ -409,7 +409,7 @@ internal unsafe partial class Module1
         bool constructed = false;
         try
         {
-            ast(_Pdest, _Src);
+            CopyConstruct(_Pdest, _Src);
             constructed = true;
         }
         finally
@@ -659,7 +659,7 @@ internal unsafe partial class Module1
         bool constructed = false;
         try
         {
-            aul(_Pdest, _Src);
+            CopyConstruct(_Pdest, _Src);
             constructed = true;
         }
         finally
@@ -680,7 +680,7 @@ internal unsafe partial class Module1
         bool constructed = false;
         try
         {
-            aus(_Pdest, _Src);
+            CopyConstruct(_Pdest, _Src);
             constructed = true;
         }
         finally
@@ -735,7 +735,7 @@ internal unsafe partial class Module1
                 bool constructed = false;
                 try
                 {
-                    avo(target, source);
+                    CopyConstruct(target, source);
                     constructed = true;
                 }
                 finally
@@ -760,7 +760,7 @@ internal unsafe partial class Module1
                 bool constructed = false;
                 try
                 {
-                    avo(target, _Val);
+                    CopyConstruct(target, _Val);
                     constructed = true;
                 }
                 finally
@@ -962,7 +962,7 @@ internal unsafe partial class Module1
         bool constructed = false;
         try
         {
-            avo(_Pdest, _Src);
+            CopyConstruct(_Pdest, _Src);
             constructed = true;
         }
         finally
@@ -989,7 +989,7 @@ internal unsafe partial class Module1
         bool constructed = false;
         try
         {
-            awc(_Pdest, _Src);
+            CopyConstruct(_Pdest, _Src);
             constructed = true;
         }
         finally
@@ -1010,7 +1010,7 @@ internal unsafe partial class Module1
         bool constructed = false;
         try
         {
-            avt(_Pdest, _Src);
+            CopyConstruct(_Pdest, _Src);
             constructed = true;
         }
         finally
@@ -1031,7 +1031,7 @@ internal unsafe partial class Module1
         bool constructed = false;
         try
         {
-            awa(_Pdest, _Src);
+            CopyConstruct(_Pdest, _Src);
             constructed = true;
         }
         finally
@@ -1127,7 +1127,7 @@ internal unsafe partial class Module1
         bool constructed = false;
         try
         {
-            avo(_Pdest, _Src);
+            CopyConstruct(_Pdest, _Src);
             constructed = true;
         }
         finally
@@ -1777,7 +1777,7 @@ internal unsafe partial class Module1
         bool constructed = false;
         try
         {
-            ayr(_Pdest, _Src);
+            CopyConstruct(_Pdest, _Src);
             constructed = true;
         }
         finally
@@ -1798,7 +1798,7 @@ internal unsafe partial class Module1
         bool constructed = false;
         try
         {
-            bbq(_Pdest, _Src);
+            CopyConstruct(_Pdest, _Src);
             constructed = true;
         }
         finally
@@ -1819,7 +1819,7 @@ internal unsafe partial class Module1
         bool constructed = false;
         try
         {
-            bfl(_Pdest, _Src);
+            CopyConstruct(_Pdest, _Src);
             constructed = true;
         }
         finally
@@ -1840,7 +1840,7 @@ internal unsafe partial class Module1
         bool constructed = false;
         try
         {
-            bal(_Pdest, _Src);
+            CopyConstruct(_Pdest, _Src);
             constructed = true;
         }
         finally
@@ -1861,7 +1861,7 @@ internal unsafe partial class Module1
         bool constructed = false;
         try
         {
-            brp(_Pdest, _Src);
+            CopyConstruct(_Pdest, _Src);
             constructed = true;
         }
         finally
@@ -1882,7 +1882,7 @@ internal unsafe partial class Module1
         bool constructed = false;
         try
         {
-            ayu(_Pdest, _Src);
+            CopyConstruct(_Pdest, _Src);
             constructed = true;
         }
         finally
@@ -1903,7 +1903,7 @@ internal unsafe partial class Module1
         bool constructed = false;
         try
         {
-            bbo(_Pdest, _Src);
+            CopyConstruct(_Pdest, _Src);
             constructed = true;
         }
         finally
@@ -1924,7 +1924,7 @@ internal unsafe partial class Module1
         bool constructed = false;
         try
         {
-            azc(_Pdest, _Src);
+            CopyConstruct(_Pdest, _Src);
             constructed = true;
         }
         finally
@@ -1945,7 +1945,7 @@ internal unsafe partial class Module1
         bool constructed = false;
         try
         {
-            azr(_Pdest, _Src);
+            CopyConstruct(_Pdest, _Src);
             constructed = true;
         }
         finally
@@ -1966,7 +1966,7 @@ internal unsafe partial class Module1
         bool constructed = false;
         try
         {
-            azs(_Pdest, _Src);
+            CopyConstruct(_Pdest, _Src);
             constructed = true;
         }
         finally
@@ -1987,7 +1987,7 @@ internal unsafe partial class Module1
         bool constructed = false;
         try
         {
-            bac(_Pdest, _Src);
+            CopyConstruct(_Pdest, _Src);
             constructed = true;
         }
         finally
@@ -2008,7 +2008,7 @@ internal unsafe partial class Module1
         bool constructed = false;
         try
         {
-            ayy(_Pdest, _Src);
+            CopyConstruct(_Pdest, _Src);
             constructed = true;
         }
         finally
@@ -2029,7 +2029,7 @@ internal unsafe partial class Module1
         bool constructed = false;
         try
         {
-            azo(_Pdest, _Src);
+            CopyConstruct(_Pdest, _Src);
             constructed = true;
         }
         finally
@@ -2050,7 +2050,7 @@ internal unsafe partial class Module1
         bool constructed = false;
         try
         {
-            azi(_Pdest, _Src);
+            CopyConstruct(_Pdest, _Src);
             constructed = true;
         }
         finally
@@ -2071,7 +2071,7 @@ internal unsafe partial class Module1
         bool constructed = false;
         try
         {
-            bfa(_Pdest, _Src);
+            CopyConstruct(_Pdest, _Src);
             constructed = true;
         }
         finally
@@ -2092,7 +2092,7 @@ internal unsafe partial class Module1
         bool constructed = false;
         try
         {
-            azt(_Pdest, _Src);
+            CopyConstruct(_Pdest, _Src);
             constructed = true;
         }
         finally
@@ -2113,7 +2113,7 @@ internal unsafe partial class Module1
         bool constructed = false;
         try
         {
-            bfg(_Pdest, _Src);
+            CopyConstruct(_Pdest, _Src);
             constructed = true;
         }
         finally
@@ -2134,7 +2134,7 @@ internal unsafe partial class Module1
         bool constructed = false;
         try
         {
-            azz(_Pdest, _Src);
+            CopyConstruct(_Pdest, _Src);
             constructed = true;
         }
         finally
@@ -2155,7 +2155,7 @@ internal unsafe partial class Module1
         bool constructed = false;
         try
         {
-            bfx(_Pdest, _Src);
+            CopyConstruct(_Pdest, _Src);
             constructed = true;
         }
         finally
@@ -2176,7 +2176,7 @@ internal unsafe partial class Module1
         bool constructed = false;
         try
         {
-            bgh(_Pdest, _Src);
+            CopyConstruct(_Pdest, _Src);
             constructed = true;
         }
         finally
@@ -2197,7 +2197,7 @@ internal unsafe partial class Module1
         bool constructed = false;
         try
         {
-            bgl(_Pdest, _Src);
+            CopyConstruct(_Pdest, _Src);
             constructed = true;
         }
         finally
@@ -2218,7 +2218,7 @@ internal unsafe partial class Module1
         bool constructed = false;
         try
         {
-            azf(_Pdest, _Src);
+            CopyConstruct(_Pdest, _Src);
             constructed = true;
         }
         finally
@@ -2239,7 +2239,7 @@ internal unsafe partial class Module1
         bool constructed = false;
         try
         {
-            bgu(_Pdest, _Src);
+            CopyConstruct(_Pdest, _Src);
             constructed = true;
         }
         finally
@@ -2260,7 +2260,7 @@ internal unsafe partial class Module1
         bool constructed = false;
         try
         {
-            bhf(_Pdest, _Src);
+            CopyConstruct(_Pdest, _Src);
             constructed = true;
         }
         finally
@@ -2281,7 +2281,7 @@ internal unsafe partial class Module1
         bool constructed = false;
         try
         {
-            baf(_Pdest, _Src);
+            CopyConstruct(_Pdest, _Src);
             constructed = true;
         }
         finally
@@ -2302,7 +2302,7 @@ internal unsafe partial class Module1
         bool constructed = false;
         try
         {
-            bhz(_Pdest, _Src);
+            CopyConstruct(_Pdest, _Src);
             constructed = true;
         }
         finally
@@ -2323,7 +2323,7 @@ internal unsafe partial class Module1
         bool constructed = false;
         try
         {
-            bai(_Pdest, _Src);
+            CopyConstruct(_Pdest, _Src);
             constructed = true;
         }
         finally
@@ -2440,7 +2440,7 @@ internal unsafe partial class Module1
         bool constructed = false;
         try
         {
-            bai(_Pdest, _Src);
+            CopyConstruct(_Pdest, _Src);
             constructed = true;
         }
         finally
@@ -2540,7 +2540,7 @@ internal unsafe partial class Module1
         bool constructed = false;
         try
         {
-            bty(_Pdest, _Src);
+            CopyConstruct(_Pdest, _Src);
             constructed = true;
         }
         finally
@@ -2628,7 +2628,7 @@ internal unsafe partial class Module1
         bool constructed = false;
         try
         {
-            bvs(_Pdest, _Src);
+            CopyConstruct(_Pdest, _Src);
             constructed = true;
         }
         finally
@@ -2722,7 +2722,7 @@ internal unsafe partial class Module1
         bool constructed = false;
         try
         {
-            bye(_Pdest, _Src);
+            CopyConstruct(_Pdest, _Src);
             constructed = true;
         }
         finally
@@ -2743,7 +2743,7 @@ internal unsafe partial class Module1
         bool constructed = false;
         try
         {
-            byc(_Pdest, _Src);
+            CopyConstruct(_Pdest, _Src);
             constructed = true;
         }
         finally
@@ -2806,7 +2806,7 @@ internal unsafe partial class Module1
         bool constructed = false;
         try
         {
-            bzk(_Pdest, _Src);
+            CopyConstruct(_Pdest, _Src);
             constructed = true;
         }
         finally
@@ -2827,7 +2827,7 @@ internal unsafe partial class Module1
         bool constructed = false;
         try
         {
-            bzp(_Pdest, _Src);
+            CopyConstruct(_Pdest, _Src);
             constructed = true;
         }
         finally
@@ -2848,7 +2848,7 @@ internal unsafe partial class Module1
         bool constructed = false;
         try
         {
-            bzt(_Pdest, _Src);
+            CopyConstruct(_Pdest, _Src);
             constructed = true;
         }
         finally

@@ -385,87 +385,87 @@ internal unsafe partial class Module1
 
     // Copy constructors of the native classes.
     [DllImport(NativeModule, CallingConvention = CallingConvention.ThisCall)]
-    internal static extern Obtatia.GrooveSharkSong* aul(Obtatia.GrooveSharkSong* self, Obtatia.GrooveSharkSong* other);
+    internal static extern Obtatia.GrooveSharkSong* CopyConstruct(Obtatia.GrooveSharkSong* self, Obtatia.GrooveSharkSong* other);
     [DllImport(NativeModule, CallingConvention = CallingConvention.ThisCall)]
-    internal static extern Obtatia.GrooveSharkPlaylist* aus(Obtatia.GrooveSharkPlaylist* self, Obtatia.GrooveSharkPlaylist* other);
+    internal static extern Obtatia.GrooveSharkPlaylist* CopyConstruct(Obtatia.GrooveSharkPlaylist* self, Obtatia.GrooveSharkPlaylist* other);
     [DllImport(NativeModule, CallingConvention = CallingConvention.ThisCall)]
-    internal static extern Obtatia.RSS.Enclosure* ast(Obtatia.RSS.Enclosure* self, Obtatia.RSS.Enclosure* other);
+    internal static extern Obtatia.RSS.Enclosure* CopyConstruct(Obtatia.RSS.Enclosure* self, Obtatia.RSS.Enclosure* other);
     [DllImport(NativeModule, CallingConvention = CallingConvention.ThisCall)]
-    internal static extern Obtatia.Jersey.Flight* avo(Obtatia.Jersey.Flight* self, Obtatia.Jersey.Flight* other);
+    internal static extern Obtatia.Jersey.Flight* CopyConstruct(Obtatia.Jersey.Flight* self, Obtatia.Jersey.Flight* other);
     [DllImport(NativeModule, CallingConvention = CallingConvention.ThisCall)]
-    internal static extern Obtatia.Jersey.Classified* avt(Obtatia.Jersey.Classified* self, Obtatia.Jersey.Classified* other);
+    internal static extern Obtatia.Jersey.Classified* CopyConstruct(Obtatia.Jersey.Classified* self, Obtatia.Jersey.Classified* other);
     [DllImport(NativeModule, CallingConvention = CallingConvention.ThisCall)]
-    internal static extern Obtatia.Jersey.Contact* awa(Obtatia.Jersey.Contact* self, Obtatia.Jersey.Contact* other);
+    internal static extern Obtatia.Jersey.Contact* CopyConstruct(Obtatia.Jersey.Contact* self, Obtatia.Jersey.Contact* other);
     [DllImport(NativeModule, CallingConvention = CallingConvention.ThisCall)]
-    internal static extern Obtatia.Jersey.ContactInfo* awc(Obtatia.Jersey.ContactInfo* self, Obtatia.Jersey.ContactInfo* other);
+    internal static extern Obtatia.Jersey.ContactInfo* CopyConstruct(Obtatia.Jersey.ContactInfo* self, Obtatia.Jersey.ContactInfo* other);
     [DllImport(NativeModule, CallingConvention = CallingConvention.ThisCall)]
-    internal static extern Obtatia.TunerConnector* ayr(Obtatia.TunerConnector* self, Obtatia.TunerConnector* other);
+    internal static extern Obtatia.TunerConnector* CopyConstruct(Obtatia.TunerConnector* self, Obtatia.TunerConnector* other);
     [DllImport(NativeModule, CallingConvention = CallingConvention.ThisCall)]
-    internal static extern Obtatia.TunerDevice* ayu(Obtatia.TunerDevice* self, Obtatia.TunerDevice* other);
+    internal static extern Obtatia.TunerDevice* CopyConstruct(Obtatia.TunerDevice* self, Obtatia.TunerDevice* other);
     [DllImport(NativeModule, CallingConvention = CallingConvention.ThisCall)]
-    internal static extern Obtatia.Preset* ayy(Obtatia.Preset* self, Obtatia.Preset* other);
+    internal static extern Obtatia.Preset* CopyConstruct(Obtatia.Preset* self, Obtatia.Preset* other);
     [DllImport(NativeModule, CallingConvention = CallingConvention.ThisCall)]
-    internal static extern Obtatia.Channel* azc(Obtatia.Channel* self, Obtatia.Channel* other);
+    internal static extern Obtatia.Channel* CopyConstruct(Obtatia.Channel* self, Obtatia.Channel* other);
     [DllImport(NativeModule, CallingConvention = CallingConvention.ThisCall)]
-    internal static extern Obtatia.Movie* azf(Obtatia.Movie* self, Obtatia.Movie* other);
+    internal static extern Obtatia.Movie* CopyConstruct(Obtatia.Movie* self, Obtatia.Movie* other);
     [DllImport(NativeModule, CallingConvention = CallingConvention.ThisCall)]
-    internal static extern Obtatia.MovieType* azi(Obtatia.MovieType* self, Obtatia.MovieType* other);
+    internal static extern Obtatia.MovieType* CopyConstruct(Obtatia.MovieType* self, Obtatia.MovieType* other);
     [DllImport(NativeModule, CallingConvention = CallingConvention.ThisCall)]
-    internal static extern Obtatia.Program* azo(Obtatia.Program* self, Obtatia.Program* other);
+    internal static extern Obtatia.Program* CopyConstruct(Obtatia.Program* self, Obtatia.Program* other);
     [DllImport(NativeModule, CallingConvention = CallingConvention.ThisCall)]
-    internal static extern Obtatia.Recording* azr(Obtatia.Recording* self, Obtatia.Recording* other);
+    internal static extern Obtatia.Recording* CopyConstruct(Obtatia.Recording* self, Obtatia.Recording* other);
     [DllImport(NativeModule, CallingConvention = CallingConvention.ThisCall)]
-    internal static extern Obtatia.WishlistRecording* azs(Obtatia.WishlistRecording* self, Obtatia.WishlistRecording* other);
+    internal static extern Obtatia.WishlistRecording* CopyConstruct(Obtatia.WishlistRecording* self, Obtatia.WishlistRecording* other);
     [DllImport(NativeModule, CallingConvention = CallingConvention.ThisCall)]
-    internal static extern Obtatia.ProductCategory* azt(Obtatia.ProductCategory* self, Obtatia.ProductCategory* other);
+    internal static extern Obtatia.ProductCategory* CopyConstruct(Obtatia.ProductCategory* self, Obtatia.ProductCategory* other);
     [DllImport(NativeModule, CallingConvention = CallingConvention.ThisCall)]
-    internal static extern Obtatia.ProductMedia* azz(Obtatia.ProductMedia* self, Obtatia.ProductMedia* other);
+    internal static extern Obtatia.ProductMedia* CopyConstruct(Obtatia.ProductMedia* self, Obtatia.ProductMedia* other);
     [DllImport(NativeModule, CallingConvention = CallingConvention.ThisCall)]
-    internal static extern Obtatia.DownloadStatus* bac(Obtatia.DownloadStatus* self, Obtatia.DownloadStatus* other);
+    internal static extern Obtatia.DownloadStatus* CopyConstruct(Obtatia.DownloadStatus* self, Obtatia.DownloadStatus* other);
     [DllImport(NativeModule, CallingConvention = CallingConvention.ThisCall)]
-    internal static extern Obtatia.VideoShareItem* baf(Obtatia.VideoShareItem* self, Obtatia.VideoShareItem* other);
+    internal static extern Obtatia.VideoShareItem* CopyConstruct(Obtatia.VideoShareItem* self, Obtatia.VideoShareItem* other);
     [DllImport(NativeModule, CallingConvention = CallingConvention.ThisCall)]
-    internal static extern Obtatia.Cast* bai(Obtatia.Cast* self, Obtatia.Cast* other);
+    internal static extern Obtatia.Cast* CopyConstruct(Obtatia.Cast* self, Obtatia.Cast* other);
     [DllImport(NativeModule, CallingConvention = CallingConvention.ThisCall)]
-    internal static extern Obtatia.VideoShareCategory* bal(Obtatia.VideoShareCategory* self, Obtatia.VideoShareCategory* other);
+    internal static extern Obtatia.VideoShareCategory* CopyConstruct(Obtatia.VideoShareCategory* self, Obtatia.VideoShareCategory* other);
     [DllImport(NativeModule, CallingConvention = CallingConvention.ThisCall)]
-    internal static extern Obtatia.SmartCardDevice* bbo(Obtatia.SmartCardDevice* self, Obtatia.SmartCardDevice* other);
+    internal static extern Obtatia.SmartCardDevice* CopyConstruct(Obtatia.SmartCardDevice* self, Obtatia.SmartCardDevice* other);
     [DllImport(NativeModule, CallingConvention = CallingConvention.ThisCall)]
-    internal static extern Obtatia.SmartCardSubscription* bbq(Obtatia.SmartCardSubscription* self, Obtatia.SmartCardSubscription* other);
+    internal static extern Obtatia.SmartCardSubscription* CopyConstruct(Obtatia.SmartCardSubscription* self, Obtatia.SmartCardSubscription* other);
     [DllImport(NativeModule, CallingConvention = CallingConvention.ThisCall)]
-    internal static extern Obtatia.WeatherTemperature* bfa(Obtatia.WeatherTemperature* self, Obtatia.WeatherTemperature* other);
+    internal static extern Obtatia.WeatherTemperature* CopyConstruct(Obtatia.WeatherTemperature* self, Obtatia.WeatherTemperature* other);
     [DllImport(NativeModule, CallingConvention = CallingConvention.ThisCall)]
-    internal static extern Obtatia.ProductMediaSearchResult* bfg(Obtatia.ProductMediaSearchResult* self, Obtatia.ProductMediaSearchResult* other);
+    internal static extern Obtatia.ProductMediaSearchResult* CopyConstruct(Obtatia.ProductMediaSearchResult* self, Obtatia.ProductMediaSearchResult* other);
     [DllImport(NativeModule, CallingConvention = CallingConvention.ThisCall)]
-    internal static extern Obtatia.ProductMediaSearchResultItem* bfl(Obtatia.ProductMediaSearchResultItem* self, Obtatia.ProductMediaSearchResultItem* other);
+    internal static extern Obtatia.ProductMediaSearchResultItem* CopyConstruct(Obtatia.ProductMediaSearchResultItem* self, Obtatia.ProductMediaSearchResultItem* other);
     [DllImport(NativeModule, CallingConvention = CallingConvention.ThisCall)]
-    internal static extern Obtatia.AudioCDInfo* bfx(Obtatia.AudioCDInfo* self, Obtatia.AudioCDInfo* other);
+    internal static extern Obtatia.AudioCDInfo* CopyConstruct(Obtatia.AudioCDInfo* self, Obtatia.AudioCDInfo* other);
     [DllImport(NativeModule, CallingConvention = CallingConvention.ThisCall)]
-    internal static extern Obtatia.CinemaCity* bgh(Obtatia.CinemaCity* self, Obtatia.CinemaCity* other);
+    internal static extern Obtatia.CinemaCity* CopyConstruct(Obtatia.CinemaCity* self, Obtatia.CinemaCity* other);
     [DllImport(NativeModule, CallingConvention = CallingConvention.ThisCall)]
-    internal static extern Obtatia.Cinema* bgl(Obtatia.Cinema* self, Obtatia.Cinema* other);
+    internal static extern Obtatia.Cinema* CopyConstruct(Obtatia.Cinema* self, Obtatia.Cinema* other);
     [DllImport(NativeModule, CallingConvention = CallingConvention.ThisCall)]
-    internal static extern Obtatia.TuneRequestPackage* bgu(Obtatia.TuneRequestPackage* self, Obtatia.TuneRequestPackage* other);
+    internal static extern Obtatia.TuneRequestPackage* CopyConstruct(Obtatia.TuneRequestPackage* self, Obtatia.TuneRequestPackage* other);
     [DllImport(NativeModule, CallingConvention = CallingConvention.ThisCall)]
-    internal static extern Obtatia.Station* bhf(Obtatia.Station* self, Obtatia.Station* other);
+    internal static extern Obtatia.Station* CopyConstruct(Obtatia.Station* self, Obtatia.Station* other);
     [DllImport(NativeModule, CallingConvention = CallingConvention.ThisCall)]
-    internal static extern Obtatia.Message* bhz(Obtatia.Message* self, Obtatia.Message* other);
+    internal static extern Obtatia.Message* CopyConstruct(Obtatia.Message* self, Obtatia.Message* other);
     [DllImport(NativeModule, CallingConvention = CallingConvention.ThisCall)]
-    internal static extern Obtatia.Attachment* brp(Obtatia.Attachment* self, Obtatia.Attachment* other);
+    internal static extern Obtatia.Attachment* CopyConstruct(Obtatia.Attachment* self, Obtatia.Attachment* other);
     [DllImport(NativeModule, CallingConvention = CallingConvention.ThisCall)]
-    internal static extern Obtatia.RSS.Item* bty(Obtatia.RSS.Item* self, Obtatia.RSS.Item* other);
+    internal static extern Obtatia.RSS.Item* CopyConstruct(Obtatia.RSS.Item* self, Obtatia.RSS.Item* other);
     [DllImport(NativeModule, CallingConvention = CallingConvention.ThisCall)]
-    internal static extern Obtatia.SharpBoxClient.Item* bvs(Obtatia.SharpBoxClient.Item* self, Obtatia.SharpBoxClient.Item* other);
+    internal static extern Obtatia.SharpBoxClient.Item* CopyConstruct(Obtatia.SharpBoxClient.Item* self, Obtatia.SharpBoxClient.Item* other);
     [DllImport(NativeModule, CallingConvention = CallingConvention.ThisCall)]
-    internal static extern Obtatia.Torrent* byc(Obtatia.Torrent* self, Obtatia.Torrent* other);
+    internal static extern Obtatia.Torrent* CopyConstruct(Obtatia.Torrent* self, Obtatia.Torrent* other);
     [DllImport(NativeModule, CallingConvention = CallingConvention.ThisCall)]
-    internal static extern Obtatia.TorrentFile* bye(Obtatia.TorrentFile* self, Obtatia.TorrentFile* other);
+    internal static extern Obtatia.TorrentFile* CopyConstruct(Obtatia.TorrentFile* self, Obtatia.TorrentFile* other);
     [DllImport(NativeModule, CallingConvention = CallingConvention.ThisCall)]
-    internal static extern Obtatia.YouTubeEntry* bzk(Obtatia.YouTubeEntry* self, Obtatia.YouTubeEntry* other);
+    internal static extern Obtatia.YouTubeEntry* CopyConstruct(Obtatia.YouTubeEntry* self, Obtatia.YouTubeEntry* other);
     [DllImport(NativeModule, CallingConvention = CallingConvention.ThisCall)]
-    internal static extern Obtatia.YouTubeCategory* bzp(Obtatia.YouTubeCategory* self, Obtatia.YouTubeCategory* other);
+    internal static extern Obtatia.YouTubeCategory* CopyConstruct(Obtatia.YouTubeCategory* self, Obtatia.YouTubeCategory* other);
     [DllImport(NativeModule, CallingConvention = CallingConvention.ThisCall)]
-    internal static extern Obtatia.YouTubeRecommendedUser* bzt(Obtatia.YouTubeRecommendedUser* self, Obtatia.YouTubeRecommendedUser* other);
+    internal static extern Obtatia.YouTubeRecommendedUser* CopyConstruct(Obtatia.YouTubeRecommendedUser* self, Obtatia.YouTubeRecommendedUser* other);
 
     // Destructors.
     [DllImport(NativeModule, CallingConvention = CallingConvention.ThisCall)]
