@@ -42,91 +42,91 @@ internal unsafe partial class Module1
     [DllImport("KERNEL32.dll", EntryPoint = "EncodePointer"), SuppressUnmanagedCodeSecurity, ReliabilityContract(Consistency.WillNotCorruptState, Cer.Success), SecurityCritical]
     public static extern void* EncodePointer(void* Ptr);
     [DllImport(NativeModule, CallingConvention=CallingConvention.Cdecl, SetLastError=true), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
-    internal static extern void ReportError(sbyte* p0);
+    internal static extern void ReportError(sbyte* message);
     [DllImport(NativeModule, CallingConvention=CallingConvention.Cdecl, SetLastError=true), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
-    internal static extern void* memmove(void* p0, void* p1, uint p2);
+    internal static extern void* memmove(void* dest, void* src, uint count);
     [DllImport(NativeModule, CallingConvention=CallingConvention.Cdecl, SetLastError=true), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
-    internal static extern void ReportFailure(sbyte* p0);
+    internal static extern void ReportFailure(sbyte* message);
     [DllImport(NativeModule, CallingConvention=CallingConvention.Cdecl, SetLastError=true), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
-    internal static extern void* @new(uint p0);
+    internal static extern void* @new(uint size);
     [DllImport(NativeModule, CallingConvention=CallingConvention.ThisCall, SetLastError=true), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
-    internal static extern std.exception* ConstructException(std.exception* p0, sbyte** p1);
+    internal static extern std.exception* ConstructException(std.exception* self, sbyte** message);
     [DllImport(NativeModule, CallingConvention=CallingConvention.Cdecl, SetLastError=true), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
-    internal static extern void FreeNative(void* p0);
+    internal static extern void FreeNative(void* memory);
     [DllImport(NativeModule, CallingConvention=CallingConvention.ThisCall, SetLastError=true), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
-    internal static extern void DestroyException(std.exception* p0);
+    internal static extern void DestroyException(std.exception* self);
     [DllImport(NativeModule, CallingConvention=CallingConvention.ThisCall, SetLastError=true), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
-    internal static extern std.exception* ConstructException(std.exception* p0, std.exception* p1);
+    internal static extern std.exception* ConstructException(std.exception* self, std.exception* other);
     [DllImport(NativeModule, CallingConvention=CallingConvention.Cdecl, SetLastError=true), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
-    internal static extern void __CxxUnregisterExceptionObject(void* p0, int p1);
+    internal static extern void __CxxUnregisterExceptionObject(void* storage, int rethrow);
     [DllImport(NativeModule, CallingConvention=CallingConvention.Cdecl, SetLastError=true), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
     internal static extern int __CxxQueryExceptionSize();
     [DllImport(NativeModule, CallingConvention=CallingConvention.Cdecl, SetLastError=true), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
-    internal static extern int __CxxDetectRethrow(void* p0);
+    internal static extern int __CxxDetectRethrow(void* exceptionPointers);
     [DllImport(NativeModule, CallingConvention=CallingConvention.Cdecl, SetLastError=true), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
-    internal static extern int __CxxRegisterExceptionObject(void* p0, void* p1);
+    internal static extern int __CxxRegisterExceptionObject(void* exceptionPointers, void* storage);
     [DllImport(NativeModule, CallingConvention=CallingConvention.Cdecl, SetLastError=true), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
-    internal static extern int __CxxExceptionFilter(void* p0, void* p1, int p2, void* p3);
+    internal static extern int __CxxExceptionFilter(void* exceptionPointers, void* type, int adjectives, void* buildCatchObject);
     [DllImport(NativeModule, CallingConvention=CallingConvention.StdCall, SetLastError=true), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
-    internal static extern void _CxxThrowException(void* p0, _s__ThrowInfo* p1);
+    internal static extern void _CxxThrowException(void* exceptionObject, _s__ThrowInfo* throwInfo);
     [DllImport(NativeModule, CallingConvention=CallingConvention.Cdecl, SetLastError=true), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
-    internal static extern void delete(void* p0);
+    internal static extern void delete(void* pointer);
     [SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged|MethodImplOptions.PreserveSig)]
-    internal static extern std.wstring* ConcatenateString(std.wstring* p0, std.wstring* p1, char* p2);
+    internal static extern std.wstring* ConcatenateString(std.wstring* result, std.wstring* _Left, char* _Right);
     [DllImport(NativeModule, CallingConvention=CallingConvention.ThisCall, SetLastError=true), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
-    internal static extern void OrphanAll(std._Container_base0* p0);
+    internal static extern void OrphanAll(std._Container_base0* self);
     [DllImport(NativeModule, CallingConvention=CallingConvention.Cdecl, SetLastError=true), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
-    internal static extern int _localtime64_s(tm* p0, long* p1);
+    internal static extern int _localtime64_s(tm* tmDest, long* sourceTime);
     [DllImport(NativeModule, CallingConvention=CallingConvention.Cdecl, SetLastError=true), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
-    internal static extern long _mktime64(tm* p0);
+    internal static extern long _mktime64(tm* timeptr);
     [DllImport(NativeModule, CallingConvention=CallingConvention.StdCall, SetLastError=true), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
-    internal static extern int CoCreateInstance(_GUID* p0, IUnknown* p1, uint p2, _GUID* p3, void** p4);
+    internal static extern int CoCreateInstance(_GUID* rclsid, IUnknown* pUnkOuter, uint dwClsContext, _GUID* riid, void** ppv);
     [DllImport(NativeModule, CallingConvention=CallingConvention.StdCall, SetLastError=true), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
     internal static extern uint GetCurrentProcessId();
     [DllImport(NativeModule, CallingConvention=CallingConvention.StdCall, SetLastError=true), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
-    internal static extern uint WaitForSingleObject(void* p0, uint p1);
+    internal static extern uint WaitForSingleObject(void* hHandle, uint dwMilliseconds);
     [SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged|MethodImplOptions.PreserveSig)]
-    internal static extern void* AllocateNative(uint p0);
+    internal static extern void* AllocateNative(uint size);
     [DllImport(NativeModule, CallingConvention=CallingConvention.StdCall, SetLastError=true), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
     internal static extern void OleUninitialize();
     [DllImport(NativeModule, CallingConvention=CallingConvention.StdCall, SetLastError=true), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
-    internal static extern void Sleep(uint p0);
+    internal static extern void Sleep(uint dwMilliseconds);
     [DllImport(NativeModule, CallingConvention=CallingConvention.StdCall, SetLastError=true), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
-    internal static extern void VariantInit(tagVARIANT* p0);
+    internal static extern void VariantInit(tagVARIANT* pvarg);
     [DllImport(NativeModule, CallingConvention=CallingConvention.StdCall, SetLastError=true), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
-    internal static extern int VariantClear(tagVARIANT* p0);
+    internal static extern int VariantClear(tagVARIANT* pvarg);
     [DllImport(NativeModule, CallingConvention=CallingConvention.StdCall, SetLastError=true), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
-    internal static extern char* SysAllocString(char* p0);
+    internal static extern char* SysAllocString(char* psz);
     [DllImport(NativeModule, CallingConvention=CallingConvention.StdCall, SetLastError=true), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
-    internal static extern int OleInitialize(void* p0);
+    internal static extern int OleInitialize(void* pvReserved);
     [DllImport(NativeModule, CallingConvention=CallingConvention.StdCall, SetLastError=true), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
-    internal static extern int CloseHandle(void* p0);
+    internal static extern int CloseHandle(void* hObject);
     [DllImport(NativeModule, CallingConvention=CallingConvention.StdCall, SetLastError=true), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
-    internal static extern int DeviceIoControl(void* p0, uint p1, void* p2, uint p3, void* p4, uint p5, uint* p6, _OVERLAPPED* p7);
+    internal static extern int DeviceIoControl(void* hDevice, uint dwIoControlCode, void* lpInBuffer, uint nInBufferSize, void* lpOutBuffer, uint nOutBufferSize, uint* lpBytesReturned, _OVERLAPPED* lpOverlapped);
     [DllImport(NativeModule, CallingConvention=CallingConvention.StdCall, SetLastError=true), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
-    internal static extern void* CreateFileW(char* p0, uint p1, uint p2, _SECURITY_ATTRIBUTES* p3, uint p4, uint p5, void* p6);
+    internal static extern void* CreateFileW(char* lpFileName, uint dwDesiredAccess, uint dwShareMode, _SECURITY_ATTRIBUTES* lpSecurityAttributes, uint dwCreationDisposition, uint dwFlagsAndAttributes, void* hTemplateFile);
     [DllImport(NativeModule, CallingConvention=CallingConvention.Cdecl, SetLastError=true), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
-    internal static extern long _time64(long* p0);
+    internal static extern long _time64(long* destTime);
     [DllImport(NativeModule, CallingConvention=CallingConvention.Cdecl, SetLastError=true), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
     internal static extern int clock();
     [DllImport(NativeModule, CallingConvention=CallingConvention.Cdecl, SetLastError=true), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
     internal static extern void RunNativeRoutine();
     [DllImport(NativeModule, CallingConvention=CallingConvention.StdCall, SetLastError=true), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
-    internal static extern void DeleteCriticalSection(_RTL_CRITICAL_SECTION* p0);
+    internal static extern void DeleteCriticalSection(_RTL_CRITICAL_SECTION* lpCriticalSection);
     [DllImport(NativeModule, CallingConvention=CallingConvention.StdCall, SetLastError=true), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
-    internal static extern int PostMessageW(HWND__* p0, uint p1, uint p2, int p3);
+    internal static extern int PostMessageW(HWND__* hWnd, uint Msg, uint wParam, int lParam);
     [DllImport(NativeModule, CallingConvention=CallingConvention.StdCall, SetLastError=true), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
-    internal static extern int SendMessageW(HWND__* p0, uint p1, uint p2, int p3);
+    internal static extern int SendMessageW(HWND__* hWnd, uint Msg, uint wParam, int lParam);
     [SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged|MethodImplOptions.PreserveSig)]
     internal static extern void* _getFiberPtrId();
     [DllImport(NativeModule, CallingConvention=CallingConvention.Cdecl, SetLastError=true), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
-    internal static extern void _amsg_exit(int p0);
+    internal static extern void _amsg_exit(int rterrnum);
     [SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged|MethodImplOptions.PreserveSig)]
     internal static extern void __security_init_cookie();
     [DllImport(NativeModule, CallingConvention=CallingConvention.Cdecl, SetLastError=true), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
     internal static extern void _cexit();
     [DllImport(NativeModule, CallingConvention=CallingConvention.Cdecl, SetLastError=true), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
-    internal static extern int __FrameUnwindFilter(_EXCEPTION_POINTERS* p0);
+    internal static extern int __FrameUnwindFilter(_EXCEPTION_POINTERS* exceptionPointers);
     [DllImport(NativeModule, CallingConvention=CallingConvention.Cdecl, SetLastError=true), SuppressUnmanagedCodeSecurity, MethodImpl(MethodImplOptions.Unmanaged)]
     internal static extern void terminate();
 
